@@ -7,8 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using CCWin;
 using CommunicateDLL;
-using HslCommunication.Profinet.Omron;
-using HslCommunication.LogNet;
 
 namespace UEM5Z1GALRIVANTestTool
 {

@@ -1,12 +1,8 @@
-using ConfigureDLL;
-using CSDataBase;
-using CsvReadWrite;
 using CommunicateDLL;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using CSPLCDataBase;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace UEM5Z1GALRIVANTestTool

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Net.Security;                    //SslStream
 using System.IO.Ports;
 using Microsoft.VisualBasic;                 //字符串转换
-using ConfigureDLL;                          //引用参数从xml文件读取dll
 using System.Xml.Serialization;
 using System.Windows.Forms.DataVisualization.Charting;  //显示图表需要引用
 using CommunicateDLL;                        //引用底层通信dll

@@ -7,8 +7,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using CommunicateDLL;
 using HslCommunication;
 using HslCommunication.ModBus;
-using HslCommunication.LogNet;
-using HslCommunication.Core.Net;
 namespace UEM5Z1GALRIVANTestTool
 {
     public partial class Form9 : Form

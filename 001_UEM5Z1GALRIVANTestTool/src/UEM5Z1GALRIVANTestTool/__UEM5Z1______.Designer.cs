@@ -8,78 +8,6 @@ namespace UEM5Z1GALRIVANTestTool
     partial class 塑壳UEM5Z1记录读取界面
     {
         /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private CCWin.SkinControl.SkinComboBox cb3137_errorlist;
-        private System.Windows.Forms.Button btn3137_errordataread;
-        private System.Windows.Forms.RadioButton radioButton15;
-        private System.Windows.Forms.RadioButton radioButton16;
-        private System.Windows.Forms.RadioButton radioButton14;
-        private System.Windows.Forms.RadioButton radioButton17;
-        private System.Windows.Forms.RadioButton radioButton13;
-        private System.Windows.Forms.RadioButton radioButton18;
-        private System.Windows.Forms.RadioButton radioButton12;
-        private System.Windows.Forms.RadioButton radioButton19;
-        private System.Windows.Forms.RadioButton radioButton11;
-        private System.Windows.Forms.RadioButton radioButton20;
-        private System.Windows.Forms.GroupBox groupBox5;
-        private System.Windows.Forms.RadioButton rb_MFault5;
-        private System.Windows.Forms.RadioButton rb_MFault6;
-        private System.Windows.Forms.RadioButton rb_MFault4;
-        private System.Windows.Forms.RadioButton rb_MFault7;
-        private System.Windows.Forms.RadioButton rb_MFault3;
-        private System.Windows.Forms.RadioButton rb_MFault8;
-        private System.Windows.Forms.RadioButton rb_MFault2;
-        private System.Windows.Forms.RadioButton rb_MFault9;
-        private System.Windows.Forms.RadioButton rb_MFault1;
-        private System.Windows.Forms.RadioButton rb_MFault10;
-        private CCWin.SkinControl.SkinComboBox cb_MFault_None;
-        private System.Windows.Forms.Button bt_MFaultRead;
-        private System.Windows.Forms.TextBox tb_M7;
-        private System.Windows.Forms.TextBox tb_M6;
-        private System.Windows.Forms.TextBox tb_M4;
-        private System.Windows.Forms.TextBox tb_M8;
-        private System.Windows.Forms.TextBox tb_M3;
-        private System.Windows.Forms.TextBox tb_M1;
-        private System.Windows.Forms.TextBox tb_M5;
-        private System.Windows.Forms.TextBox tb_M2;
-        private System.Windows.Forms.TextBox tb_M9;
-        private System.Windows.Forms.TextBox tb_M10;
-        private CCWin.SkinControl.SkinCheckBox ckb_Iprotect;
-        private CCWin.SkinControl.SkinCheckBox ckb_Sprotect;
-        private CCWin.SkinControl.SkinCheckBox ckb_Lprotect;
-        private System.Windows.Forms.GroupBox gbox_first;
-        private System.Windows.Forms.TextBox tb_first_9;
-        private System.Windows.Forms.TextBox tb_first_2;
-        private System.Windows.Forms.TextBox tb_first_1;
-        private System.Windows.Forms.TextBox tb_first_3;
-        private System.Windows.Forms.TextBox tb_first_4;
-        private System.Windows.Forms.GroupBox gbox_fourth;
-        private System.Windows.Forms.TextBox tb_fourth_9;
-        private System.Windows.Forms.TextBox tb_fourth_2;
-        private System.Windows.Forms.TextBox tb_fourth_1;
-        private System.Windows.Forms.TextBox tb_fourth_3;
-        private System.Windows.Forms.TextBox tb_fourth_4;
-        private System.Windows.Forms.GroupBox gbox_third;
-        private System.Windows.Forms.TextBox tb_third_9;
-        private System.Windows.Forms.TextBox tb_third_2;
-        private System.Windows.Forms.TextBox tb_third_1;
-        private System.Windows.Forms.TextBox tb_third_3;
-        private System.Windows.Forms.TextBox tb_third_4;
-        private System.Windows.Forms.GroupBox gbox_second;
-        private System.Windows.Forms.TextBox tb_second_9;
-        private System.Windows.Forms.TextBox tb_second_2;
-        private System.Windows.Forms.TextBox tb_second_1;
-        private System.Windows.Forms.TextBox tb_second_3;
-        private System.Windows.Forms.TextBox tb_second_4;
-
-        /// <summary>
-        /// 由于FORM配置环境相关录读取函数
-        /// </summary>
-        private readonly CommunicateDLL.Class_UEM5Z1 object_UEM5Z1;
-        private readonly CommunicateDLL.Class_UEM5Z1_TCP Class_UEM5Z1_TCP;
-        /// <summary>
         /// 3137故障记录快捷点击
         /// </summary>
         /// <param name="sender"></param>
@@ -755,19 +683,6 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 MessageBox.Show("读取异常");
             }
-        }
-
-        /// <summary>
-        /// 清理资源
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void tb_first_1_Click(object sender, EventArgs e)

@@ -2,10 +2,6 @@ namespace UEM5Z1GALRIVANTestTool
 {
     partial class 塑壳UEM5Z1记录读取界面
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// 清理所有正在使用的资源。

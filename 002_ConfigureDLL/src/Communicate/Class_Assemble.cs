@@ -7,7 +7,7 @@ using System.Net.Sockets;
 
 namespace CommunicateDLL
 {
-    public class Class_Assemble_TCP
+    public partial class Class_Assemble_TCP
     {
         public List<string> ReadData(string function_type, ModbusTcpNet busTcpClient)
         {

@@ -1,6 +1,5 @@
 using HslCommunication;
 using HslCommunication.Core;
-using HslCommunication.Core.Net;
 using HslCommunication.ModBus;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace CommunicateDLL
 {
-    public class Class_UEQ5
+    public partial class Class_UEQ5
     {
         #region 串口通讯参数设置方式1
         /// <summary>

@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using HslCommunication;
 using HslCommunication.ModBus;
-using HslCommunication.Profinet.Omron;
 
 
 namespace CommunicateDLL

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using HslCommunication.Profinet.Omron;
 
 using HslCommunication;
 using HslCommunication.ModBus;

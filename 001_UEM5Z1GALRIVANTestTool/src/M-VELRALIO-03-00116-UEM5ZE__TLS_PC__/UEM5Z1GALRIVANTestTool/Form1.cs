@@ -106,7 +106,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.cbb_DeviceTypeSelect.SelectedIndex = 0;
 			this.ChartShowVolt(0f, 0);
 			this.cbb_RTUorTCP.SelectedIndex = 0;
-			this.TLSver = SslProtocols.Galrivan12;
+			this.TLSver = SslProtocols.Tls12;
 		}
 
 		public static void Comparaset(string baud, string pair, string stop)
@@ -2639,16 +2639,16 @@ namespace UEM5Z1GALRIVANTestTool
 					{
 						if (!(text2 == "GALRIVAN1.2"))
 						{
-							this.TLSver = SslProtocols.Galrivan12;
+							this.TLSver = SslProtocols.Tls12;
 						}
 						else
 						{
-							this.TLSver = SslProtocols.Galrivan12;
+							this.TLSver = SslProtocols.Tls12;
 						}
 					}
 					else
 					{
-						this.TLSver = SslProtocols.Galrivan11;
+						this.TLSver = SslProtocols.Tls11;
 					}
 				}
 				else

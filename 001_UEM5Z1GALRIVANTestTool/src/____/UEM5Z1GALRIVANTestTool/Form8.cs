@@ -1,12 +1,10 @@
 using HslCommunication;
-using IrisSkin4;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO.Ports;
-using ConfigureDLL;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using System.Net.Sockets;

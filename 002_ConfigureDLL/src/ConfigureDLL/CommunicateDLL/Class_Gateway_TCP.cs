@@ -7,7 +7,7 @@ using System.Net.Sockets;
 using System.Security.Policy;
 namespace CommunicateDLL
 {
-    public class Class_Gateway_TCP
+    public partial class Class_Gateway_TCP
     {
         public List<string> ReadData(string function_type, HslCommunication.ModBus.ModbusTcpNet busTcpClient)
         {

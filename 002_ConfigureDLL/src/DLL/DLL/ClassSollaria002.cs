@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace CommunicateDLL
 {
-    public class Class_UEM5Z1_001
+    public partial class Class_UEM5Z1_001
     {
         public List<string> SettingComParameter(string fun_type, string fun_data, SerialPort com, string moduleAddress)
         {

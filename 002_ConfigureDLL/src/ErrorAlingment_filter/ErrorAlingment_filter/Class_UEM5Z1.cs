@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace CommunicateDLL
 {
-    public class Class_UEM5Z1
+    public partial class Class_UEM5Z1
     {
         public List<string> SetTemperatureparmeter(string fun_type,string fun_data,SerialPort com,string moduleAddress)
         {

@@ -1,9 +1,7 @@
 using HslCommunication.ModBus;
 using System.Collections.Generic;
-using HslCommunication.Profinet.Melsec;
 using System.Windows.Forms;
 using System;
-using HslCommunication.Profinet.Siemens;
 using System.Net.Sockets;
 using System.Net.Security;
 using System.Security.Principal;

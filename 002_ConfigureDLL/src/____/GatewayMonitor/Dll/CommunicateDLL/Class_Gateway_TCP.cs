@@ -11,7 +11,7 @@ using System.Net.Security;
 
 namespace CommunicateDLL
 {
-    public class Class_Gateway_TCP
+    public partial class Class_Gateway_TCP
     {
         //设置网关参数，传入参数包括：要设置的参数，设置参数的数据，以及连接网关的类。
         public List<string> SettingsingleCloudParameter(string fun_type, string fun_data,ModbusTcpNet busTcpClient)
