@@ -71,19 +71,32 @@ namespace Microsoft.Office.Interop.Excel
         public Worksheet()
         {
             Cells = new Range(this);
-            Range = new Range(this);
+            Range = new RangeIndexer(this);
         }
 
         public Range Cells { get; }
 
-        public Range Range { get; }
+        public RangeIndexer Range { get; }
 
         public void Select() { }
 
         public void Activate() { }
     }
 
-    /// <summary>Cells[row, column] = value stores a cell; Range["A1", "D47"] is a block to format (nothing is drawn).</summary>
+    /// <summary>Range["A1", "D47"]: a block to format (nothing is drawn).</summary>
+    public class RangeIndexer
+    {
+        private readonly Worksheet sheet;
+
+        internal RangeIndexer(Worksheet sheet)
+        {
+            this.sheet = sheet;
+        }
+
+        public Range this[object first, object second] => new Range(sheet);
+    }
+
+    /// <summary>Cells[row, column] = value stores a cell.</summary>
     public class Range
     {
         private readonly Worksheet sheet;
@@ -93,10 +106,10 @@ namespace Microsoft.Office.Interop.Excel
             this.sheet = sheet;
         }
 
-        public object this[object first, object second]
+        public object this[object row, object column]
         {
-            get => new Range(sheet);
-            set => sheet.Values[System.Tuple.Create((int)first, (int)second)] = value;
+            get => sheet.Values.TryGetValue(System.Tuple.Create((int)row, (int)column), out object value) ? value : null;
+            set => sheet.Values[System.Tuple.Create((int)row, (int)column)] = value;
         }
 
         public Range EntireColumn => this;
