@@ -893,6 +893,43 @@ namespace UEM5Z1GALRIVANTestTool
 
 
 
+        //参数设置中的通用参数读取按钮
+        private void btn3137_currentreference_Click(object sender, EventArgs e)
+        {
+            _nnn?.Invoke("waiting", null);
+            foreach (Control cl in groupBox17.Controls)
+            {
+                if (cl is TextBox)
+                {
+                    cl.Text = string.Empty;
+                }
+            }
+            List<string> data = new List<string>();
+            if (Form1.ModBus_Model == "Rtu")
+            {
+                data = object_UEM5Z1.ReadData(cb3137_currentreference_cn.Text, Form1.comm, Form1.ModAdd);
+            }
+            else
+            {
+                data = Class_UEM5Z1_TCP.ReadData(cb3137_currentreference_cn.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
+                if (data[0] == "Lost UEM5Z1")
+                {
+                    CCWin.MessageBoxEx.Show("The UEM5Z1 has disconnected,please check the RS485 cable connection", "UEM5Z1 Disconnected", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                else if (data[0].Contains("fail"))
+                {
+                    _nnn?.Invoke("Read fail,retry!", null);
+                    return;
+                }
+            }
+            _nnn?.Invoke(data[0], null);
+            TextBox[] tb = { tb3137_1, tb3137_2, tb3137_3, tb3137_4, tb3137_5 };
+            for (int i = 1; i < data.Count; i++)
+            {
+                tb[i - 1].Text = data[i];
+            }
+        }
     }
 
 }

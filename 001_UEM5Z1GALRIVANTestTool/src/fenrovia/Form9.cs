@@ -14,6 +14,7 @@ namespace UEM5Z1GALRIVANTestTool
     {
         public static bool respondclear = true; //串口发送临时解决方案  true:需要清除
         public static int debugindex = 0;
+        public static int respondfailcnt = 0;
         private void btn_debugrecycle_Click(object sender, EventArgs e)
         {
             int cnt = 0;
