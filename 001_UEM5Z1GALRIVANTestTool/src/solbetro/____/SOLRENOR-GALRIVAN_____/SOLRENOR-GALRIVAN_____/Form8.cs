@@ -213,6 +213,7 @@ namespace UEM5Z1GALRIVANTestTool
         private ComboBox cb_3137actValue1;
         public event EventHandler comchange;
         public event EventHandler _mmm;
+        public event EventHandler QAODebugHelper;
         CommunicateDLL.Class_UEM5Z1 object_UEM5Z1 = new CommunicateDLL.Class_UEM5Z1();
         CommunicateDLL.Class_UEM5Z1_TCP Class_UEM5Z1_TCP = new CommunicateDLL.Class_UEM5Z1_TCP();
         public Form8()
