@@ -1,0 +1,91 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Ports;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Authentication;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace UEM5Z1GALRIVANTestTool.Tests
+{
+    /// <summary>
+    /// The breaker stand-in, started by stubs/breaker.sh for the whole test run:
+    /// a UEM5Z1 at 1, a 3PN at 2, a 1PN at 3 on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802.
+    /// </summary>
+    public sealed class Breaker : IDisposable
+    {
+        public const string Port = "/dev/ttyUSB0";
+        public const int TcpPort = 5020;
+        public const int TlsPort = 802;
+
+        private readonly Process process;
+
+        public Breaker()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "UEM5Z1GALRIVANTestTool.sln")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            }
+            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3")
+            {
+                WorkingDirectory = root,
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables.Remove("LD_PRELOAD");
+            process = Process.Start(start);
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != "ready")
+            {
+                if (line == null)
+                {
+                    throw new InvalidOperationException("the breaker stand-in did not start");
+                }
+            }
+        }
+
+        /// <summary>One control line to the stand-in ("set 1 i 0x60 1", "get 1 h 0x250 1"), its answer line back.</summary>
+        public string Control(string line)
+        {
+            process.StandardInput.WriteLine(line);
+            return process.StandardOutput.ReadLine();
+        }
+
+        public static SerialPort OpenSerial()
+        {
+            SerialPort port = new SerialPort(Port, 9600, Parity.Even, 8, StopBits.One);
+            port.Open();
+            return port;
+        }
+
+        /// <summary>The TLS connection as Form1.RunClient makes it, with its certificate check.</summary>
+        public static SslStream OpenTls(out NetworkStream stream)
+        {
+            TcpClient client = new TcpClient("127.0.0.1", TlsPort);
+            stream = client.GetStream();
+            SslStream ssl = new SslStream(stream, true, (sender, certificate, chain, errors) => errors == SslPolicyErrors.None, null);
+            ssl.AuthenticateAsClient("MyServer", null, SslProtocols.Tls12, false);
+            ssl.ReadTimeout = 5000;
+            return ssl;
+        }
+
+        public void Dispose()
+        {
+            process.StandardInput.WriteLine("quit");
+            if (!process.WaitForExit(10000))
+            {
+                process.Kill();
+            }
+        }
+    }
+
+    [CollectionDefinition("breaker")]
+    public class BreakerCollection : ICollectionFixture<Breaker>
+    {
+    }
+}
