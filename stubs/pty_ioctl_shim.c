@@ -1,0 +1,52 @@
+/* Stands in for the line control of a real RS-485 adapter on the pseudo terminal (socat pty) that replaces it.
+   A pty has no modem lines and no parity: TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC fail with ENOTTY, and glibc's
+   tcsetattr reports EINVAL because the pty drops PARENB. Mono's SerialPort.Open then throws ("Inappropriate ioctl
+   for device" with RtsEnable, "Invalid argument" with Parity.Even/Odd). Loaded with LD_PRELOAD, this answers the
+   four modem-line requests with success and sets a refused parity request without the parity bits, on a terminal
+   only; every other call passes through.
+   Build: gcc -shared -fPIC -o pty_ioctl_shim.so stubs/pty_ioctl_shim.c -ldl */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+#include <termios.h>
+#include <unistd.h>
+
+static int lines = TIOCM_DTR | TIOCM_RTS;
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list ap;
+    va_start(ap, request);
+    void *arg = va_arg(ap, void *);
+    va_end(ap);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+    int result = real_ioctl(fd, request, arg);
+    if (result == -1 && errno == ENOTTY && isatty(fd)) {
+        switch (request) {
+        case TIOCMGET: *(int *)arg = lines | TIOCM_CTS | TIOCM_DSR | TIOCM_CAR; return 0;
+        case TIOCMSET: lines = *(int *)arg; return 0;
+        case TIOCMBIS: lines |= *(int *)arg; return 0;
+        case TIOCMBIC: lines &= ~*(int *)arg; return 0;
+        }
+        errno = ENOTTY;
+    }
+    return result;
+}
+
+int tcsetattr(int fd, int actions, const struct termios *t)
+{
+    static int (*real_tcsetattr)(int, int, const struct termios *);
+    if (!real_tcsetattr)
+        real_tcsetattr = (int (*)(int, int, const struct termios *))dlsym(RTLD_NEXT, "tcsetattr");
+    int result = real_tcsetattr(fd, actions, t);
+    if (result == -1 && errno == EINVAL && (t->c_cflag & PARENB)) {
+        struct termios without_parity = *t;
+        without_parity.c_cflag &= ~(PARENB | PARODD);
+        return real_tcsetattr(fd, actions, &without_parity);
+    }
+    return result;
+}
