@@ -16,7 +16,7 @@ EXE=stubs/BreakerStandIn/bin/Debug/net48/BreakerStandIn.exe
 mkdir -p "$WORK" "$CERTS"
 [ -f "$SHIM" ] || gcc -shared -fPIC -o "$SHIM" stubs/pty_ioctl_shim.c -ldl
 if [ ! -f "$CERTS/server.pfx" ]; then
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Breaker Stand-in CA" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Breaker Stand-in CA $(date +%s%N)" \
         -keyout "$CERTS/ca.key" -out "$CERTS/ca.crt" 2>/dev/null
     openssl req -newkey rsa:2048 -nodes -subj "/CN=MyServer" -keyout "$CERTS/server.key" -out "$CERTS/server.csr" 2>/dev/null
     printf 'subjectAltName=DNS:MyServer\nextendedKeyUsage=serverAuth\nbasicConstraints=CA:FALSE\n' >"$CERTS/server.ext"
