@@ -10,6 +10,7 @@ set -e
 cd "$(dirname "$0")/.."
 APP=; [ "$1" = --app ] && { APP=1; shift; }
 WORK=${BREAKER_WORK:-/tmp/breaker-standin}
+TTY=${BREAKER_TTY:-/dev/ttyUSB0}
 CERTS=$PWD/stubs/.certs
 SHIM=$WORK/pty_ioctl_shim.so
 EXE=stubs/BreakerStandIn/bin/Debug/net48/BreakerStandIn.exe
@@ -27,13 +28,13 @@ if [ ! -f "$CERTS/server.pfx" ]; then
 fi
 cert-sync --user "$CERTS/ca.crt" >/dev/null
 [ -f "$EXE" ] || dotnet build stubs/BreakerStandIn/BreakerStandIn.csproj >/dev/null
-[ -e /dev/ttyUSB0 ] && { echo "/dev/ttyUSB0 exists already (another stand-in running?)" >&2; exit 1; }
+[ -e "$TTY" ] && { echo "$TTY exists already (another stand-in running?)" >&2; exit 1; }
 rm -f "$WORK/pty"
-socat pty,raw,echo=0,link=/dev/ttyUSB0 pty,raw,echo=0,link="$WORK/pty" &
+socat pty,raw,echo=0,link="$TTY" pty,raw,echo=0,link="$WORK/pty" &
 SOCAT=$!
 trap 'kill $STANDIN $SOCAT 2>/dev/null; wait' EXIT
-while [ ! -e "$WORK/pty" ] || [ ! -e /dev/ttyUSB0 ]; do sleep 0.1; done
-ARGS=(--serial "$WORK/pty" --tcp 5020 --tls 802 --cert "$CERTS/server.pfx" --certpass standin)
+while [ ! -e "$WORK/pty" ] || [ ! -e "$TTY" ]; do sleep 0.1; done
+ARGS=(--serial "$WORK/pty" --tcp "${BREAKER_TCP:-5020}" --tls "${BREAKER_TLS:-802}" --cert "$CERTS/server.pfx" --certpass standin)
 [[ " $* " == *" --device "* ]] || ARGS+=(--device uem5z1:1 --device 3pn:2)
 if [ -n "$APP" ]; then
     [ -p "$WORK/control" ] || mkfifo "$WORK/control"

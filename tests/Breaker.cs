@@ -12,14 +12,14 @@ using Xunit;
 namespace UEM5Z1GALRIVANTestTool.Tests
 {
     /// <summary>
-    /// The breaker stand-in, started by stubs/breaker.sh for the whole test run:
-    /// a UEM5Z1 at 1, a 3PN at 2, a 1PN at 3 on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802.
+    /// The breaker stand-in, started by stubs/breaker.sh for the whole test run: a UEM5Z1 at 1, a 3PN at 2, a 1PN at 3
+    /// on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802 (BREAKER_TTY, BREAKER_TCP, BREAKER_TLS move them).
     /// </summary>
     public sealed class Breaker : IDisposable
     {
-        public const string Port = "/dev/ttyUSB0";
-        public const int TcpPort = 5020;
-        public const int TlsPort = 802;
+        public static readonly string Port = Environment.GetEnvironmentVariable("BREAKER_TTY") ?? "/dev/ttyUSB0";
+        public static readonly int TcpPort = int.Parse(Environment.GetEnvironmentVariable("BREAKER_TCP") ?? "5020");
+        public static readonly int TlsPort = int.Parse(Environment.GetEnvironmentVariable("BREAKER_TLS") ?? "802");
 
         private readonly Process process;
 
