@@ -3,11 +3,15 @@
    tcsetattr reports EINVAL because the pty drops PARENB. Mono's SerialPort.Open then throws ("Inappropriate ioctl
    for device" with RtsEnable, "Invalid argument" with Parity.Even/Odd). Loaded with LD_PRELOAD, this answers the
    four modem-line requests with success and sets a refused parity request without the parity bits, on a terminal
-   only; every other call passes through.
+   only; every other call passes through. Mono's SerialPort.Read also waits for data before reading even when it is
+   asked for 0 bytes (Windows returns 0 at once), so a read of BytesToRead after a silent device would wait forever
+   with the tool's infinite ReadTimeout: an endless wait on one terminal that has nothing to read is answered as
+   readable, and the read that follows returns what there is.
    Build: gcc -shared -fPIC -o pty_ioctl_shim.so stubs/pty_ioctl_shim.c -ldl */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <poll.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
 #include <termios.h>
@@ -47,6 +51,21 @@ int tcsetattr(int fd, int actions, const struct termios *t)
         struct termios without_parity = *t;
         without_parity.c_cflag &= ~(PARENB | PARODD);
         return real_tcsetattr(fd, actions, &without_parity);
+    }
+    return result;
+}
+
+int poll(struct pollfd *fds, nfds_t nfds, int timeout)
+{
+    static int (*real_poll)(struct pollfd *, nfds_t, int);
+    if (!real_poll)
+        real_poll = (int (*)(struct pollfd *, nfds_t, int))dlsym(RTLD_NEXT, "poll");
+    if (nfds != 1 || timeout >= 0 || fds[0].events != POLLIN || !isatty(fds[0].fd))
+        return real_poll(fds, nfds, timeout);
+    int result = real_poll(fds, nfds, 0);
+    if (result == 0) {
+        fds[0].revents = POLLIN;
+        return 1;
     }
     return result;
 }
