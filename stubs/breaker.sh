@@ -1,7 +1,8 @@
 #!/bin/bash
 # Starts the breaker stand-in (stubs/BreakerStandIn, standing in for the breakers on the wire) and, with --app, the
 # test tool against it. Pieces: the pty shim (stubs/pty_ioctl_shim.c, built once), a stand-in CA and a "MyServer"
-# certificate (made once in stubs/.certs, CA trusted for Mono with cert-sync --user), socat joining /dev/ttyUSB0 (the
+# certificate (made once in ~/.config/breaker-standin, one for every checkout because cert-sync --user keeps only the
+# CA it is given; trusted for Mono with cert-sync --user), socat joining /dev/ttyUSB0 (the
 # tool's port) to the stand-in's pty end, and the stand-in on that pty, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802.
 # Usage: stubs/breaker.sh [--app] [stand-in options, e.g. --device uem5z1:1:type=13,in=400 --device 3pn:2 --tcp 5021]
 # Without --device the devices are a UEM5Z1 at 1 and a 3PN at 2. Without --app the stand-in runs in the foreground
@@ -11,7 +12,7 @@ cd "$(dirname "$0")/.."
 APP=; [ "$1" = --app ] && { APP=1; shift; }
 WORK=${BREAKER_WORK:-/tmp/breaker-standin}
 TTY=${BREAKER_TTY:-/dev/ttyUSB0}
-CERTS=$PWD/stubs/.certs
+CERTS=${BREAKER_CERTS:-$HOME/.config/breaker-standin}
 SHIM=$WORK/pty_ioctl_shim.so
 EXE=stubs/BreakerStandIn/bin/Debug/net48/BreakerStandIn.exe
 mkdir -p "$WORK" "$CERTS"
