@@ -47,11 +47,12 @@ namespace UEM5Z1GALRIVANTestTool
                             {
                                 case "100": settingvalue = "1"; break;
                                 case "125": settingvalue = "2"; break;
-                                case "160": settingvalue = "3"; break;
-                                case "180": settingvalue = "4"; break;
-                                case "200": settingvalue = "5"; break;
-                                case "225": settingvalue = "6"; break;
-                                case "250": settingvalue = "7"; break;
+                                case "140": settingvalue = "3"; break;
+                                case "160": settingvalue = "4"; break;
+                                case "180": settingvalue = "5"; break;
+                                case "200": settingvalue = "6"; break;
+                                case "225": settingvalue = "7"; break;
+                                case "250": settingvalue = "8"; break;
                                 default:
                                     MessageBox.Show("输入的过载保护动作值超范围");
                                     settingvalue = (new Random(Guid.NewGuid().GetHashCode()).Next(8, 100)).ToString();   // 输入的数值超范围时，写入一个范围外的值进去
@@ -78,10 +79,10 @@ namespace UEM5Z1GALRIVANTestTool
                             switch (cb_3137actValue1.Text)
                             {
                                 case "OFF": settingvalue = "0"; break;
-                                case "0.6": settingvalue = "1"; break;
-                                case "0.8": settingvalue = "2"; break;
-                                case "1.0": settingvalue = "3"; break;
-                                case "1.2": settingvalue = "4"; break;
+                                case "0.5": settingvalue = "1"; break;
+                                case "0.6": settingvalue = "2"; break;
+                                case "0.8": settingvalue = "3"; break;
+                                case "1.0": settingvalue = "4"; break;
                                 default:
                                     settingvalue = (new Random(Guid.NewGuid().GetHashCode()).Next(5, 100)).ToString();   // 输入的数值超范围时，写入一个范围外的值进去
                                     break;

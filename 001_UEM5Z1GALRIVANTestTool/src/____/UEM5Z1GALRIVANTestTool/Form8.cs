@@ -77,7 +77,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else
                     {
-                        Class_UEM5Z1_TCP.SmartCircuitBreakerControl("VDS校正", Form1.ModAdd, Form1.sslStream);
+                        List_result = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("VDS校正", Form1.ModAdd, Form1.sslStream);
                     }
                     Dellay(2000);
                     if (List_result[1].Split(':')[2].Length != 24)
@@ -208,7 +208,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("电流有效值校正", Form1.ModAdd, Form1.sslStream);
+                    strlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("电流有效值校正", Form1.ModAdd, Form1.sslStream);
                 }
                 textBox4_6.Text = "额定校准中";
                 Dellay(2000);
@@ -297,7 +297,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("功率增益校正", Form1.ModAdd, Form1.sslStream);
+                    strlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("功率增益校正", Form1.ModAdd, Form1.sslStream);
                 }
                 textBox3.Text = "功率校准中";
                 Dellay(2000);
@@ -347,7 +347,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("功率offset校准", Form1.ModAdd, Form1.sslStream);
+                    strlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("功率offset校准", Form1.ModAdd, Form1.sslStream);
                 }
                 tb_3137poweroffset.Text = "功率offset校准中";
                 Dellay(2000);
@@ -433,7 +433,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("电压有效值校正", Form1.ModAdd, Form1.sslStream);
+                    strlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("电压有效值校正", Form1.ModAdd, Form1.sslStream);
                 }
                 textBox5.Text = "电压校准中";
                 Dellay(2000);

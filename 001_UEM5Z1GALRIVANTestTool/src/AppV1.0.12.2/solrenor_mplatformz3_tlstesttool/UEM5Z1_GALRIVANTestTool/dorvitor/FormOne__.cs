@@ -94,10 +94,10 @@ namespace UEM5Z1GALRIVANTestTool
                         this.textBox4_5.Visible = false;
                         break;
 
-                    case "读相序保护":
+                    case "相序保护":
                         returnvalue = object_UEM5Z1.ReadData("读相序保护", Form1.comm, Form1.ModAdd);
                         break;
-                    case "读过流堵转保护":
+                    case "过流堵转保护":
                         returnvalue = object_UEM5Z1.ReadData("读过流堵转保护", Form1.comm, Form1.ModAdd);
                         break;
                     case "过压保护":
@@ -196,10 +196,10 @@ namespace UEM5Z1GALRIVANTestTool
                         this.textBox4_4.Visible = true;
                         this.textBox4_5.Visible = false;
                         break;
-                    case "读相序保护":
+                    case "相序保护":
                         returnvalue = Class_UEM5Z1_TCP.ReadData("读相序保护", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                         break;
-                    case "读过流堵转保护":
+                    case "过流堵转保护":
                         returnvalue = Class_UEM5Z1_TCP.ReadData("读过流堵转保护", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                         break;
                     case "过压保护":
@@ -227,7 +227,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
             }
 
-            for (int i = 0; i < returnvalue.Count - 1; i++)
+            for (int i = 0; i < returnvalue.Count - (Form1.ModBus_Model == "Rtu" ? 1 : 0); i++)
             {
 
                 switch (i)
@@ -247,8 +247,8 @@ namespace UEM5Z1GALRIVANTestTool
                             this.tb_readprotect2.Text = returnvalue[3].Split(':', '：')[1];
                         else if (this.cb3137_protect.Text == "瞬时保护")
                             this.tb_readprotect4.Text = returnvalue[2].Split(':', '：')[1];
-                        else if (this.cb3137_protect.Text == "读相序保护" || this.cb3137_protect.Text == "马保缺相保护" ||
-                            this.cb3137_protect.Text == "读过流堵转保护" ||
+                        else if (this.cb3137_protect.Text == "相序保护" || this.cb3137_protect.Text == "马保缺相保护" ||
+                            this.cb3137_protect.Text == "过流堵转保护" ||
                             this.cb3137_protect.Text == "接地保护")
                             this.tb_readprotect3__None.Text = returnvalue[2].Split(':', '：')[1];
                         else if (this.cb3137_protect.Text != "VDS保护" && this.cb3137_protect.Text != "中性线保护")

@@ -571,7 +571,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("还原出厂默认值", Form1.ModAdd, Form1.sslStream);
+                    list = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("还原出厂默认值", Form1.ModAdd, Form1.sslStream);
                 }
                 textBox4_2.Text = "正在恢复出厂";
                 Dellay(4000);
@@ -686,7 +686,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("零点校正", Form1.ModAdd, Form1.sslStream);
+                    list = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("零点校正", Form1.ModAdd, Form1.sslStream);
                 }
                 textBox4_4.Text = "零点校准中";
                 Dellay(2000);
@@ -805,7 +805,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("相位校正", Form1.ModAdd, Form1.sslStream);
+                    list = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("相位校正", Form1.ModAdd, Form1.sslStream);
                 }
                 tb_3137phaseCorrect.Text = "相位校准中";
                 try

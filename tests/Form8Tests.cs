@@ -1,0 +1,566 @@
+using System;
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace UEM5Z1GALRIVANTestTool.Tests
+{
+    /// <summary>The UEM5Z1 settings screen (Form8, 设定) as Form1 shows it, over serial and over TLS.</summary>
+    [Collection("breaker")]
+    public class Form8Tests
+    {
+        private readonly Breaker breaker;
+
+        public Form8Tests(Breaker breaker)
+        {
+            this.breaker = breaker;
+        }
+
+        /// <summary>Form1 connected over serial (the UEM5Z1 at 1 is found), 设定 pressed: its Form8.</summary>
+        static Form8 Serial(Form1 form1)
+        {
+            form1.Show();
+            Ui.Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
+            Ui.Click(form1, "COMOpenClose");
+            Assert.Equal("UEM5Z1", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
+            Ui.Click(form1, "btn_setting");
+            return Ui.Get<Form8>(form1, "f14");
+        }
+
+        /// <summary>Form1 connected over Modbus/TCP Security to the stand-in, 设定 pressed: its Form8.</summary>
+        static Form8 Tls(Form1 form1)
+        {
+            form1.Show();
+            Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "TCP";
+            Ui.Get<CheckBox>(form1, "ckb_TLSconnect").Checked = true;
+            Ui.Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
+            Ui.Get<TextBox>(form1, "tb_port").Text = Breaker.TlsPort.ToString();
+            Ui.Get<TextBox>(form1, "tb_gatewaycert").Text = "MyServer";
+            Ui.Click(form1, "COMOpenClose");
+            Assert.True("UEM5Z1" == Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text, Text(form1, "txGet"));
+            Ui.Click(form1, "btn_setting");
+            return Ui.Get<Form8>(form1, "f14");
+        }
+
+        /// <summary>Runs a job on Form8 of a Form1 connected over serial or TLS; leaves Form1's static state as the other tests need it.</summary>
+        void Run(bool tls, Action<Form1, Form8> job)
+        {
+            lock (Ui.Messages)
+            {
+                Ui.Messages.Clear();
+            }
+            Ui.Run(() =>
+            {
+                using (Form1 form1 = new Form1())
+                {
+                    try
+                    {
+                        job(form1, tls ? Tls(form1) : Serial(form1));
+                    }
+                    finally
+                    {
+                        if (tls)
+                        {
+                            Form1.client?.Close();
+                            Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "Rtu";
+                        }
+                        else if (Form1.comm.IsOpen)
+                        {
+                            Form1.comm.Close();
+                        }
+                        Form1.ModAdd = "01";
+                    }
+                }
+            });
+        }
+
+        static void Page(Form8 f, string page)
+        {
+            Ui.Get<TabControl>(f, "tabControl2").SelectedTab = Ui.Get<TabPage>(f, page);
+        }
+
+        static string Text(object owner, string name) => Ui.Get<Control>(owner, name).Text;
+
+        static void Set(object owner, string name, string text) => Ui.Get<Control>(owner, name).Text = text;
+
+        static string[] Messages()
+        {
+            lock (Ui.Messages)
+            {
+                string[] messages = Ui.Messages.ToArray();
+                Ui.Messages.Clear();
+                return messages;
+            }
+        }
+
+        string Get(string bank, int reg, int count = 1) => breaker.Control("get 1 " + bank + " " + reg + " " + count);
+
+        void Put(string bank, int reg, params int[] values) => Assert.Equal("ok", breaker.Control("set 1 " + bank + " " + reg + " " + string.Join(" ", values)));
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void BaudRateIsWrittenAndTheToolFollows(bool tls)
+        {
+            Put("h", 0x0204, 3);
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Set(f, "cb3137_baudrate", "19200");
+                Ui.Click(f, "btn3137_setbaudrate");
+                Assert.Equal("5", Get("h", 0x0204));
+                Assert.Contains("波特率已变更", Messages());
+                Assert.Equal(19200, Form1.comm.BaudRate);
+                Assert.Equal("19200", Text(form1, "comboBaudrate"));
+                Set(f, "cb3137_baudrate", "9600");
+                Ui.Click(f, "btn3137_setbaudrate");
+                Assert.Equal("3", Get("h", 0x0204));
+                Assert.Equal(9600, Form1.comm.BaudRate);
+            });
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void StopBitsAndParityAreWrittenAndTheToolFollows(bool tls)
+        {
+            Put("h", 0x0205, 4);
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Ui.Get<ComboBox>(f, "cb3137_stopbit_None").SelectedIndex = 1;
+                Ui.Get<ComboBox>(f, "cb_verify").SelectedIndex = 1;
+                Ui.Click(f, "btn3137_setstop");
+                Assert.Equal("3", Get("h", 0x0205));
+                Assert.Contains("校验方式已变更", Messages());
+                Assert.Equal(Parity.Odd, Form1.comm.Parity);
+                Assert.Equal(1, Ui.Get<ComboBox>(form1, "cb_3137parity").SelectedIndex);
+                Ui.Get<ComboBox>(f, "cb3137_stopbit_None").SelectedIndex = 0;
+                Ui.Get<ComboBox>(f, "cb_verify").SelectedIndex = 2;
+                Ui.Click(f, "btn3137_setstop");
+                Assert.Equal("4", Get("h", 0x0205));
+                Assert.Equal(Parity.Even, Form1.comm.Parity);
+            });
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DeviceAddressIsWrittenAndTheToolFollows(bool tls)
+        {
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Set(f, "tb_3137address", "5");
+                Ui.Click(f, "btn3137_writeaddress");
+                Assert.Equal("5", breaker.Control("get 5 h 0x0203 1"));
+                Assert.Contains("通讯地址已变更", Messages());
+                Assert.Equal("05", Form1.ModAdd);
+                Assert.Equal(5m, Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value);
+                Set(f, "tb_3137address", "1");
+                Ui.Click(f, "btn3137_writeaddress");
+                Assert.Equal("1", Get("h", 0x0203));
+                Assert.Equal("01", Form1.ModAdd);
+            });
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DeviceTypeIsWritten(bool tls)
+        {
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Set(f, "cb3137_type_None", "4P");
+                Ui.Click(f, "btn3137_settype");
+                Assert.Equal("14", Get("h", 0x0206));
+                Assert.Equal("14", Get("i", 0x0004));
+            });
+            Put("h", 0x0206, 13);
+            Put("i", 0x0004, 13);
+            Put("i", 0x0206, 13);
+        }
+
+        [Fact]
+        public void SerialTypeAndRatedCurrentAreWrittenAndReadBack()
+        {
+            Run(false, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Set(f, "cb_devType_None", "3P");
+                Set(f, "cb_devCurrent_None", "250A");
+                Ui.Click(f, "btn_currentAndTypewirte");
+                Assert.Equal("15 250", Get("h", 0x0206, 2));
+                Set(f, "cb_devType_None", "");
+                Set(f, "cb_devCurrent_None", "");
+                Ui.Click(f, "btn_3137ModeCurrent_read");
+                Assert.Equal("3P", Text(f, "cb_devType_None"));
+                Assert.Equal("250A", Text(f, "cb_devCurrent_None"));
+                Set(f, "cb_devType_None", "3P+N");
+                Set(f, "cb_devCurrent_None", "400A");
+                Ui.Click(f, "btn_currentAndTypewirte");
+                Assert.Equal("13 400", Get("h", 0x0206, 2));
+            });
+        }
+
+        [Fact]
+        public void TlsTypeAndRatedCurrentAreReadBack()
+        {
+            Put("h", 0x0206, 14, 250);
+            Run(true, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Ui.Click(f, "btn_3137ModeCurrent_read");
+                Assert.Equal("4P", Text(f, "cb_devType_None"));
+                Assert.Equal("250A", Text(f, "cb_devCurrent_None"));
+            });
+            Put("h", 0x0206, 13, 400);
+        }
+
+        [Fact]
+        public void SerialRatedCurrentIsWrittenAsSystemParameter()
+        {
+            Run(false, (form1, f) =>
+            {
+                Page(f, "tabPage1");
+                Set(f, "comboBox1_rate_None", "额定电流");
+                Set(f, "textBox1", "250");
+                Ui.Click(f, "btn1");
+                Assert.Equal("250", Get("h", 0x0207));
+                Assert.Equal("250", Get("h", 0x000E));
+                Set(f, "textBox1", "400");
+                Ui.Click(f, "btn1");
+                Assert.Equal("400", Get("h", 0x0207));
+            });
+        }
+
+        static void Press(object owner, string name)
+        {
+            Control c = Ui.Get<Control>(owner, name);
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        static void Fill(Form8 f, string control, string value)
+        {
+            Control c = Ui.Get<Control>(f, control);
+            if (c is NumericUpDown n)
+            {
+                n.Value = decimal.Parse(value);
+            }
+            else
+            {
+                c.Text = value;
+            }
+        }
+
+        /// <summary>Radio button of a protection kind, the values typed, the registers they go to, what 读取 shows (tb_readprotect1..4).</summary>
+        static readonly object[][] Blocks =
+        {
+            new object[] { "rbt_3137overLoadwrite", "cb_3137actValue1=160 num3_2_alarm=90 cb_3137actTime=36秒 comboBox3_1_method_None=脱扣", 0x0221, "4 90 2 2", "160A|90%Ir|36s|脱扣" },
+            new object[] { "rbt_3137shortProtectwrite", "cb_3137actValue1=5 num3_2_alarm=70 cb_3137actTime=0.2秒 comboBox3_1_method_None=报警", 0x0225, "5 70 2 1", "5*Ir|70%Is|0.2s|报警" },
+            new object[] { "rbt_3137Iprotectwrite", "cb_3137actValue1=8 comboBox3_1_method_None=不处理", 0x0229, "8 0", "8*Ir|||不处理" },
+            new object[] { "rbt_3137tempProtectwrite", "num3_1_action=105 num3_2_alarm=95 textBox2_actiontime=30 comboBox3_1_method_None=脱扣", 0x022B, "105 95 30 2", "105℃|95℃|30s|脱扣" },
+            new object[] { "rbt_3137Nprotectwrite", "cb_3137actValue1=0.6", 0x022F, "2", "0.6|||" },
+            new object[] { "rbt_3137VDSprotectwrite", "num3_2_alarm=40", 0x0289, "40", "|40V||" },
+            new object[] { "rbt_3137OverVoltprotectwrite", "num3_1_action=280 num3_2_alarm=265 textBox2_actiontime=5 comboBox3_1_method_None=报警+脱扣", 0x0235, "280 265 5 3", "280V|265V|5s|报警+脱扣" },
+            new object[] { "rbt_3137LowVoltprotectwrite", "num3_1_action=170 num3_2_alarm=175 textBox2_actiontime=8 comboBox3_1_method_None=报警", 0x0231, "170 175 8 1", "170V|175V|8s|报警" },
+            new object[] { "rbt_3137NoVoltprotectwrite", "num3_1_action=60 num3_2_alarm=70 textBox2_actiontime=12 comboBox3_1_method_None=脱扣", 0x0239, "60 70 12 2", "60%|70%|12s|脱扣" },
+            new object[] { "rbt_Ratedcurrent", "num3_1_action=25", 0x02C0, "25", "25A|||" },
+            new object[] { "rbt_3137OverTimeprotectwrite", "num3_1_action=12", 0x02C1, "12", "12s|||" },
+            new object[] { "rbt_mbOverload", "cb_3137actValue1=30", 0x02C2, "4", "30|||" },
+            new object[] { "rbt_3137Phaseprotectwrite", "cb_3137actValue1=关闭 textBox2_actiontime=3", 0x02C3, "0 3", "关闭||3s|" },
+            new object[] { "rbt_3137OverCurrentprotectwrite", "cb_3137actValue1=4 num3_2_action=3", 0x02C5, "4 30", "4*Ie||3s|" },
+            new object[] { "rbt_mbPhaseLacking", "num3_1_action=60 num3_2_action=2.4", 0x02C7, "60 24", "60%||2.4s|" },
+            new object[] { "rbt_3137grounding", "num3_1_action=5 cb_3137actTime=2秒", 0x02C9, "5 3", null },
+        };
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ProtectionBlocksAreWrittenAndReadBack(bool tls)
+        {
+            Put("h", 0x0220, new int[0x1D]);
+            Put("h", 0x0289, 0);
+            Put("h", 0x02C0, new int[11]);
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage3");
+                Press(f, "ckb_Mprotect");
+                foreach (object[] block in Blocks)
+                {
+                    Ui.Get<RadioButton>(f, (string)block[0]).PerformClick();
+                    foreach (string value in ((string)block[1]).Split(' '))
+                    {
+                        Fill(f, value.Split('=')[0], value.Split('=')[1]);
+                    }
+                    Ui.Click(f, "btn_3137protectwrite");
+                    string expected = (string)block[3];
+                    Assert.Equal(expected, Get("h", (int)block[2], expected.Split(' ').Length));
+                    Assert.Equal(tls ? new string[0] : new[] { "保护参数设置成功" }, Messages());
+                    Assert.EndsWith("Setting success", Text(form1, "txGet"));
+                    if (block[4] != null)
+                    {
+                        Ui.Click(f, "btn_readprotect");
+                        string shown = string.Join("|", new[] { "tb_readprotect1_None", "tb_readprotect2", "tb_readprotect3__None", "tb_readprotect4" }.Select(t => Text(f, t)));
+                        Assert.Equal((string)block[4], shown);
+                    }
+                }
+            });
+        }
+
+        /// <summary>Radio button of a protection kind, then per item: the control clicked (it picks the item), its value, the register, the value written.</summary>
+        static readonly string[][] Singles =
+        {
+            new[] { "rbt_3137overLoadwrite", "cb_3137actValue1=160@0x0221=4", "num3_2_alarm=90@0x0222=90", "cb_3137actTime=36秒@0x0223=2", "comboBox3_1_method_None=脱扣@0x0224=2" },
+            new[] { "rbt_3137shortProtectwrite", "cb_3137actValue1=5@0x0225=5", "num3_2_alarm=70@0x0226=70", "cb_3137actTime=0.2秒@0x0227=2", "comboBox3_1_method_None=报警@0x0228=1" },
+            new[] { "rbt_3137Iprotectwrite", "cb_3137actValue1=8@0x0229=8" },
+            new[] { "rbt_3137tempProtectwrite", "num3_1_action=105@0x022B=105", "num3_2_alarm=95@0x022C=95", "textBox2_actiontime=30@0x022D=30", "comboBox3_1_method_None=脱扣@0x022E=2" },
+            new[] { "rbt_3137Nprotectwrite", "cb_3137actValue1=0.6@0x022F=2" },
+            new[] { "rbt_3137VDSprotectwrite", "num3_2_alarm=40@0x0289=40" },
+            new[] { "rbt_3137OverVoltprotectwrite", "num3_1_action=280@0x0235=280", "num3_2_alarm=265@0x0236=265", "textBox2_actiontime=5@0x0237=5", "comboBox3_1_method_None=报警+脱扣@0x0238=3" },
+            new[] { "rbt_3137LowVoltprotectwrite", "num3_1_action=170@0x0231=170", "num3_2_alarm=175@0x0232=175", "textBox2_actiontime=8@0x0233=8", "comboBox3_1_method_None=报警@0x0234=1" },
+            new[] { "rbt_3137NoVoltprotectwrite", "num3_1_action=60@0x0239=60", "num3_2_alarm=70@0x023A=70", "textBox2_actiontime=12@0x023B=12", "comboBox3_1_method_None=脱扣@0x023C=2" },
+        };
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SingleProtectionItemsAreWritten(bool tls)
+        {
+            Put("h", 0x0221, new int[0x1C]);
+            Put("h", 0x0289, 0);
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage3");
+                foreach (string[] kind in Singles)
+                {
+                    Ui.Get<RadioButton>(f, kind[0]).PerformClick();
+                    foreach (string item in kind.Skip(1))
+                    {
+                        string[] parts = item.Split('@', '=');
+                        Fill(f, parts[0], parts[1]);
+                        Press(f, parts[0]);
+                        Ui.Click(f, "btn_3PNsingleprotect_write");
+                        Assert.Equal(parts[3], Get("h", Convert.ToInt32(parts[2], 16)));
+                        Assert.Equal(new[] { "保护参数修改完成！" }, Messages());
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void TripTimesAreCalculatedOnTheScreen()
+        {
+            Run(false, (form1, f) =>
+            {
+                Page(f, "tabPage3");
+                Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
+                Set(f, "tb_3137inCurrent", "1000");
+                Ui.Click(f, "btn_3137timeCaculate");
+                Assert.Equal((250.0 * 2 * 250 * 2 * 12 / 1000 / 1000).ToString("F1"), Text(f, "tb_3137Ltime"));
+                Ui.Get<RadioButton>(f, "rbt_3137shortProtectwrite").PerformClick();
+                Set(f, "tb_3137Ir1", "3");
+                Set(f, "tb_3137inCurrent", "9");
+                Ui.Click(f, "btn_3137timeCaculate");
+                Assert.Equal((18.0 * 18 * 0.3 / 81).ToString("F1"), Text(f, "tb_3137Stime"));
+            });
+        }
+
+        static DateTime FromBcd(string registers)
+        {
+            int[] r = registers.Split(' ').Select(int.Parse).Select(v => int.Parse(v.ToString("X4"))).ToArray();
+            return new DateTime(2000 + r[2] % 100, r[2] / 100, r[1] % 100, r[1] / 100, r[0] % 100, r[0] / 100);
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ClocksAreWrittenFromThePickersAndFromThePc(bool tls)
+        {
+            Put("h", 0x0200, 0, 0, 0);
+            Put("h", 0x0251, 0, 0, 0);
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage2");
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
+                try
+                {
+                    Ui.Get<DateTimePicker>(f, "dTP3137_original").Value = new DateTime(2023, 6, 7, 8, 9, 10);
+                    Ui.Click(f, "btn3137_originaltime");
+                    Assert.Equal(new DateTime(2023, 6, 7, 8, 9, 10), FromBcd(Get("h", 0x0251, 3)));
+                    Ui.Get<DateTimePicker>(f, "dTP3137_device").Value = new DateTime(2025, 11, 12, 13, 14, 15);
+                    Ui.Click(f, "btn3137_devicetime");
+                    Assert.Equal(new DateTime(2025, 11, 12, 13, 14, 15), FromBcd(Get("h", 0x0200, 3)));
+                    Assert.Equal(new[] { "Time modify success", "Time modify success" }, Messages());
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+                Ui.Click(f, "btn_synorigintime");
+                Assert.InRange((FromBcd(Get("h", 0x0251, 3)) - DateTime.Now).TotalSeconds, -5, 1);
+                Ui.Click(f, "btn_syndevicetime");
+                Assert.InRange((FromBcd(Get("h", 0x0200, 3)) - DateTime.Now).TotalSeconds, -3, 3);
+            });
+        }
+
+        /// <summary>Calibration button, the command register and value it writes, the read-back box and text, the status box and text.</summary>
+        static readonly string[][] Calibrations =
+        {
+            new[] { "btn3137_zero", "0x02D0=16", "textBox4_3=12.345", "textBox4_4=完成" },
+            new[] { "btn3137_current", "0x02D0=256", "textBox4_5=12.345", "textBox4_6=完成" },
+            new[] { "btn3137_volt", "0x02D0=128", null, "textBox5=完成" },
+            new[] { "btn3137_power", "0x02D0=32", "textBox4=4.32", "textBox3=完成" },
+            new[] { "btn_3137poweroffset", "0x02D0=512", "textBox7=4.32", "tb_3137poweroffset=完成" },
+            new[] { "btn_3137phaseCorrect", "0x02D0=64", "tb_3137PhaseCorrectRes=校准成功", "tb_3137phaseCorrect=校准完成" },
+            new[] { "btn_3137VDSCorrect", "0x0250=3", "tb_VDSCorrectresult=A:30.0;B:30.1;C:30.2", "tb_3137VDSCorrect=完成" },
+            new[] { "btn3137_initial", "0x02D0=32768", "textBox4_1=12.345", "textBox4_2=完成" },
+        };
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CalibrationCommandsAreSentAndReadBack(bool tls)
+        {
+            Put("i", 0x0030, 0, 12345);
+            Put("i", 0x0010, 0, 4321);
+            Put("h", 0x0285, 300, 301, 302);
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage4");
+                foreach (string[] calibration in Calibrations.Where(c => !tls || c[0] != "btn_3137VDSCorrect"))
+                {
+                    string[] command = calibration[1].Split('=');
+                    Put("h", Convert.ToInt32(command[0], 16), 0);
+                    Ui.Click(f, calibration[0]);
+                    Assert.Equal(command[1], Get("h", Convert.ToInt32(command[0], 16)));
+                    if (calibration[2] != null && !(tls && calibration[0] == "btn_3137phaseCorrect"))
+                    {
+                        Assert.Equal(calibration[2].Split('=')[1], Text(f, calibration[2].Split('=')[0]));
+                    }
+                    Assert.Equal(calibration[3].Split('=')[1], Text(f, calibration[3].Split('=')[0]));
+                    Assert.Empty(Messages());
+                }
+            });
+        }
+
+        /// <summary>Clear button, its status box, the command it writes to 0x0250, and a record register it clears (input bank).</summary>
+        static readonly object[][] Clears =
+        {
+            new object[] { "btn3137_clearerror", "tb3137_clearerror", 0x1000, 0x00A0 },
+            new object[] { "btn3137_clearalarm", "tb3137_clearalarm", 0x2000, 0x0150 },
+            new object[] { "btn3137_clearstatic", "tb3137_clearstatic", 0x4000, 0x0080 },
+            new object[] { "btn3137_clearenergy", "tb3137_clearenergy", 0xFFF0, 0x003E },
+            new object[] { "btn3137_clearprotect", "tb3137_clearprotect", 0x0005, -1 },
+        };
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void RecordsStatisticsEnergyAreClearedAndProtectionRestored(bool tls)
+        {
+            Run(tls, (form1, f) =>
+            {
+                Page(f, "tabPage5");
+                foreach (object[] clear in Clears)
+                {
+                    Put("h", 0x0250, 0);
+                    if ((int)clear[3] >= 0)
+                    {
+                        Put("i", (int)clear[3], 7);
+                    }
+                    Ui.Click(f, (string)clear[0]);
+                    Assert.Equal(clear[2].ToString(), Get("h", 0x0250));
+                    if ((int)clear[3] >= 0)
+                    {
+                        Assert.Equal("0", Get("i", (int)clear[3]));
+                    }
+                    Assert.Equal("完成", Text(f, (string)clear[1]));
+                    Assert.Empty(Messages());
+                }
+            });
+        }
+
+        [Fact]
+        public void SerialTemperatureFlagAnd3PConfigurationAreWritten()
+        {
+            Put("h", 0x026E, 0, 0);
+            Run(false, (form1, f) =>
+            {
+                Page(f, "tabPage6");
+                Set(f, "CB_3PN_index_None", "1-新版");
+                Ui.Click(f, "tbn_3PN_writeindex");
+                Assert.Equal("1", Get("h", 0x026E));
+                Set(f, "cb_3Pconfigure_None", "1-3PN");
+                Ui.Click(f, "btn_3PNconfigurewrite");
+                Assert.Equal("1", Get("h", 0x026F));
+                Assert.Equal(new[] { "标志位设定完成！", "配置设定完成！" }, Messages());
+                Set(f, "CB_3PN_index_None", "0-旧版");
+                Ui.Click(f, "tbn_3PN_writeindex");
+                Set(f, "cb_3Pconfigure_None", "0-3P");
+                Ui.Click(f, "btn_3PNconfigurewrite");
+                Assert.Equal("0 0", Get("h", 0x026E, 2));
+            });
+        }
+
+        [Fact]
+        public void SerialJobsReportFailureWhenTheDeviceIsSilentOrAnswersWithAnException()
+        {
+            Put("h", 0x0204, 3, 4);
+            Put("h", 0x0221, 4, 90, 2, 2);
+            Put("h", 0x0250, 0);
+            Run(false, (form1, f) =>
+            {
+                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
+                Page(f, "tabPage1");
+                Set(f, "cb3137_baudrate", "19200");
+                Ui.Click(f, "btn3137_setbaudrate");
+                Page(f, "tabPage3");
+                Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
+                Ui.Click(f, "btn_3137protectwrite");
+                Page(f, "tabPage5");
+                Ui.Click(f, "btn3137_clearerror");
+                Assert.Equal("未完成清除", Text(f, "tb3137_clearerror"));
+                Page(f, "tabPage4");
+                Ui.Click(f, "btn_3137phaseCorrect");
+                Assert.Equal("校准失败", Text(f, "tb_3137PhaseCorrectRes"));
+                Assert.Equal(new[] { "Setting fail,retry!\r\n", "ProtectParameter modify Fail！！！", "Clear fail!" }, Messages());
+                Assert.Equal("3 4", Get("h", 0x0204, 2));
+                Assert.Equal("4 90 2 2", Get("h", 0x0221, 4));
+                Assert.Equal("0", Get("h", 0x0250));
+                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 2;
+                Set(f, "tb_3137PhaseCorrectRes", "");
+                Ui.Click(f, "btn_3137phaseCorrect");
+                Assert.Equal("校准失败", Text(f, "tb_3137PhaseCorrectRes"));
+                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 1;
+            });
+        }
+
+        [Fact]
+        public void TlsJobsReportALostUem5z1()
+        {
+            Put("h", 0x0204, 3);
+            Put("h", 0x0250, 0);
+            Run(true, (form1, f) =>
+            {
+                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
+                Page(f, "tabPage1");
+                Set(f, "cb3137_baudrate", "19200");
+                Ui.Click(f, "btn3137_setbaudrate");
+                Page(f, "tabPage3");
+                Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
+                Ui.Click(f, "btn_3137protectwrite");
+                Page(f, "tabPage5");
+                Ui.Click(f, "btn3137_clearerror");
+                Assert.Equal("Clear no Done", Text(f, "tb3137_clearerror"));
+                Assert.Equal(Enumerable.Repeat("The UEM5Z1 has disconnected,please check the RS485 cable connection", 3), Messages());
+                Assert.Equal("3", Get("h", 0x0204));
+                Assert.Equal("0", Get("h", 0x0250));
+                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 1;
+            });
+        }
+    }
+}
