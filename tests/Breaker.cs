@@ -12,8 +12,9 @@ using Xunit;
 namespace UEM5Z1GALRIVANTestTool.Tests
 {
     /// <summary>
-    /// The breaker stand-in, started by stubs/breaker.sh for the whole test run: a UEM5Z1 at 1, a 3PN at 2, a 1PN at 3
-    /// on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802 (BREAKER_TTY, BREAKER_TCP, BREAKER_TLS move them).
+    /// The breaker stand-in, started by stubs/breaker.sh for the whole test run: a UEM5Z1 at 1, a 3PN at 2, a 1PN at 3,
+    /// a UEM5Z1_001 at 4 and an AssembleBreaker at 5 on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802
+    /// (BREAKER_TTY, BREAKER_TCP, BREAKER_TLS move them).
     /// </summary>
     public sealed class Breaker : IDisposable
     {
@@ -30,7 +31,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3")
+            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3 --device uem5z1_001:4 --device assemble:5")
             {
                 WorkingDirectory = root,
                 UseShellExecute = false,

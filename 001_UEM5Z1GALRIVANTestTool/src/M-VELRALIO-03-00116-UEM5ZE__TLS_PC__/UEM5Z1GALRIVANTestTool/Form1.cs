@@ -506,7 +506,7 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						this.COMOpenClose.Text = ((this.COMOpenClose.Text == "Connect") ? "Disconnect" : "Connect");
+						this.COMOpenClose.Text = ((this.COMOpenClose.Text != "Disconnect") ? "Disconnect" : "Connect");
 						this.btn_Close.Enabled = (this.COMOpenClose.Text != "Connect");
 					}
 				}
