@@ -365,7 +365,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                     }
                 }
-                for (int j = 1; j < dataList.Count - 1; j++)
+                for (int j = 1; j < dataList.Count - (Form1.ModBus_Model == "Rtu" ? 1 : 0); j++)
                 {
 
                     lv3137_all.Items.Add(new ListViewItem
@@ -908,6 +908,8 @@ namespace UEM5Z1GALRIVANTestTool
             if (Form1.ModBus_Model == "Rtu")
             {
                 data = object_UEM5Z1.ReadData(cb3137_currentreference_cn.Text, Form1.comm, Form1.ModAdd);
+                _nnn?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
+                data.RemoveAt(data.Count - 1);
             }
             else
             {
@@ -922,8 +924,8 @@ namespace UEM5Z1GALRIVANTestTool
                     _nnn?.Invoke("Read fail,retry!", null);
                     return;
                 }
+                _nnn?.Invoke(data[0], null);
             }
-            _nnn?.Invoke(data[0], null);
             TextBox[] tb = { tb3137_1, tb3137_2, tb3137_3, tb3137_4, tb3137_5 };
             for (int i = 1; i < data.Count; i++)
             {

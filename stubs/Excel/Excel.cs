@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel is a host program, not rebuilt): only the members the report
 // export calls. It keeps the cells it is given; SaveCopyAs writes them as tab-separated text so the report can be read.
+// It is not a COM object: Marshal.ReleaseComObject on its Application throws ArgumentException (Windows and Mono alike).
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -58,7 +59,8 @@ namespace Microsoft.Office.Interop.Excel
             {
                 text.AppendLine(string.Join("\t", Enumerable.Range(1, columns).Select(c => sheet.Values.TryGetValue(System.Tuple.Create(r, c), out object v) ? v?.ToString() : "")));
             }
-            File.WriteAllText(filename, text.ToString(), Encoding.UTF8);
+            // The path as a Windows host reads it (a backslash separates folders); the folder must exist, as for Excel.
+            File.WriteAllText(filename.Replace('\\', Path.DirectorySeparatorChar), text.ToString(), Encoding.UTF8);
         }
 
         public void Close() { }

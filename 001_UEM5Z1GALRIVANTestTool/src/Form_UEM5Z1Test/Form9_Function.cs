@@ -328,7 +328,7 @@ namespace UEM5Z1GALRIVANTestTool
             try
             {
                 string[] aa = new string[data.Count];
-                for (int i = 1; i < data.Count - 1; i++)
+                for (int i = 1; i < data.Count - (Form1.ModBus_Model == "Rtu" ? 1 : 0); i++)
                 {
                     switch (data[i].Split('：')[1])
                     {

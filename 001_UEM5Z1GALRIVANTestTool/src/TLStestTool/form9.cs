@@ -62,7 +62,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                 }
                 string[] ssstring = new string[readvalue.Count];
-                for (int m = 1; m < readvalue.Count-1; m++)
+                for (int m = 1; m < readvalue.Count - (Form1.ModBus_Model == "Rtu" ? 1 : 0); m++)
                 {
                     switch (readvalue[m].Split('：')[1])
                     {
