@@ -11,6 +11,7 @@
 // stdin (one answer line on stdout each; registers and values decimal or 0x hex; banks h holding, i input, c coils):
 //   set ADDR h|i|c REG V1 [V2 ...]   -> ok          (plain store, no device reaction)
 //   get ADDR h|i|c REG COUNT         -> V1 V2 ...   (decimal)
+//   crc ADDR                         -> ok          (the next RTU reply from ADDR goes out with its CRC inverted)
 //   quit
 // "ready" is printed once every listener is up.
 using System;
@@ -29,6 +30,7 @@ namespace BreakerStandIn
     public static class Program
     {
         static readonly List<Device> Devices = new List<Device>();
+        static readonly HashSet<int> BadCrc = new HashSet<int>();   // addresses whose next RTU reply has a wrong CRC
 
         public static int Main(string[] args)
         {
@@ -89,6 +91,7 @@ namespace BreakerStandIn
                 string[] t = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 Device d = Find(Num(t[1]));
                 if (d == null) return "error no device at " + t[1];
+                if (t[0] == "crc") { lock (Modbus.Sync) BadCrc.Add(d.Address); return "ok"; }
                 ushort[] bank = t[2] == "h" ? d.H : t[2] == "i" ? d.I : null;
                 int reg = Num(t[3]);
                 lock (Modbus.Sync)
@@ -180,6 +183,7 @@ namespace BreakerStandIn
             reply[0] = address;
             Array.Copy(answer, 0, reply, 1, answer.Length);
             ushort crc = Modbus.Crc16(reply, reply.Length - 2);
+            lock (Modbus.Sync) if (BadCrc.Remove(address)) crc ^= 0xFFFF;
             reply[reply.Length - 2] = (byte)crc;
             reply[reply.Length - 1] = (byte)(crc >> 8);
             return reply;

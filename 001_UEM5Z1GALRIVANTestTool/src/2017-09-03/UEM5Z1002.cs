@@ -1858,7 +1858,7 @@ namespace UEM5Z1GALRIVANTestTool
 									'*'
 								})[1];
 							}
-							else if (this.cbb_protect.Text == "接地保护保护参数")
+							else if (this.cbb_protect.Text == "接地保护")
 							{
 								this.cbb_gndact.Text = list2[1].Split(new char[]
 								{
@@ -1891,7 +1891,7 @@ namespace UEM5Z1GALRIVANTestTool
 									'：'
 								})[1];
 							}
-							else if (this.cbb_protect.Text == "接地保护保护参数")
+							else if (this.cbb_protect.Text == "接地保护")
 							{
 								this.cbb_gndacttime.Text = list2[2].Split(new char[]
 								{
@@ -1916,7 +1916,7 @@ namespace UEM5Z1GALRIVANTestTool
 									'：'
 								})[1];
 							}
-							else if (this.cbb_protect.Text != "瞬时保护参数" && this.cbb_protect.Text == "接地保护保护参数")
+							else if (this.cbb_protect.Text != "瞬时保护参数" && this.cbb_protect.Text == "接地保护")
 							{
 								this.cbb_gnddeal.Text = list2[3].Split(new char[]
 								{
