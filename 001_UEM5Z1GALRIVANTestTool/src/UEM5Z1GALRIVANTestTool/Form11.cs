@@ -67,7 +67,7 @@ namespace UEM5Z1GALRIVANTestTool
                     {
                         string state = Class_Assemble_TCP.SmartCircuitBreakerControl(cbb_circuitOperate.Text + "合闸", Form1.busTcpClient)[0];
                         Dellay(4000);
-                        Class_Assemble_TCP.ReadData(cbb_circuitOperate.Text + "读空开状态", Form1.busTcpClient);
+                        _Assembleset?.Invoke(state + "   " + string.Join("   ", Class_Assemble_TCP.ReadData(cbb_circuitOperate.Text + "读空开状态", Form1.busTcpClient)), null);
                     }
                 }
                 else
@@ -150,7 +150,7 @@ namespace UEM5Z1GALRIVANTestTool
                     {
                         string state = Class_Assemble_TCP.SmartCircuitBreakerControl(cbb_circuitOperate.Text + "分闸", Form1.busTcpClient)[1];
                         Dellay(4000);
-                        Class_Assemble_TCP.ReadData(cbb_circuitOperate.Text + "读空开状态", Form1.busTcpClient);
+                        _Assembleset?.Invoke(state + "   " + string.Join("   ", Class_Assemble_TCP.ReadData(cbb_circuitOperate.Text + "读空开状态", Form1.busTcpClient)), null);
                     }
                 }
                 else

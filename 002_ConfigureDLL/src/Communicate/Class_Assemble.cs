@@ -88,7 +88,7 @@ namespace CommunicateDLL
                 case "空开4告警": read = busTcpClient.Read("x=3;20008", 2); break;
                 case "空开5告警": read = busTcpClient.Read("x=3;20010", 2); break;
                 case "空开6告警": read = busTcpClient.Read("x=3;20012", 2); break;
-                case "读时间": read = busTcpClient.Read("x=3;41008", 3); break;
+                case "读时间": read = busTcpClient.Read("x=3;41008", 6); break;
                 case "读电流": read = busTcpClient.Read("x=4;16", 2); break;
                 case "读L极电流": read = busTcpClient.Read("x=4;34", 2); break;
                 case "读电压": read = busTcpClient.Read("x=4;19", 2); break;
@@ -308,8 +308,8 @@ namespace CommunicateDLL
                             if (((BitConverter.ToUInt16(temp_2_add, 0) >> 15) % 2) == 1) list_read_data.Add(function_type.Substring(0, 3) + ":电流预警_是");
                             else list_read_data.Add(function_type.Substring(0, 3) + ":电流预警_否");
                             break;
-                        case "读时间": list_read_data.Add(Source_Data[5].ToString("X2") + "年" + Source_Data[4].ToString("X2") + "月" + Source_Data[3].ToString("X2") + "日 "
-                                                        + Source_Data[2].ToString("X2") + ":" + Source_Data[1].ToString("X2") + ":" + Source_Data[0].ToString("X2")); break;
+                        case "读时间": list_read_data.Add(busTcpClient.ByteTransform.TransUInt16(Source_Data, 0) + "年" + busTcpClient.ByteTransform.TransUInt16(Source_Data, 2) + "月" + busTcpClient.ByteTransform.TransUInt16(Source_Data, 4) + "日 "
+                                                        + busTcpClient.ByteTransform.TransUInt16(Source_Data, 6) + "时" + busTcpClient.ByteTransform.TransUInt16(Source_Data, 8) + "分" + busTcpClient.ByteTransform.TransUInt16(Source_Data, 10) + "秒"); break;
                         case "读温度":
                         case "L端子温度":
                         case "N端子温度": list_read_data.Add(busTcpClient.ByteTransform.TransInt16(Source_Data, 0).ToString()); break;

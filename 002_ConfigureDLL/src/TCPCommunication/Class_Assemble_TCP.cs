@@ -45,6 +45,7 @@ namespace CommunicateDLL
                     }
                 default:break;
             }
+            result.Add(function_type);
             return result;
         }
 
