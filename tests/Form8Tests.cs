@@ -273,7 +273,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             new object[] { "rbt_3137Phaseprotectwrite", "cb_3137actValue1=关闭 textBox2_actiontime=3", 0x02C3, "0 3", "关闭||3s|" },
             new object[] { "rbt_3137OverCurrentprotectwrite", "cb_3137actValue1=4 num3_2_action=3", 0x02C5, "4 30", "4*Ie||3s|" },
             new object[] { "rbt_mbPhaseLacking", "num3_1_action=60 num3_2_action=2.4", 0x02C7, "60 24", "60%||2.4s|" },
-            new object[] { "rbt_3137grounding", "num3_1_action=5 cb_3137actTime=2秒", 0x02C9, "5 3", null },
+            new object[] { "rbt_3137grounding", "num3_1_action=5 cb_3137actTime=2秒", 0x02C9, "5 3", "5||2秒|" },
         };
 
         [Theory]

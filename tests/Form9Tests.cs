@@ -214,7 +214,6 @@ namespace UEM5Z1GALRIVANTestTool.Tests
 
         /// <summary>
         /// Each kind of protection parameter; ckb_protect adds the motor-protection kinds and takes them away again.
-        /// 接地保护 ends in "Error,retry!": CommunicateDLL gives its trip time as "1秒", without the "label:" the screen splits.
         /// </summary>
         [Theory]
         [InlineData("Rtu")]
@@ -268,7 +267,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 });
                 lock (Ui.Messages)
                 {
-                    Assert.Equal(new[] { "Error,retry!" }, Ui.Messages);
+                    Assert.Empty(Ui.Messages);
                 }
             }
             finally

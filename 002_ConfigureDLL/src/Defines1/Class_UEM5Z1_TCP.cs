@@ -2501,19 +2501,19 @@ namespace CommunicateDLL
                         switch (BitConverter.ToUInt16(numArray22, 0).ToString())
                         {
                             case "1":
-                                list.Add("0.5秒");
+                                list.Add("脱扣时间:0.5秒");
                                 break;
                             case "2":
-                                list.Add("1秒");
+                                list.Add("脱扣时间:1秒");
                                 break;
                             case "3":
-                                list.Add("2秒");
+                                list.Add("脱扣时间:2秒");
                                 break;
                             case "4":
-                                list.Add("5秒");
+                                list.Add("脱扣时间:5秒");
                                 break;
                             case "5":
-                                list.Add("10秒");
+                                list.Add("脱扣时间:10秒");
                                 break;
                             default:
                                 list.Add("脱扣时间读取异常");

@@ -2063,15 +2063,15 @@ namespace CommunicateDLL
                             switch (BitConverter.ToUInt16(groundt, 0).ToString())
                             {
                                 case "1":
-                                    listRecvData.Add("0.5秒"); break;
+                                    listRecvData.Add("脱扣时间:0.5秒"); break;
                                 case "2":
-                                    listRecvData.Add("1秒"); break;
+                                    listRecvData.Add("脱扣时间:1秒"); break;
                                 case "3":
-                                    listRecvData.Add("2秒"); break;
+                                    listRecvData.Add("脱扣时间:2秒"); break;
                                 case "4":
-                                    listRecvData.Add("5秒"); break;
+                                    listRecvData.Add("脱扣时间:5秒"); break;
                                 case "5":
-                                    listRecvData.Add("10秒"); break;
+                                    listRecvData.Add("脱扣时间:10秒"); break;
                                 default:
                                     listRecvData.Add("脱扣时间读取异常"); break;
                             }
