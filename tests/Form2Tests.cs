@@ -78,17 +78,15 @@ namespace UEM5Z1GALRIVANTestTool.Tests
 
         private void StatusAndParameters(Form2 f2)
         {
-            Select(f2, "btn_1Pfactoryread");
-            Ui.Get<ComboBox>(f2, "cbb_1Pfactroyread").Text = "读额定电流";
-            Ui.Click(f2, "btn_1Pfactoryread");
+            Select(f2, "cb_ratecurrent2");
+            Ui.Get<RadioButton>(f2, "cb_ratecurrent2").PerformClick();
             Assert.Equal("32", Ui.Get<TextBox>(f2, "textBox4_1").Text);
 
             breaker.Control("set 3 h 0x170 11 12 13 14 1");
             breaker.Control("set 3 i 0x30 7 6 5 4 3 2 1 8 9 10 11");
             breaker.Control("set 3 i 0 5 1 1 5");
-            Select(f2, "btn_1Pprotectread");
-            Ui.Get<ComboBox>(f2, "cbb_1Pprotectread").Text = "读过载保护参数";
-            Ui.Click(f2, "btn_1Pprotectread");
+            Select(f2, "rb_1PLprotect");
+            Ui.Get<RadioButton>(f2, "rb_1PLprotect").PerformClick();
             Expect(f2, ("textBox5_1", "冷却时间：3.3s"), ("textBox5_2", "动作值：12%In"), ("textBox5_3", "报警值：13%In"), ("textBox5_4", "脱扣时间：4.2s"), ("textBox5_5", "处理方式：报警"));
 
             Select(f2, "btn_1Pstatisticread");
