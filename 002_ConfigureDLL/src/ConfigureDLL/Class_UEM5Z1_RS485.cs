@@ -675,7 +675,7 @@ namespace CommunicateDLL
             }
 
             StringBuilder builder = new StringBuilder();
-            Tx = tx;
+            Tx = new byte[tx.Length + 2]; tx.CopyTo(Tx, 0); Modbus_LRC(tx, Tx, tx.Length);
             foreach (byte b in tx)
             {
                 builder.Append(b.ToString("X2") + " ");
@@ -695,11 +695,11 @@ namespace CommunicateDLL
                     receive = receive + bt2.ToString("X2") + " ";
                 }
                 byte[] feedback = tx.Skip(0).Take(6).ToArray();
-                byte[] command = new byte[tx.Length];
+                byte[] command = new byte[8];
                 feedback.CopyTo(command, 0);
                 Modbus_LRC(feedback, command, feedback.Length);
-                byte[] responseRTU = new byte[Rx[6] + 7];//根据从机的反馈，计算出从机反馈数据的总长度
-                Array.Copy(Rx, responseRTU, Rx[6] + 7);
+                byte[] responseRTU = new byte[8];//根据从机的反馈，计算出从机反馈数据的总长度
+                Array.Copy(Rx, responseRTU, 8);
                 if (responseRTU.SequenceEqual(command))
                 {
                     list.Add("success:Rx:" + receive);
