@@ -7,7 +7,7 @@
 //   KIND: uem5z1 uem5z1_001 3pn 1pn 1p_ryc 3p_ryc assemble gateway; type = type register value, in = rated current.
 //   Example: --serial /tmp/breaker-pty --tcp 5020 --tls 802 --cert server.pfx --device uem5z1:1:type=13,in=400 --device 3pn:2
 // RTU: the first --device answers requests to the broadcast address 0 ("read address").
-// TCP/TLS: 127.0.0.1 only; the MBAP unit id selects the device, an absent one gets exception 0x0B.
+// TCP/TLS: 127.0.0.1 only; the MBAP unit id selects the device (0xFF the gateway), an absent one gets exception 0x0B.
 // stdin (one answer line on stdout each; registers and values decimal or 0x hex; banks h holding, i input, c coils):
 //   set ADDR h|i|c REG V1 [V2 ...]   -> ok          (plain store, no device reaction)
 //   get ADDR h|i|c REG COUNT         -> V1 V2 ...   (decimal)
@@ -257,7 +257,7 @@ namespace BreakerStandIn
 
         static byte[] Tcp(byte[] adu, int n)
         {
-            Device d = Find(adu[6]);
+            Device d = adu[6] == 0xFF ? Devices.Find(g => g.Kind == "gateway") : Find(adu[6]);   // a gateway answers unit 0xFF itself
             byte[] pdu = new byte[n - 7];
             Array.Copy(adu, 7, pdu, 0, pdu.Length);
             // No device at that unit id: "gateway target device failed to respond", which the tool reads as "Lost UEM5Z1".
