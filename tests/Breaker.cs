@@ -31,7 +31,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3 --device uem5z1_001:4 --device assemble:5 --device 1p_ryc:6 --device 3p_ryc:7 --device gateway:8")
+            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3 --device uem5z1_001:4 --device assemble:5 --device 1p_ryc:6 --device 3p_ryc:7 --device gateway:8 --device ueq5:9 --device uem5z1_lsit:10")
             {
                 WorkingDirectory = root,
                 UseShellExecute = false,

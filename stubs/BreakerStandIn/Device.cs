@@ -16,7 +16,7 @@ namespace BreakerStandIn
         readonly int addressReg, commandReg;
         readonly Dictionary<int, int[]> mirrors = new Dictionary<int, int[]>();   // holding reg -> (bank 'h'/'i', reg) pairs
 
-        public bool IsUem => Kind == "uem5z1" || Kind == "uem5z1_001";
+        public bool IsUem => Kind == "uem5z1" || Kind == "uem5z1_001" || Kind == "ueq5" || Kind == "uem5z1_lsit";
 
         public Device(string kind, int address, int type, int ratedCurrent)
         {
@@ -28,13 +28,16 @@ namespace BreakerStandIn
             {
                 case "uem5z1":
                 case "uem5z1_001":
-                    addressReg = 0x0203; commandReg = 0x0250;
+                case "ueq5":
+                case "uem5z1_lsit":
+                    addressReg = kind == "ueq5" ? 0x00C8 : kind == "uem5z1_lsit" ? 0x001A : 0x0203; commandReg = 0x0250;
                     mirrors[0x0206] = new[] { 'i', 0x0004, 'i', 0x0206 };
                     mirrors[0x0207] = new[] { 'i', 0x0207, 'h', 0x000E };
                     mirrors[0x0203] = new[] { 'i', 0x0205 };
                     if (kind == "uem5z1_001") mirrors[0x021B] = new[] { 'h', 0x000F };
                     Set(H, 0x0206, type > 0 ? type : kind == "uem5z1" ? 13 : 50, ratedCurrent > 0 ? ratedCurrent : kind == "uem5z1" ? 400 : 250);
                     Set(H, 0x0203, address, 3, 4);                       // address, 9600, 1 stop bit + even parity
+                    if (addressReg != 0x0203) Set(H, addressReg, address);   // UEQ5, LSIT: their address register
                     Set(H, 0x0009, 0x2024, 0x0315, 0x0001, 0x00A7);      // ID
                     Set(H, 0x0255, 0x2024, 0x0315, 0x0001, 0x00A7);
                     Set(H, 0x0200, Bcd(now.Second) << 8 | Bcd(now.Minute), Bcd(now.Hour) << 8 | Bcd(now.Day), Bcd(now.Month) << 8 | Bcd(now.Year % 100));

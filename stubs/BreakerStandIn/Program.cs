@@ -4,7 +4,7 @@
 // Command line (every transport optional):
 //   BreakerStandIn.exe [--serial PATH] [--tcp PORT] [--tls PORT --cert FILE.pfx [--certpass PW]]
 //                      --device KIND:ADDR[:type=N,in=N] [--device ...]
-//   KIND: uem5z1 uem5z1_001 3pn 1pn 1p_ryc 3p_ryc assemble gateway; type = type register value, in = rated current.
+//   KIND: uem5z1 uem5z1_001 uem5z1_lsit ueq5 3pn 1pn 1p_ryc 3p_ryc assemble gateway; type = type register value, in = rated current.
 //   Example: --serial /tmp/breaker-pty --tcp 5020 --tls 802 --cert server.pfx --device uem5z1:1:type=13,in=400 --device 3pn:2
 // RTU: the first --device answers requests to the broadcast address 0 ("read address").
 // TCP/TLS: 127.0.0.1 only; the MBAP unit id selects the device (0xFF the gateway), an absent one gets exception 0x0B.
