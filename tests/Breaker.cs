@@ -13,7 +13,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
 {
     /// <summary>
     /// The breaker stand-in, started by stubs/breaker.sh for the whole test run: a UEM5Z1 at 1, a 3PN at 2, a 1PN at 3,
-    /// a UEM5Z1_001 at 4 and an AssembleBreaker at 5 on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802
+    /// a UEM5Z1_001 at 4, an AssembleBreaker at 5, a 1P and a 3P RYC at 6 and 7, a gateway at 8, a UEQ5 at 11 and a UEM5Z1 LSIT at 12 (none at 9)
+    /// on /dev/ttyUSB0, Modbus TCP 127.0.0.1:5020 and TLS 127.0.0.1:802
     /// (BREAKER_TTY, BREAKER_TCP, BREAKER_TLS move them).
     /// </summary>
     public sealed class Breaker : IDisposable
@@ -31,7 +32,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3 --device uem5z1_001:4 --device assemble:5 --device 1p_ryc:6 --device 3p_ryc:7 --device gateway:8 --device ueq5:9 --device uem5z1_lsit:10")
+            ProcessStartInfo start = new ProcessStartInfo("bash", "stubs/breaker.sh --device uem5z1:1:type=13,in=400 --device 3pn:2 --device 1pn:3 --device uem5z1_001:4 --device assemble:5 --device 1p_ryc:6 --device 3p_ryc:7 --device gateway:8 --device ueq5:11 --device uem5z1_lsit:12")
             {
                 WorkingDirectory = root,
                 UseShellExecute = false,
