@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace UEM5Z1GALRIVANTestTool.Tests
@@ -73,6 +74,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Assert.Equal("过载脱扣：是", Ui.Get<TextBox>(f2, "textBox3_9").Text);
             Assert.Equal("瞬时脱扣：否", Ui.Get<TextBox>(f2, "textBox3_10").Text);
             Assert.Equal("漏电脱扣：是", Ui.Get<TextBox>(f2, "textBox3_11").Text);
+            Assert.Equal(220.3, Ui.Get<Chart>(f2.Parent.FindForm(), "chart1").Series[0].Points.Last().YValues[0], 3);
             breaker.Control("set 3 i 0x1B 0");
         }
 

@@ -53,14 +53,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public double XValue { get; set; }
 
-        public double YValue { get; set; }
+        public double[] YValues { get; set; }
     }
 
     public class DataPointCollection : List<DataPoint>
     {
         public int AddXY(double xValue, double yValue)
         {
-            Add(new DataPoint { XValue = xValue, YValue = yValue });
+            Add(new DataPoint { XValue = xValue, YValues = new[] { yValue } });
             return Count - 1;
         }
     }

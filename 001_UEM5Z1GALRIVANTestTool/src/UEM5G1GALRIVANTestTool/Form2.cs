@@ -264,7 +264,11 @@ namespace UEM5Z1GALRIVANTestTool
                                 break;
                             case 1:
                                 this.textBox3_1.Text = list[1];
-                                this.volt_str = list[1].Split(new char[] { '：' })[1];
+                                this.volt_str = list[3].Split(new char[] { '：' })[1];
+                                if (this._xxx != null)
+                                {
+                                    this._xxx(this.volt_str, this.volt_index++, null);
+                                }
                                 break;
                             case 2:
                                 this.textBox3_4.Text = list[2];
@@ -3672,6 +3676,8 @@ namespace UEM5Z1GALRIVANTestTool
         private readonly CommunicateDLL.Class_1PN_TCP Class_1PN_TCP = new CommunicateDLL.Class_1PN_TCP();
 
         private string volt_str = "";
+
+        private int volt_index;
 
         private readonly int AutoTest_Count;
 
