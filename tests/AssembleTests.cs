@@ -51,19 +51,26 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         }
 
         [Fact]
-        public void CircuitReadingsOverTcpShowEachValue()
+        public void CircuitReadingsOverTcpShowEachValueAsOverSerial()
         {
-            breaker.Control("set 5 h 0x4E38 " + Words(231.5f));
-            breaker.Control("set 5 h 0x4F1C 38");
+            breaker.Control("set 5 h 0x4E38 " + Words(231.5f, 12.25f, 0.03f, 2.75f, 0.5f, 0.96f, 1500.5f, 14.5f));
+            breaker.Control("set 5 h 0x4E66 26092 27815 " + Words(3.5f));
+            breaker.Control("set 5 h 0x4F1E 0 2050");
+            breaker.Control("set 5 h 0x4F6F 1 25 2 41 2312 0 1575 12 0 3500 0 420 0 870 " + Words(88.5f));
             Tcp<Form10>("f17", "btn_info", (form1, monitor) =>
             {
                 Select(monitor, "tabPage2");
-                Read(monitor, "rb_circuit0", "rb_circuitVolt");
-                Assert.Equal("43 67 80 00 ", Text(form1, "txGet"));
-                Assert.Equal("231.5", Text(monitor, "lb_circuit1"));
-                Read(monitor, "rb_circuit2", "rb_circuitTem");
-                Assert.Equal("模块温度:38", Text(monitor, "lb_circuit1"));
-                Assert.Equal("", Text(monitor, "tb_circuit1"));
+                Read(monitor, "rb_circuit0", "rb_circuitAll");
+                DateTime frozen = new DateTime(2024, 3, 9, 14, 5, 27);
+                Assert.Equal(new[] { "电压=231.5", "电流=12.25", "剩余电流=0.03", "有功功率=2.75", "无功功率=0.5", "功率因数=0.96", "当前电量=1500.5",
+                    "前日电量=14.5", "本次冻结时间=" + frozen.ToLongDateString() + frozen.ToLongTimeString(), "本次冻结电量=3.5" },
+                    Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10));
+                Assert.StartsWith("43 67 80 00 41 44 00 00 ", Text(form1, "txGet"));
+                Read(monitor, "rb_circuit2", "rb_circuitCurrent");
+                Assert.Equal(new[] { "电流=20.5" }, Shown(monitor, 1));
+                Read(monitor, "rb_circuit3", "rb_circuitAll");
+                Assert.Equal(new[] { "空开类型=2P", "额定电流=25", "合闸状态=跳闸", "模块温度=41", "电压=231.2", "电流=15.75", "剩余电流=1.2",
+                    "有功功率=3500", "无功功率=420", "功率因素=0.87", "当前电量=88.5" }, Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13));
             });
         }
 
@@ -89,9 +96,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             {
                 Select(monitor, "tabPage2");
                 Read(monitor, "rb_circuit0", "rb_circuitCurrent");
-                Assert.Equal("12.25", Text(monitor, "lb_circuit1"));
+                Assert.Equal(new[] { "电流=12.25" }, Shown(monitor, 1));
                 Repeat(monitor, () => breaker.Control("set 5 h 0x4E3A " + Words(14.5f)));
-                Assert.Equal("14.5", Text(monitor, "lb_circuit1"));
+                Assert.Equal(new[] { "电流=14.5" }, Shown(monitor, 1));
             });
         }
 
@@ -179,23 +186,34 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         }
 
         [Fact]
-        public void ClosingAndOpeningACircuitOverTcpShowsTheStateReadAfter()
+        public void ClosingAndOpeningCircuitsOverTcpShowsTheStateReadAfter()
         {
+            breaker.Control("set 5 h 0x4EC5 2");
             breaker.Control("set 5 h 0x4F1B 2");
-            breaker.Control("set 5 h 0x7533 0 1");
+            breaker.Control("set 5 h 0x7531 0 1 0 1 0 0");
             Tcp<Form11>("f18", "btn_setting", (form1, settings) =>
             {
                 Select(settings, "tabPage1");
                 Tick(settings, "cb_circuitControl");
+                Tick(settings, "ckb_circuit1");
                 Tick(settings, "ckb_circuit3");
-                Assert.Equal("线路2", Text(settings, "cbb_circuitOperate"));
+                Assert.Equal("线路1+线路2", Text(settings, "cbb_circuitOperate"));
                 Ui.Click(settings, "btn_circuitClose");
+                Assert.Equal("1", breaker.Control("get 5 h 0x4EC5 1"));
                 Assert.Equal("1", breaker.Control("get 5 h 0x4F1B 1"));
-                Assert.EndsWith("空开状态:合闸", Text(form1, "txGet"));
+                Assert.EndsWith("空开状态_合闸", Text(form1, "txGet"));
+                Tick(settings, "ckb_circuit1");
                 Ui.Click(settings, "btn_circuitOpen");
                 Assert.Equal("2", breaker.Control("get 5 h 0x4F1B 1"));
-                Assert.EndsWith("空开状态:跳闸", Text(form1, "txGet"));
-                Assert.Equal("65280 0", breaker.Control("get 5 h 0x7533 2"));
+                Assert.Equal("1", breaker.Control("get 5 h 0x4EC5 1"));
+                Assert.EndsWith("空开状态_跳闸", Text(form1, "txGet"));
+                Assert.Equal("65280 1 65280 0", breaker.Control("get 5 h 0x7531 4"));
+                Tick(settings, "cb_circuitControl");
+                Tick(settings, "ckb_circuit1");
+                Ui.Click(settings, "btn_circuitOpen");
+                Assert.Equal("65280 0 65280 0", breaker.Control("get 5 h 0x7531 4"));
+                Assert.Equal("2", breaker.Control("get 5 h 0x4EC5 1"));
+                Assert.StartsWith("线路2分闸 ", Text(form1, "txGet"));
             });
         }
 

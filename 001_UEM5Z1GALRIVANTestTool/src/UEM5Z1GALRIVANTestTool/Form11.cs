@@ -65,9 +65,12 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else
                     {
-                        string state = Class_Assemble_TCP.SmartCircuitBreakerControl(cbb_circuitOperate.Text + "合闸", Form1.busTcpClient)[0];
-                        Dellay(4000);
-                        _Assembleset?.Invoke(state + "   " + string.Join("   ", Class_Assemble_TCP.ReadData(cbb_circuitOperate.Text + "读空开状态", Form1.busTcpClient)), null);
+                        foreach (string str1 in cbb_circuitOperate.Text.Split('+'))
+                        {
+                            string state = Class_Assemble_TCP.SmartCircuitBreakerControl(str1 + "合闸", Form1.busTcpClient)[0];
+                            Dellay(4000);
+                            _Assembleset?.Invoke(state + "   " + string.Join("   ", Class_Assemble_TCP.ReadData(str1 + "读空开状态", Form1.busTcpClient)), null);
+                        }
                     }
                 }
                 else
@@ -84,7 +87,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else
                     {
-                        s = Class_Assemble_TCP.SmartCircuitBreakerControl(cbb_circuitOperate.Text + "合闸", Form1.busTcpClient);
+                        foreach (string str1 in cbb_circuitOperate.Text.Split('+')) s = Class_Assemble_TCP.SmartCircuitBreakerControl(str1 + "合闸", Form1.busTcpClient);
                     }
                     _Assembleset.Invoke(s[1] + "                                                              " + s[0], null);
                 }
@@ -148,9 +151,12 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else
                     {
-                        string state = Class_Assemble_TCP.SmartCircuitBreakerControl(cbb_circuitOperate.Text + "分闸", Form1.busTcpClient)[1];
-                        Dellay(4000);
-                        _Assembleset?.Invoke(state + "   " + string.Join("   ", Class_Assemble_TCP.ReadData(cbb_circuitOperate.Text + "读空开状态", Form1.busTcpClient)), null);
+                        foreach (string str1 in cbb_circuitOperate.Text.Split('+'))
+                        {
+                            string state = Class_Assemble_TCP.SmartCircuitBreakerControl(str1 + "分闸", Form1.busTcpClient)[1];
+                            Dellay(4000);
+                            _Assembleset?.Invoke(state + "   " + string.Join("   ", Class_Assemble_TCP.ReadData(str1 + "读空开状态", Form1.busTcpClient)), null);
+                        }
                     }
                 }
                 else
@@ -167,7 +173,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else
                     {
-                        s = Class_Assemble_TCP.SmartCircuitBreakerControl(cbb_circuitOperate.Text + "分闸", Form1.busTcpClient);
+                        foreach (string str1 in cbb_circuitOperate.Text.Split('+')) s = Class_Assemble_TCP.SmartCircuitBreakerControl(str1 + "分闸", Form1.busTcpClient);
                     }
                     _Assembleset.Invoke(s[1] + "                                                              " + s[0], null);
                 }
