@@ -183,10 +183,12 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("i", 0x0206, 13);
         }
 
-        [Fact]
-        public void SerialTypeAndRatedCurrentAreWrittenAndReadBack()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void TypeAndRatedCurrentAreWrittenAndReadBack(bool tls)
         {
-            Run(false, (form1, f) =>
+            Run(tls, (form1, f) =>
             {
                 Page(f, "tabPage1");
                 Set(f, "cb_devType_None", "3P");
@@ -202,27 +204,17 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Set(f, "cb_devCurrent_None", "400A");
                 Ui.Click(f, "btn_currentAndTypewirte");
                 Assert.Equal("13 400", Get("h", 0x0206, 2));
-            });
-        }
-
-        [Fact]
-        public void TlsTypeAndRatedCurrentAreReadBack()
-        {
-            Put("h", 0x0206, 14, 250);
-            Run(true, (form1, f) =>
-            {
-                Page(f, "tabPage1");
                 Ui.Click(f, "btn_3137ModeCurrent_read");
-                Assert.Equal("4P", Text(f, "cb_devType_None"));
-                Assert.Equal("250A", Text(f, "cb_devCurrent_None"));
+                Assert.Equal("3P+N", Text(f, "cb_devType_None"));
             });
-            Put("h", 0x0206, 13, 400);
         }
 
-        [Fact]
-        public void SerialRatedCurrentIsWrittenAsSystemParameter()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void RatedCurrentIsWrittenAsSystemParameter(bool tls)
         {
-            Run(false, (form1, f) =>
+            Run(tls, (form1, f) =>
             {
                 Page(f, "tabPage1");
                 Set(f, "comboBox1_rate_None", "额定电流");
@@ -230,6 +222,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Ui.Click(f, "btn1");
                 Assert.Equal("250", Get("h", 0x0207));
                 Assert.Equal("250", Get("h", 0x000E));
+                Assert.Matches("Rx:.*01 70 02 07 00 01", Text(form1, "txGet"));
+                Assert.Empty(Messages());
                 Set(f, "textBox1", "400");
                 Ui.Click(f, "btn1");
                 Assert.Equal("400", Get("h", 0x0207));
@@ -315,7 +309,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             new[] { "rbt_3137overLoadwrite", "cb_3137actValue1=160@0x0221=4", "num3_2_alarm=90@0x0222=90", "cb_3137actTime=36秒@0x0223=2", "comboBox3_1_method_None=脱扣@0x0224=2" },
             new[] { "rbt_3137shortProtectwrite", "cb_3137actValue1=5@0x0225=5", "num3_2_alarm=70@0x0226=70", "cb_3137actTime=0.2秒@0x0227=2", "comboBox3_1_method_None=报警@0x0228=1" },
-            new[] { "rbt_3137Iprotectwrite", "cb_3137actValue1=8@0x0229=8" },
+            new[] { "rbt_3137Iprotectwrite", "cb_3137actValue1=8@0x0229=8", "comboBox3_1_method_None=脱扣@0x022A=2" },
             new[] { "rbt_3137tempProtectwrite", "num3_1_action=105@0x022B=105", "num3_2_alarm=95@0x022C=95", "textBox2_actiontime=30@0x022D=30", "comboBox3_1_method_None=脱扣@0x022E=2" },
             new[] { "rbt_3137Nprotectwrite", "cb_3137actValue1=0.6@0x022F=2" },
             new[] { "rbt_3137VDSprotectwrite", "num3_2_alarm=40@0x0289=40" },
@@ -431,13 +425,13 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Run(tls, (form1, f) =>
             {
                 Page(f, "tabPage4");
-                foreach (string[] calibration in Calibrations.Where(c => !tls || c[0] != "btn_3137VDSCorrect"))
+                foreach (string[] calibration in Calibrations)
                 {
                     string[] command = calibration[1].Split('=');
                     Put("h", Convert.ToInt32(command[0], 16), 0);
                     Ui.Click(f, calibration[0]);
                     Assert.Equal(command[1], Get("h", Convert.ToInt32(command[0], 16)));
-                    if (calibration[2] != null && !(tls && calibration[0] == "btn_3137phaseCorrect"))
+                    if (calibration[2] != null)
                     {
                         Assert.Equal(calibration[2].Split('=')[1], Text(f, calibration[2].Split('=')[0]));
                     }
@@ -485,7 +479,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         }
 
         [Fact]
-        public void SerialTemperatureFlagAnd3PConfigurationAreWritten()
+        public void SerialTemperatureFlagAnd3PConfigurationAreWrittenAndReadBack()
         {
             Put("h", 0x026E, 0, 0);
             Run(false, (form1, f) =>
@@ -498,6 +492,12 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Ui.Click(f, "btn_3PNconfigurewrite");
                 Assert.Equal("1", Get("h", 0x026F));
                 Assert.Equal(new[] { "标志位设定完成！", "配置设定完成！" }, Messages());
+                Set(f, "CB_3PN_index_None", "");
+                Set(f, "cb_3Pconfigure_None", "");
+                Ui.Click(f, "tbn_3PN_readindex");
+                Ui.Click(f, "btn_3PNconfigureread");
+                Assert.Equal("1-新版", Text(f, "CB_3PN_index_None"));
+                Assert.Equal("1-3PN", Text(f, "cb_3Pconfigure_None"));
                 Set(f, "CB_3PN_index_None", "0-旧版");
                 Ui.Click(f, "tbn_3PN_writeindex");
                 Set(f, "cb_3Pconfigure_None", "0-3P");

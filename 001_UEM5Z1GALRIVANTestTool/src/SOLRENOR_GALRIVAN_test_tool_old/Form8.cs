@@ -787,7 +787,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
             else
             {
-                List<string> act = Class_UEM5Z1_TCP.SettingComParameter("写类型和电流", cb3137_type_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
+                List<string> act = Class_UEM5Z1_TCP.SettingComParameter("写类型和电流", cb_devType_None.Text + "_" + cb_devCurrent_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
                 _mmm?.Invoke(act[0], null);
             }
         }

@@ -47,7 +47,6 @@ namespace CommunicateDLL
             try
             {
                 int length = Command.Length;
-                int length2 = Convert.ToUInt16(Command.Substring(length - 5, 2) + Command.Substring(length - 2, 2), 16);              
                 Dellay(300);
                 byte[] temp = new byte[12];
                 sslStream.Read(temp, 0, temp.Length);
@@ -58,14 +57,14 @@ namespace CommunicateDLL
                     receive = receive + bt.ToString("X2") + " ";
                 }
                 list.Add("Rx:" + receive);
-                if ((Rx[1] != 3) && (Rx[1] != 4))
+                if ((Rx[1] != 0x10) && (Rx[1] != 0x70))
                 {
                     MessageBoxEx.Show("receive data incorrect,retry.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     byte[] temp2 = new byte[200];
                     sslStream.Read(temp2, 0, temp2.Length);
                     return null;
                 }
-                if(temp[5] != (3+ length2*2))
+                if(temp[5] != 6)
                 {
                     MessageBoxEx.Show("receive data incorrect,retry.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     byte[] temp2 = new byte[200];

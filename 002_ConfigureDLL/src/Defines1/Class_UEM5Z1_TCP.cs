@@ -4191,11 +4191,15 @@ namespace CommunicateDLL
                         };
                         if (BitConverter.ToUInt16(numArray125, 0).ToString() == "13")
                         {
-                            list.Add("3P");
+                            list.Add("3P+N");
                         }
                         else if (BitConverter.ToUInt16(numArray125, 0).ToString() == "14")
                         {
                             list.Add("4P");
+                        }
+                        else if (BitConverter.ToUInt16(numArray125, 0).ToString() == "15")
+                        {
+                            list.Add("3P");
                         }
                         byte[] numArray126 = new byte[2]
                         {

@@ -774,6 +774,16 @@ namespace CommunicateDLL
                     str = moduleAddress + " 03 02 50 00 01";
                     break;
 
+                case "读温度标志位":
+                    SendSuccess = ComTx(moduleAddress + " 03 02 6E 00 01", com);
+                    str = moduleAddress + " 03 02 6E 00 01";
+                    break;
+
+                case "读3P/3PN配置":
+                    SendSuccess = ComTx(moduleAddress + " 03 02 6F 00 01", com);
+                    str = moduleAddress + " 03 02 6F 00 01";
+                    break;
+
                 default: listRecvData.Add("无效指令"); break;
 
             }//switch

@@ -80,7 +80,7 @@ namespace UEM5Z1GALRIVANTestTool
                         List_result = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("VDS校正", Form1.ModAdd, Form1.sslStream);
                     }
                     Dellay(2000);
-                    if (List_result[1].Split(':')[2].Length != 24)
+                    if (!List_result[1].StartsWith("success"))
                     {
                         MessageBox.Show("VDS校准失败");
                         btn_3137VDSCorrect.Enabled = true;

@@ -147,7 +147,7 @@ namespace CommunicateDLL
                         pro.Add("Tx:" + tcpip_content);
                         break;
                     case "VDS校正":
-                        tcpip_content = start + address + tcpip_content;
+                        tcpip_content = start + address + " 10 02 50 00 01 02 00 03 ";
                         WriteBuffer = StrToHexByte(tcpip_content);
                         sslStream.Write(WriteBuffer);
                         pro.Add("Tx:" + tcpip_content);

@@ -693,7 +693,7 @@ namespace CommunicateDLL
                             break;                      
                         case "处理方式":
                             data[2] = Convert.ToByte("02", 16);
-                            data[3] = Convert.ToByte("2C", 16);
+                            data[3] = Convert.ToByte("2A", 16);
                             break;
                     }          
                     break;

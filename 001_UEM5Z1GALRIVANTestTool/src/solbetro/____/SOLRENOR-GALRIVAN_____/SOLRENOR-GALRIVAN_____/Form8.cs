@@ -810,7 +810,7 @@ namespace UEM5Z1GALRIVANTestTool
                 tb_3137phaseCorrect.Text = "相位校准中";
                 try
                 {
-                    if (list[1].Split(new char[] { ':' })[2].Length == 24)//如果从相位返回24个字符则校正为成功
+                    if (list[1].StartsWith("success"))//如果从相位返回24个字符则校正为成功
                     {
                         tb_3137PhaseCorrectRes.Text = "校准成功";
 
