@@ -163,7 +163,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Form10 f17 = Ui.Get<Form10>(form1, "f17");
                 Assert.True(f17.Visible);
                 Ui.Click(f17, "btn_circuitRead");
-                Assert.Equal("220.5", Ui.Get<Label>(f17, "lb_circuit1").Text);
+                Assert.Equal("电压", Ui.Get<Label>(f17, "lb_circuit1").Text);
+                Assert.Equal("220.5", Ui.Get<TextBox>(f17, "tb_circuit1").Text);
 
                 Address(form1, 9);   // no device at 9: exception 0B
                 Ui.Click(form1, "btn_readtype");
