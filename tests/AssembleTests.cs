@@ -45,7 +45,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Assert.Equal(new[] { "电流=20.5" }, Shown(monitor, 1));
                 Assert.False(Ui.Get<Label>(monitor, "lb_circuit2").Visible);
                 Read(monitor, "rb_circuit3", "rb_circuitAll");
-                Assert.Equal(new[] { "所有空开类型=2P", "额定电流=25", "合闸状态=跳闸", "模块温度=41", "电压=231.2", "电流=15.75", "剩余电流=1.2",
+                Assert.Equal(new[] { "空开类型=2P", "额定电流=25", "合闸状态=跳闸", "模块温度=41", "电压=231.2", "电流=15.75", "剩余电流=1.2",
                     "有功功率=3500", "无功功率=420", "功率因素=0.87", "当前电量=88.5" }, Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13));
             });
         }

@@ -986,8 +986,8 @@ namespace CommunicateDLL
                             {
                                 byte[] type = new byte[] { buf[4], buf[3] };
                                 if (BitConverter.ToUInt16(type, 0).ToString() == "0") list.Add("空开类型_1P");
-                                else if (BitConverter.ToUInt16(type, 0).ToString() == "1") list.Add(function_type.Substring(4) + "空开类型_2P");
-                                else if (BitConverter.ToUInt16(type, 0).ToString() == "2") list.Add(function_type.Substring(4) + "空开类型_3/4P");
+                                else if (BitConverter.ToUInt16(type, 0).ToString() == "1") list.Add("空开类型_2P");
+                                else if (BitConverter.ToUInt16(type, 0).ToString() == "2") list.Add("空开类型_3/4P");
                                 byte[] current_Value = new byte[] { buf[6], buf[5] };
                                 list.Add("额定电流_" + BitConverter.ToUInt16(current_Value, 0).ToString());
                                 byte[] state = new byte[] { buf[8], buf[7] };
