@@ -406,7 +406,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             new[] { "btn3137_zero", "0x02D0=16", "textBox4_3=12.345", "textBox4_4=完成" },
             new[] { "btn3137_current", "0x02D0=256", "textBox4_5=12.345", "textBox4_6=完成" },
-            new[] { "btn3137_volt", "0x02D0=128", null, "textBox5=完成" },
+            new[] { "btn3137_volt", "0x02D0=128", "textBox6=230.0000", "textBox5=完成" },
             new[] { "btn3137_power", "0x02D0=32", "textBox4=4.32", "textBox3=完成" },
             new[] { "btn_3137poweroffset", "0x02D0=512", "textBox7=4.32", "tb_3137poweroffset=完成" },
             new[] { "btn_3137phaseCorrect", "0x02D0=64", "tb_3137PhaseCorrectRes=校准成功", "tb_3137phaseCorrect=校准完成" },
@@ -419,6 +419,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [InlineData(true)]
         public void CalibrationCommandsAreSentAndReadBack(bool tls)
         {
+            Put("i", 0x0028, 3, 33392);
             Put("i", 0x0030, 0, 12345);
             Put("i", 0x0010, 0, 4321);
             Put("h", 0x0285, 300, 301, 302);

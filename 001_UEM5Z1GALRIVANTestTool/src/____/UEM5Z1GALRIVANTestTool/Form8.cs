@@ -438,7 +438,7 @@ namespace UEM5Z1GALRIVANTestTool
                 textBox5.Text = "电压校准中";
                 Dellay(2000);
                 List<String> List_result = new List<String>();
-                List_result = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
+                List_result = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读相电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读相电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                 textBox6.Text = List_result[1];
                 Dellay(2000);
 
@@ -486,7 +486,7 @@ namespace UEM5Z1GALRIVANTestTool
             if (count_chuchang1 > 1)
             {
                 List<string> strlist = new List<string>();
-                strlist = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
+                strlist = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读相电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读相电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                 textBox6.Text = strlist[1];
 
                 count_chuchang++;
