@@ -1,7 +1,6 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using System.Security.Authentication;
 using System.Threading;
 using System.Windows.Forms;
@@ -23,7 +22,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void SerialConnectFindsEachDeviceTypeAndDisconnects()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 foreach (var device in new[] { (1, "UEM5Z1", Parity.Even), (4, "UEM5Z1_001", Parity.None), (2, "3PN", Parity.None) })
                 {
@@ -42,7 +41,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void SerialPortThatWontOpenAndSilentDevicesGiveTheCodesMessages()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 // A busy port can't be had here (Mono opens a tty twice, root passes TIOCEXCL): a port that won't open takes
                 // the same catch, which shows the exception's message.
@@ -70,7 +69,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void Uem5z1CommandsOverSerialMoveTheSwitch()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 ConnectSerial(form1, 1);
                 breaker.Control("set 1 i 0x60 1");
@@ -86,7 +85,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void TlsConnectRunsTheUem5z1CommandsAndDisconnects()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 // TLS is offered in the English UI (TCP ticks it); the language box opens after a first connect and disconnect.
                 ConnectSerial(form1, 1);
@@ -122,7 +121,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 }
                 breaker.Control("set 1 h 5 1");
                 breaker.Control("set 1 i 0x60 2");
-                Click(Ui.Get<PictureBox>(form1, "pic_MCCBState"));
+                Ui.Press(form1, "pic_MCCBState");
                 Assert.Equal("Local", Ui.Get<Label>(form1, "lb_localremote").Text);
                 Assert.Equal("Tripped", Ui.Get<Label>(form1, "lb_switchstate").Text);
                 breaker.Control("set 1 h 5 0");
@@ -141,9 +140,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void ModbusTcpConnectsToA3pnAndAnAssembleBreaker()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
-                SelectTcp(form1);
+                Ui.SelectTcp(form1);
                 Assert.False(Ui.Get<CheckBox>(form1, "ckb_TLSconnect").Checked);
                 Address(form1, 2);
                 Ui.Click(form1, "COMOpenClose");
@@ -175,7 +174,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void SmallBreakerCommandsOverSerial()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 ConnectSerial(form1, 2);
                 Assert.Equal("3PN", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
@@ -195,9 +194,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void SmallBreakerCommandsOverModbusTcp()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
-                SelectTcp(form1);
+                Ui.SelectTcp(form1);
                 Ui.Click(form1, "COMOpenClose");
                 Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").SelectedIndex = 2;
                 Address(form1, 2);
@@ -212,7 +211,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void IdentityButtonsReadWhatTheDeviceHolds()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 ConnectSerial(form1, 2);
                 breaker.Control("set 2 i 4 4");
@@ -241,7 +240,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void PageButtonsShowEachDevicesScreens()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 ConnectSerial(form1, 4);
                 Address(form1, 4);
@@ -284,7 +283,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void LanguageBoxSwitchesTheDeviceLists()
         {
-            Run(form1 =>
+            Ui.RunForm1(form1 =>
             {
                 ComboBox language = Ui.Get<ComboBox>(form1, "cbb_language");
                 ComboBox types = Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect");
@@ -341,45 +340,10 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             return value;
         }
 
-        /// <summary>A fresh main window on the WinForms thread; afterwards the port, the TLS link and Form1's statics are as
-        /// at start.</summary>
-        private static void Run(Action<Form1> test)
-        {
-            Ui.Run(() =>
-            {
-                using (Form1 form1 = new Form1())
-                {
-                    form1.Show();
-                    try
-                    {
-                        test(form1);
-                    }
-                    finally
-                    {
-                        if (Form1.comm.IsOpen)
-                        {
-                            Form1.comm.Close();
-                        }
-                        Form1.client?.Close();
-                        Form1.ModAdd = "01";
-                        Form1.UIlanguage = "中文";
-                    }
-                }
-            });
-        }
-
         private static void ConnectSerial(Form1 form1, int address)
         {
             Address(form1, address);
-            Ui.Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
-            Ui.Click(form1, "COMOpenClose");
-        }
-
-        private static void SelectTcp(Form1 form1)
-        {
-            Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").SelectedIndex = 1;
-            Ui.Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
-            Ui.Get<TextBox>(form1, "tb_port").Text = Breaker.TcpPort.ToString();
+            Ui.ConnectSerial(form1);
         }
 
         /// <summary>
@@ -399,12 +363,6 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         private static void Address(Form1 form1, int address)
         {
             Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = address;
-        }
-
-        private static void Click(Control control)
-        {
-            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            onClick.Invoke(control, new object[] { EventArgs.Empty });
         }
     }
 }

@@ -51,7 +51,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         private void MeasuredValues(Form2 f2)
         {
             breaker.Control("set 3 i 0x13 0x435C 0x4CCD");   // 220.3
-            Select(f2, "rb_volt");
+            Ui.Select(f2, "rb_volt");
             Ui.Get<RadioButton>(f2, "rb_volt").PerformClick();
             Assert.Equal("220.3", Ui.Get<TextBox>(f2, "textBox2_1").Text);
 
@@ -64,7 +64,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Assert.True(int.Parse(Ui.Get<TextBox>(f2, "txt_continue_count").Text) > 0);
 
             breaker.Control("set 3 i 0x1B 0x0005");   // overload and leakage trip
-            Select(f2, "btn_1Pallread");
+            Ui.Select(f2, "btn_1Pallread");
             Ui.Click(f2, "btn_1Pallread");
             Assert.Equal("电流：15.2", Ui.Get<TextBox>(f2, "textBox3_1").Text);
             Assert.Equal("漏电：0.12", Ui.Get<TextBox>(f2, "textBox3_4").Text);
@@ -80,34 +80,34 @@ namespace UEM5Z1GALRIVANTestTool.Tests
 
         private void StatusAndParameters(Form2 f2)
         {
-            Select(f2, "cb_ratecurrent2");
+            Ui.Select(f2, "cb_ratecurrent2");
             Ui.Get<RadioButton>(f2, "cb_ratecurrent2").PerformClick();
             Assert.Equal("32", Ui.Get<TextBox>(f2, "textBox4_1").Text);
 
             breaker.Control("set 3 h 0x170 11 12 13 14 1");
             breaker.Control("set 3 i 0x30 7 6 5 4 3 2 1 8 9 10 11");
             breaker.Control("set 3 i 0 5 1 1 5");
-            Select(f2, "rb_1PLprotect");
+            Ui.Select(f2, "rb_1PLprotect");
             Ui.Get<RadioButton>(f2, "rb_1PLprotect").PerformClick();
             Expect(f2, ("textBox5_1", "冷却时间：3.3s"), ("textBox5_2", "动作值：12%In"), ("textBox5_3", "报警值：13%In"), ("textBox5_4", "脱扣时间：4.2s"), ("textBox5_5", "处理方式：报警"));
 
-            Select(f2, "btn_1Pstatisticread");
+            Ui.Select(f2, "btn_1Pstatisticread");
             Ui.Click(f2, "btn_1Pstatisticread");
             Expect(f2, ("textBox6_1", "总脱扣次数：7"), ("textBox6_2", "过载脱扣次数：6"), ("textBox6_11", "分合闸次数：11"));
 
-            Select(f2, "btn_1Pprotectstateread");
+            Ui.Select(f2, "btn_1Pprotectstateread");
             Ui.Click(f2, "btn_1Pprotectstateread");
             Expect(f2, ("textBox7_1", "报警指示：是"), ("textBox7_2", "预脱扣指示：否"), ("textBox7_3", "脱扣指示：是"), ("textBox7_4", "通讯状态指示：否"));
 
-            Select(f2, "btn_1Palarmread");
+            Ui.Select(f2, "btn_1Palarmread");
             Ui.Click(f2, "btn_1Palarmread");
             Expect(f2, ("tb_1PLalarm", "过载报警：是"), ("tb_1PLeakalarm", "漏电报警：否"));
 
-            Select(f2, "btn_1Ppreprotectread");
+            Ui.Select(f2, "btn_1Ppreprotectread");
             Ui.Click(f2, "btn_1Ppreprotectread");
             Expect(f2, ("tb_1PLpreprotect", "过载预脱扣：是"));
 
-            Select(f2, "btn_1Ptripread");
+            Ui.Select(f2, "btn_1Ptripread");
             Ui.Click(f2, "btn_1Ptripread");
             Expect(f2, ("tb_1PLprotect", "过载脱扣：是"), ("tb_1PIprotect", "瞬时脱扣：否"), ("tb_1PLeakprotect", "漏电脱扣：是"), ("tb_1Pselfchectprotect", "自检保护：无自检"), ("tb_1Preaminenergyprotect", "剩余电量脱扣：否"));
             breaker.Control("set 3 i 0 0 0 0 0");
@@ -125,9 +125,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             NumericUpDown address = Ui.Get<NumericUpDown>(f2.Parent.FindForm(), "numericUpDown_address");
             address.Value = 9;
             int shown = Ui.Messages.Count;
-            Select(f2, "btn_1Pallread");
+            Ui.Select(f2, "btn_1Pallread");
             Ui.Click(f2, "btn_1Pallread");
-            Select(f2, "btn_1Ptripread");
+            Ui.Select(f2, "btn_1Ptripread");
             Ui.Click(f2, "btn_1Ptripread");
             Assert.Equal(new[] { "失败,重试！", "失败,重试！" }, Ui.Messages.Skip(shown));
             if (!tcp)
@@ -139,61 +139,29 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             }
         }
 
-        /// <summary>Selects the tab pages that hold a control, so that its click runs.</summary>
-        private static void Select(Form2 f2, string name)
-        {
-            for (Control control = Ui.Get<Control>(f2, name); control.Parent != null; control = control.Parent)
-            {
-                if (control is TabPage page)
-                {
-                    ((TabControl)page.Parent).SelectedTab = page;
-                }
-            }
-        }
-
         /// <summary>A fresh main window connected to the 1PN at 3 with 监测 open; afterwards the port is closed and the
         /// statics are as at start.</summary>
         private static void Run(bool tcp, Action<Form2> test)
         {
-            Ui.Run(() =>
+            Ui.RunForm1(form1 =>
             {
-                using (Form1 form1 = new Form1())
+                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 3;
+                if (tcp)
                 {
-                    form1.Show();
-                    try
-                    {
-                        Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 3;
-                        if (tcp)
-                        {
-                            Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").SelectedIndex = 1;
-                            Ui.Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
-                            Ui.Get<TextBox>(form1, "tb_port").Text = Breaker.TcpPort.ToString();
-                            Ui.Click(form1, "COMOpenClose");
-                            Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").SelectedIndex = 1;
-                            Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 3;
-                        }
-                        else
-                        {
-                            Ui.Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
-                            Ui.Click(form1, "COMOpenClose");
-                        }
-                        Assert.StartsWith("1P", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
-                        Ui.Click(form1, "btn_info");
-                        Form2 f2 = Ui.Get<Form2>(form1, "f2");
-                        Assert.True(f2.Visible);
-                        test(f2);
-                    }
-                    finally
-                    {
-                        if (Form1.comm.IsOpen)
-                        {
-                            Form1.comm.Close();
-                        }
-                        Form1.busTcpClient.ConnectClose();
-                        Form1.ModBus_Model = "Rtu";
-                        Form1.ModAdd = "01";
-                    }
+                    Ui.SelectTcp(form1);
+                    Ui.Click(form1, "COMOpenClose");
+                    Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").SelectedIndex = 1;
+                    Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 3;
                 }
+                else
+                {
+                    Ui.ConnectSerial(form1);
+                }
+                Assert.StartsWith("1P", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
+                Ui.Click(form1, "btn_info");
+                Form2 f2 = Ui.Get<Form2>(form1, "f2");
+                Assert.True(f2.Visible);
+                test(f2);
             });
         }
     }

@@ -17,72 +17,20 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             this.breaker = breaker;
         }
 
-        /// <summary>Form1 connected over serial (the UEM5Z1 at 1 is found), 设定 pressed: its Form8.</summary>
-        static Form8 Serial(Form1 form1)
-        {
-            form1.Show();
-            Ui.Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
-            Ui.Click(form1, "COMOpenClose");
-            Assert.Equal("UEM5Z1", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
-            Ui.Click(form1, "btn_setting");
-            return Ui.Get<Form8>(form1, "f14");
-        }
-
-        /// <summary>Form1 connected over Modbus/TCP Security to the stand-in, 设定 pressed: its Form8.</summary>
-        static Form8 Tls(Form1 form1)
-        {
-            form1.Show();
-            Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "TCP";
-            Ui.Get<CheckBox>(form1, "ckb_TLSconnect").Checked = true;
-            Ui.Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
-            Ui.Get<TextBox>(form1, "tb_port").Text = Breaker.TlsPort.ToString();
-            Ui.Get<TextBox>(form1, "tb_gatewaycert").Text = "MyServer";
-            Ui.Click(form1, "COMOpenClose");
-            Assert.True("UEM5Z1" == Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text, Text(form1, "txGet"));
-            Ui.Click(form1, "btn_setting");
-            return Ui.Get<Form8>(form1, "f14");
-        }
-
-        /// <summary>Runs a job on Form8 of a Form1 connected over serial or TLS; leaves Form1's static state as the other tests need it.</summary>
+        /// <summary>Runs a job on Form8 (设定) of a Form1 connected over serial or TLS.</summary>
         void Run(bool tls, Action<Form1, Form8> job)
         {
             lock (Ui.Messages)
             {
                 Ui.Messages.Clear();
             }
-            Ui.Run(() =>
+            Ui.RunForm1(form1 =>
             {
-                using (Form1 form1 = new Form1())
-                {
-                    try
-                    {
-                        job(form1, tls ? Tls(form1) : Serial(form1));
-                    }
-                    finally
-                    {
-                        if (tls)
-                        {
-                            Form1.client?.Close();
-                            Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "Rtu";
-                        }
-                        else if (Form1.comm.IsOpen)
-                        {
-                            Form1.comm.Close();
-                        }
-                        Form1.ModAdd = "01";
-                    }
-                }
+                Ui.ConnectUem5z1(form1, tls);
+                Ui.Click(form1, "btn_setting");
+                job(form1, Ui.Get<Form8>(form1, "f14"));
             });
         }
-
-        static void Page(Form8 f, string page)
-        {
-            Ui.Get<TabControl>(f, "tabControl2").SelectedTab = Ui.Get<TabPage>(f, page);
-        }
-
-        static string Text(object owner, string name) => Ui.Get<Control>(owner, name).Text;
-
-        static void Set(object owner, string name, string text) => Ui.Get<Control>(owner, name).Text = text;
 
         static string[] Messages()
         {
@@ -106,14 +54,14 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0204, 3);
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage1");
-                Set(f, "cb3137_baudrate", "19200");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "cb3137_baudrate", "19200");
                 Ui.Click(f, "btn3137_setbaudrate");
                 Assert.Equal("5", Get("h", 0x0204));
                 Assert.Contains("波特率已变更", Messages());
                 Assert.Equal(19200, Form1.comm.BaudRate);
-                Assert.Equal("19200", Text(form1, "comboBaudrate"));
-                Set(f, "cb3137_baudrate", "9600");
+                Assert.Equal("19200", Ui.Text(form1, "comboBaudrate"));
+                Ui.Text(f, "cb3137_baudrate", "9600");
                 Ui.Click(f, "btn3137_setbaudrate");
                 Assert.Equal("3", Get("h", 0x0204));
                 Assert.Equal(9600, Form1.comm.BaudRate);
@@ -128,7 +76,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0205, 4);
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage1");
+                Ui.Select(f, "tabPage1");
                 Ui.Get<ComboBox>(f, "cb3137_stopbit_None").SelectedIndex = 1;
                 Ui.Get<ComboBox>(f, "cb_verify").SelectedIndex = 1;
                 Ui.Click(f, "btn3137_setstop");
@@ -151,14 +99,14 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage1");
-                Set(f, "tb_3137address", "5");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "tb_3137address", "5");
                 Ui.Click(f, "btn3137_writeaddress");
                 Assert.Equal("5", breaker.Control("get 5 h 0x0203 1"));
                 Assert.Contains("通讯地址已变更", Messages());
                 Assert.Equal("05", Form1.ModAdd);
                 Assert.Equal(5m, Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value);
-                Set(f, "tb_3137address", "1");
+                Ui.Text(f, "tb_3137address", "1");
                 Ui.Click(f, "btn3137_writeaddress");
                 Assert.Equal("1", Get("h", 0x0203));
                 Assert.Equal("01", Form1.ModAdd);
@@ -172,8 +120,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage1");
-                Set(f, "cb3137_type_None", "4P");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "cb3137_type_None", "4P");
                 Ui.Click(f, "btn3137_settype");
                 Assert.Equal("14", Get("h", 0x0206));
                 Assert.Equal("14", Get("i", 0x0004));
@@ -190,22 +138,22 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage1");
-                Set(f, "cb_devType_None", "3P");
-                Set(f, "cb_devCurrent_None", "250A");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "cb_devType_None", "3P");
+                Ui.Text(f, "cb_devCurrent_None", "250A");
                 Ui.Click(f, "btn_currentAndTypewirte");
                 Assert.Equal("15 250", Get("h", 0x0206, 2));
-                Set(f, "cb_devType_None", "");
-                Set(f, "cb_devCurrent_None", "");
+                Ui.Text(f, "cb_devType_None", "");
+                Ui.Text(f, "cb_devCurrent_None", "");
                 Ui.Click(f, "btn_3137ModeCurrent_read");
-                Assert.Equal("3P", Text(f, "cb_devType_None"));
-                Assert.Equal("250A", Text(f, "cb_devCurrent_None"));
-                Set(f, "cb_devType_None", "3P+N");
-                Set(f, "cb_devCurrent_None", "400A");
+                Assert.Equal("3P", Ui.Text(f, "cb_devType_None"));
+                Assert.Equal("250A", Ui.Text(f, "cb_devCurrent_None"));
+                Ui.Text(f, "cb_devType_None", "3P+N");
+                Ui.Text(f, "cb_devCurrent_None", "400A");
                 Ui.Click(f, "btn_currentAndTypewirte");
                 Assert.Equal("13 400", Get("h", 0x0206, 2));
                 Ui.Click(f, "btn_3137ModeCurrent_read");
-                Assert.Equal("3P+N", Text(f, "cb_devType_None"));
+                Assert.Equal("3P+N", Ui.Text(f, "cb_devType_None"));
             });
         }
 
@@ -216,24 +164,18 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage1");
-                Set(f, "comboBox1_rate_None", "额定电流");
-                Set(f, "textBox1", "250");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "comboBox1_rate_None", "额定电流");
+                Ui.Text(f, "textBox1", "250");
                 Ui.Click(f, "btn1");
                 Assert.Equal("250", Get("h", 0x0207));
                 Assert.Equal("250", Get("h", 0x000E));
-                Assert.Matches("Rx:.*01 70 02 07 00 01", Text(form1, "txGet"));
+                Assert.Matches("Rx:.*01 70 02 07 00 01", Ui.Text(form1, "txGet"));
                 Assert.Empty(Messages());
-                Set(f, "textBox1", "400");
+                Ui.Text(f, "textBox1", "400");
                 Ui.Click(f, "btn1");
                 Assert.Equal("400", Get("h", 0x0207));
             });
-        }
-
-        static void Press(object owner, string name)
-        {
-            Control c = Ui.Get<Control>(owner, name);
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         static void Fill(Form8 f, string control, string value)
@@ -280,8 +222,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x02C0, new int[11]);
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage3");
-                Press(f, "ckb_Mprotect");
+                Ui.Select(f, "tabPage3");
+                Ui.Press(f, "ckb_Mprotect");
                 foreach (object[] block in Blocks)
                 {
                     Ui.Get<RadioButton>(f, (string)block[0]).PerformClick();
@@ -293,11 +235,11 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     string expected = (string)block[3];
                     Assert.Equal(expected, Get("h", (int)block[2], expected.Split(' ').Length));
                     Assert.Equal(tls ? new string[0] : new[] { "保护参数设置成功" }, Messages());
-                    Assert.EndsWith("Setting success", Text(form1, "txGet"));
+                    Assert.EndsWith("Setting success", Ui.Text(form1, "txGet"));
                     if (block[4] != null)
                     {
                         Ui.Click(f, "btn_readprotect");
-                        string shown = string.Join("|", new[] { "tb_readprotect1_None", "tb_readprotect2", "tb_readprotect3__None", "tb_readprotect4" }.Select(t => Text(f, t)));
+                        string shown = string.Join("|", new[] { "tb_readprotect1_None", "tb_readprotect2", "tb_readprotect3__None", "tb_readprotect4" }.Select(t => Ui.Text(f, t)));
                         Assert.Equal((string)block[4], shown);
                     }
                 }
@@ -327,7 +269,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0289, 0);
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage3");
+                Ui.Select(f, "tabPage3");
                 foreach (string[] kind in Singles)
                 {
                     Ui.Get<RadioButton>(f, kind[0]).PerformClick();
@@ -335,7 +277,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     {
                         string[] parts = item.Split('@', '=');
                         Fill(f, parts[0], parts[1]);
-                        Press(f, parts[0]);
+                        Ui.Press(f, parts[0]);
                         Ui.Click(f, "btn_3PNsingleprotect_write");
                         Assert.Equal(parts[3], Get("h", Convert.ToInt32(parts[2], 16)));
                         Assert.Equal(new[] { "保护参数修改完成！" }, Messages());
@@ -349,16 +291,16 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             Run(false, (form1, f) =>
             {
-                Page(f, "tabPage3");
+                Ui.Select(f, "tabPage3");
                 Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
-                Set(f, "tb_3137inCurrent", "1000");
+                Ui.Text(f, "tb_3137inCurrent", "1000");
                 Ui.Click(f, "btn_3137timeCaculate");
-                Assert.Equal((250.0 * 2 * 250 * 2 * 12 / 1000 / 1000).ToString("F1"), Text(f, "tb_3137Ltime"));
+                Assert.Equal((250.0 * 2 * 250 * 2 * 12 / 1000 / 1000).ToString("F1"), Ui.Text(f, "tb_3137Ltime"));
                 Ui.Get<RadioButton>(f, "rbt_3137shortProtectwrite").PerformClick();
-                Set(f, "tb_3137Ir1", "3");
-                Set(f, "tb_3137inCurrent", "9");
+                Ui.Text(f, "tb_3137Ir1", "3");
+                Ui.Text(f, "tb_3137inCurrent", "9");
                 Ui.Click(f, "btn_3137timeCaculate");
-                Assert.Equal((18.0 * 18 * 0.3 / 81).ToString("F1"), Text(f, "tb_3137Stime"));
+                Assert.Equal((18.0 * 18 * 0.3 / 81).ToString("F1"), Ui.Text(f, "tb_3137Stime"));
             });
         }
 
@@ -377,7 +319,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0251, 0, 0, 0);
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage2");
+                Ui.Select(f, "tabPage2");
                 System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
                 try
@@ -424,7 +366,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0285, 300, 301, 302);
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage4");
+                Ui.Select(f, "tabPage4");
                 foreach (string[] calibration in Calibrations)
                 {
                     string[] command = calibration[1].Split('=');
@@ -433,9 +375,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Equal(command[1], Get("h", Convert.ToInt32(command[0], 16)));
                     if (calibration[2] != null)
                     {
-                        Assert.Equal(calibration[2].Split('=')[1], Text(f, calibration[2].Split('=')[0]));
+                        Assert.Equal(calibration[2].Split('=')[1], Ui.Text(f, calibration[2].Split('=')[0]));
                     }
-                    Assert.Equal(calibration[3].Split('=')[1], Text(f, calibration[3].Split('=')[0]));
+                    Assert.Equal(calibration[3].Split('=')[1], Ui.Text(f, calibration[3].Split('=')[0]));
                     Assert.Empty(Messages());
                 }
             });
@@ -458,7 +400,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             Run(tls, (form1, f) =>
             {
-                Page(f, "tabPage5");
+                Ui.Select(f, "tabPage5");
                 foreach (object[] clear in Clears)
                 {
                     Put("h", 0x0250, 0);
@@ -472,7 +414,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     {
                         Assert.Equal("0", Get("i", (int)clear[3]));
                     }
-                    Assert.Equal("完成", Text(f, (string)clear[1]));
+                    Assert.Equal("完成", Ui.Text(f, (string)clear[1]));
                     Assert.Empty(Messages());
                 }
             });
@@ -484,23 +426,23 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x026E, 0, 0);
             Run(false, (form1, f) =>
             {
-                Page(f, "tabPage6");
-                Set(f, "CB_3PN_index_None", "1-新版");
+                Ui.Select(f, "tabPage6");
+                Ui.Text(f, "CB_3PN_index_None", "1-新版");
                 Ui.Click(f, "tbn_3PN_writeindex");
                 Assert.Equal("1", Get("h", 0x026E));
-                Set(f, "cb_3Pconfigure_None", "1-3PN");
+                Ui.Text(f, "cb_3Pconfigure_None", "1-3PN");
                 Ui.Click(f, "btn_3PNconfigurewrite");
                 Assert.Equal("1", Get("h", 0x026F));
                 Assert.Equal(new[] { "标志位设定完成！", "配置设定完成！" }, Messages());
-                Set(f, "CB_3PN_index_None", "");
-                Set(f, "cb_3Pconfigure_None", "");
+                Ui.Text(f, "CB_3PN_index_None", "");
+                Ui.Text(f, "cb_3Pconfigure_None", "");
                 Ui.Click(f, "tbn_3PN_readindex");
                 Ui.Click(f, "btn_3PNconfigureread");
-                Assert.Equal("1-新版", Text(f, "CB_3PN_index_None"));
-                Assert.Equal("1-3PN", Text(f, "cb_3Pconfigure_None"));
-                Set(f, "CB_3PN_index_None", "0-旧版");
+                Assert.Equal("1-新版", Ui.Text(f, "CB_3PN_index_None"));
+                Assert.Equal("1-3PN", Ui.Text(f, "cb_3Pconfigure_None"));
+                Ui.Text(f, "CB_3PN_index_None", "0-旧版");
                 Ui.Click(f, "tbn_3PN_writeindex");
-                Set(f, "cb_3Pconfigure_None", "0-3P");
+                Ui.Text(f, "cb_3Pconfigure_None", "0-3P");
                 Ui.Click(f, "btn_3PNconfigurewrite");
                 Assert.Equal("0 0", Get("h", 0x026E, 2));
             });
@@ -515,26 +457,26 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Run(false, (form1, f) =>
             {
                 Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
-                Page(f, "tabPage1");
-                Set(f, "cb3137_baudrate", "19200");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "cb3137_baudrate", "19200");
                 Ui.Click(f, "btn3137_setbaudrate");
-                Page(f, "tabPage3");
+                Ui.Select(f, "tabPage3");
                 Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
                 Ui.Click(f, "btn_3137protectwrite");
-                Page(f, "tabPage5");
+                Ui.Select(f, "tabPage5");
                 Ui.Click(f, "btn3137_clearerror");
-                Assert.Equal("未完成清除", Text(f, "tb3137_clearerror"));
-                Page(f, "tabPage4");
+                Assert.Equal("未完成清除", Ui.Text(f, "tb3137_clearerror"));
+                Ui.Select(f, "tabPage4");
                 Ui.Click(f, "btn_3137phaseCorrect");
-                Assert.Equal("校准失败", Text(f, "tb_3137PhaseCorrectRes"));
+                Assert.Equal("校准失败", Ui.Text(f, "tb_3137PhaseCorrectRes"));
                 Assert.Equal(new[] { "Setting fail,retry!\r\n", "ProtectParameter modify Fail！！！", "Clear fail!" }, Messages());
                 Assert.Equal("3 4", Get("h", 0x0204, 2));
                 Assert.Equal("4 90 2 2", Get("h", 0x0221, 4));
                 Assert.Equal("0", Get("h", 0x0250));
                 Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 2;
-                Set(f, "tb_3137PhaseCorrectRes", "");
+                Ui.Text(f, "tb_3137PhaseCorrectRes", "");
                 Ui.Click(f, "btn_3137phaseCorrect");
-                Assert.Equal("校准失败", Text(f, "tb_3137PhaseCorrectRes"));
+                Assert.Equal("校准失败", Ui.Text(f, "tb_3137PhaseCorrectRes"));
                 Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 1;
             });
         }
@@ -547,15 +489,15 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Run(true, (form1, f) =>
             {
                 Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
-                Page(f, "tabPage1");
-                Set(f, "cb3137_baudrate", "19200");
+                Ui.Select(f, "tabPage1");
+                Ui.Text(f, "cb3137_baudrate", "19200");
                 Ui.Click(f, "btn3137_setbaudrate");
-                Page(f, "tabPage3");
+                Ui.Select(f, "tabPage3");
                 Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
                 Ui.Click(f, "btn_3137protectwrite");
-                Page(f, "tabPage5");
+                Ui.Select(f, "tabPage5");
                 Ui.Click(f, "btn3137_clearerror");
-                Assert.Equal("Clear no Done", Text(f, "tb3137_clearerror"));
+                Assert.Equal("Clear no Done", Ui.Text(f, "tb3137_clearerror"));
                 Assert.Equal(Enumerable.Repeat("The UEM5Z1 has disconnected,please check the RS485 cable connection", 3), Messages());
                 Assert.Equal("3", Get("h", 0x0204));
                 Assert.Equal("0", Get("h", 0x0250));

@@ -40,23 +40,23 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 {
                     Form9 f = Page(form1, "tabPage1");
                     Press(f, "radioButton2");
-                    Assert.Equal("读电流", Text(f, "cb3137_currentreference_cn"));
-                    Assert.Equal(new[] { "12.345", "23.456", "34.567", "23.456", "" }, new[] { "tb3137_1", "tb3137_2", "tb3137_3", "tb3137_4", "tb3137_5" }.Select(n => Text(f, n)));
-                    Assert.Contains("01 04 10 00 00 30 39 00 00 5B A0", Text(form1, "txGet"));
+                    Assert.Equal("读电流", Ui.Text(f, "cb3137_currentreference_cn"));
+                    Assert.Equal(new[] { "12.345", "23.456", "34.567", "23.456", "" }, new[] { "tb3137_1", "tb3137_2", "tb3137_3", "tb3137_4", "tb3137_5" }.Select(n => Ui.Text(f, n)));
+                    Assert.Contains("01 04 10 00 00 30 39 00 00 5B A0", Ui.Text(form1, "txGet"));
                     return f;
                 });
                 IAsyncResult loop = Start(form1, form9, "btn_3137other_continue_cn");
                 try
                 {
-                    WaitFor(() => Text(form9, "txt_3137continue_count_cn") == "1");
+                    WaitFor(() => Ui.Text(form9, "txt_3137continue_count_cn") == "1");
                     breaker.Control("set 1 i 0x30 0 11111");
-                    WaitFor(() => Text(form9, "tb3137_1") == "11.111");
+                    WaitFor(() => Ui.Text(form9, "tb3137_1") == "11.111");
                 }
                 finally
                 {
                     Stop(form1, loop, form9, "btn_3137other_continue_cn");
                 }
-                Ui.Run(() => Assert.Equal("连续读取", Text(form9, "btn_3137other_continue_cn")));
+                Ui.Run(() => Assert.Equal("连续读取", Ui.Text(form9, "btn_3137other_continue_cn")));
             }
             finally
             {
@@ -88,7 +88,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 IAsyncResult loop = Start(form1, form9, "btn_allrepeate_cn");
                 try
                 {
-                    WaitFor(() => Text(form9, "tb_allrepeateTime_cn") == "1");
+                    WaitFor(() => Ui.Text(form9, "tb_allrepeateTime_cn") == "1");
                     breaker.Control("set 1 i 0x28 3 34892");
                     WaitFor(() => Ui.Get<ListView>(form9, "lv3137_all").Items.Count == 47 && Row(Ui.Get<ListView>(form9, "lv3137_all"), 12)[2] == "231.5");
                 }
@@ -96,7 +96,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 {
                     Stop(form1, loop, form9, "btn_allrepeate_cn");
                 }
-                Ui.Run(() => Assert.Equal("重复", Text(form9, "btn_allrepeate_cn")));
+                Ui.Run(() => Assert.Equal("重复", Ui.Text(form9, "btn_allrepeate_cn")));
             }
             finally
             {
@@ -134,7 +134,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 string[] lines = File.ReadAllLines(report);
                 Ui.Run(() =>
                 {
-                    Assert.Equal(Directory.GetCurrentDirectory() + "\\report\\", Text(form9, "tb_downloadreport"));
+                    Assert.Equal(Directory.GetCurrentDirectory() + "\\report\\", Ui.Text(form9, "tb_downloadreport"));
                     ListView list = Ui.Get<ListView>(form9, "lv3137_all");
                     Assert.Equal(new[] { "序号\t电参量\t参量值\t单位" }.Concat(Enumerable.Range(0, list.Items.Count - 1).Select(i => string.Join("\t", Row(list, i)))), lines);
                 });
@@ -168,10 +168,10 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 {
                     Form9 form9 = Page(form1, "tabPage2");
                     Press(form9, "radioButton15");
-                    Assert.Equal("20250601000200B8", Text(form9, "tb3137_factory"));
+                    Assert.Equal("20250601000200B8", Ui.Text(form9, "tb3137_factory"));
                     Press(form9, "radioButton31");
                     Assert.Equal(new[] { "(VDS)Ua:12.3V", "(VDS)Ub:0V", "(VDS)Uc:4.5V", "A:On B:Off C:On ", "VDS报警电压阈值:25" },
-                        new[] { "tb3137_factory", "tb_b", "tb_c", "tb_t", "tb_3137VDSalarm" }.Select(n => Text(form9, n)));
+                        new[] { "tb3137_factory", "tb_b", "tb_c", "tb_t", "tb_3137VDSalarm" }.Select(n => Ui.Text(form9, n)));
                     Assert.True(Ui.Get<Button>(form9, "btn_3137VDSwrite").Visible);
                     Page(form1, "tabPage13");
                     Ui.Click(form9, "btn_adjustreference");
@@ -202,7 +202,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Press(form9, "radioButton31");
                     Ui.Get<TextBox>(form9, "tb_3137VDSalarm").Text = "VDS报警电压阈值:40";
                     Ui.Click(form9, "btn_3137VDSwrite");
-                    Assert.Contains("Rx:写VDS报警值:01 10 02 89 00 01 ", Text(form1, "txGet"));
+                    Assert.Contains("Rx:写VDS报警值:01 10 02 89 00 01 ", Ui.Text(form1, "txGet"));
                 });
                 Assert.Equal("40", breaker.Control("get 1 h 0x289 1"));
             }
@@ -255,7 +255,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     {
                         Press(form9, k[0]);
                         Assert.Equal(k[1], kind.Text);
-                        Assert.Equal(k[2], Text(form9, "textBox4_1"));
+                        Assert.Equal(k[2], Ui.Text(form9, "textBox4_1"));
                     }
                     Press(form9, "ckb_protect_cn");
                     Assert.Equal(9, kind.Items.Count);
@@ -263,7 +263,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.False(Ui.Get<RadioButton>(form9, "rbt_3137ratedIeread").Visible);
                     Press(form9, "rbt_3137overLoadread");
                     Assert.Equal(new[] { "冷却时间:10s", "长延时整定电流:125A", "报警值:90%Ir", "长延时整定时间:60s", "处理方式:脱扣" },
-                        new[] { "textBox4_1", "textBox4_2", "textBox4_3", "textBox4_4", "textBox4_5" }.Select(n => Text(form9, n)));
+                        new[] { "textBox4_1", "textBox4_2", "textBox4_3", "textBox4_4", "textBox4_5" }.Select(n => Ui.Text(form9, n)));
                 });
                 lock (Ui.Messages)
                 {
@@ -293,25 +293,25 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 {
                     Form9 form9 = Page(form1, "tabPage9");
                     Ui.Click(form9, "btn3137_trigger");
-                    Assert.Equal("是", Text(form9, "textBox10_1"));
-                    Assert.Equal("否", Text(form9, "textBox10_2"));
-                    Assert.Equal(new[] { "7", "过载保护次数", "2", "脱扣" }, new[] { "tb_3137protectTime", "label13", "tb_3137divItemprotect", "tb_3137triggerState" }.Select(n => Text(form9, n)));
+                    Assert.Equal("是", Ui.Text(form9, "textBox10_1"));
+                    Assert.Equal("否", Ui.Text(form9, "textBox10_2"));
+                    Assert.Equal(new[] { "7", "过载保护次数", "2", "脱扣" }, new[] { "tb_3137protectTime", "label13", "tb_3137divItemprotect", "tb_3137triggerState" }.Select(n => Ui.Text(form9, n)));
                     Ui.Click(form9, "btn3137_pritrigger");
-                    Assert.Equal("是", Text(form9, "textBox9_1"));
-                    Assert.Equal("否", Text(form9, "textBox9_2"));
+                    Assert.Equal("是", Ui.Text(form9, "textBox9_1"));
+                    Assert.Equal("否", Ui.Text(form9, "textBox9_2"));
                     Page(form1, "tabPage8");
                     Ui.Click(form9, "btn3137_protectstatus");
-                    Assert.Equal(new[] { "否", "否", "是" }, new[] { "textBox7_1", "textBox7_2", "textBox7_3" }.Select(n => Text(form9, n)));
+                    Assert.Equal(new[] { "否", "否", "是" }, new[] { "textBox7_1", "textBox7_2", "textBox7_3" }.Select(n => Ui.Text(form9, n)));
                     Ui.Click(form9, "btn3137_alarmstatus");
-                    Assert.Equal("否", Text(form9, "textBox8_1"));
-                    Assert.Equal("是", Text(form9, "textBox8_22"));
-                    Assert.Equal("4", Text(form9, "tb_3137alarmTime"));
+                    Assert.Equal("否", Ui.Text(form9, "textBox8_1"));
+                    Assert.Equal("是", Ui.Text(form9, "textBox8_22"));
+                    Assert.Equal("4", Ui.Text(form9, "tb_3137alarmTime"));
                     Page(form1, "tabPage3");
                     Ui.Click(form9, "btn3137_statistics_read");
-                    Assert.Equal(new[] { "7", "2", "1", "1", "4", "21", "1" }, new[] { "textBox3_1", "textBox3_2", "textBox3_3", "textBox3_4", "textBox3_9", "textBox3_10", "textBox3_11" }.Select(n => Text(form9, n)));
+                    Assert.Equal(new[] { "7", "2", "1", "1", "4", "21", "1" }, new[] { "textBox3_1", "textBox3_2", "textBox3_3", "textBox3_4", "textBox3_9", "textBox3_10", "textBox3_11" }.Select(n => Ui.Text(form9, n)));
                     Page(form1, "tabPage2");
                     Ui.Click(form9, "btn3137_communicationread");
-                    Assert.Equal(new[] { "1", "19200", "2位", "奇校验" }, new[] { "textBox2_2", "textBox2_3", "tb3137_stopbit", "tb3137_pairty" }.Select(n => Text(form9, n)));
+                    Assert.Equal(new[] { "1", "19200", "2位", "奇校验" }, new[] { "textBox2_2", "textBox2_3", "tb3137_stopbit", "tb3137_pairty" }.Select(n => Ui.Text(form9, n)));
                 });
                 lock (Ui.Messages)
                 {
@@ -345,7 +345,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 IAsyncResult loop = Start(form1, form9, "btn3137_3137atuostart");
                 try
                 {
-                    WaitFor(() => Text(form9, "tb_operatecnt") == "3");
+                    WaitFor(() => Ui.Text(form9, "tb_operatecnt") == "3");
                 }
                 finally
                 {
@@ -353,10 +353,10 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 }
                 Ui.Run(() =>
                 {
-                    Assert.Equal(new[] { "3", "1", "开始" }, new[] { "tb_operatecnt", "tb_operatefailcnt", "btn3137_3137atuostart" }.Select(n => Text(form9, n)));
+                    Assert.Equal(new[] { "3", "1", "开始" }, new[] { "tb_operatecnt", "tb_operatefailcnt", "btn3137_3137atuostart" }.Select(n => Ui.Text(form9, n)));
                     Assert.True(Ui.Get<PictureBox>(form9, "pic_trip").Visible);
                     Ui.Click(form9, "btn_Autocountclear");
-                    Assert.Equal("0", Text(form9, "tb_operatecnt"));
+                    Assert.Equal("0", Ui.Text(form9, "tb_operatecnt"));
                 });
                 Assert.Equal("2", breaker.Control("get 1 i 0x60 1"));
             }
@@ -386,7 +386,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Click(f, "btn_debugRead1");
                     Ui.Click(f, "btn_debugRead3");
                     Ui.Click(f, "btn_debugRead2");
-                    string output = Text(f, "tb_debugOutput");
+                    string output = Ui.Text(f, "tb_debugOutput");
                     Assert.StartsWith("1:调试1 \r\nTx:01 04 00 60 00 01 \r\nRx:01 04 02 00 01 ", output);
                     Assert.Contains("2:调试3 \r\nTx:01 10 02 89 00 01 02 00 2D \r\nRx:01 10 02 89 00 01 ", output);
                     Assert.Contains("3:调试2 \r\nTx:01 03 02 89 00 01 \r\nRx:01 03 02 00 2D ", output);
@@ -399,7 +399,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 IAsyncResult loop = Start(form1, form9, "btn_debugrecycle");
                 try
                 {
-                    WaitFor(() => int.Parse(Text(form9, "tb_respondcnt")) >= 4);
+                    WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 4);
                 }
                 finally
                 {
@@ -407,18 +407,18 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 }
                 Ui.Run(() =>
                 {
-                    Assert.Equal("轮发", Text(form9, "btn_debugrecycle"));
-                    Assert.Equal("0", Text(form9, "tb_respondfailcnt"));
-                    int sent = int.Parse(Text(form9, "tb_respondcnt"));
+                    Assert.Equal("轮发", Ui.Text(form9, "btn_debugrecycle"));
+                    Assert.Equal("0", Ui.Text(form9, "tb_respondfailcnt"));
+                    int sent = int.Parse(Ui.Text(form9, "tb_respondcnt"));
                     Assert.Equal(0, sent % 2);
-                    string output = Text(form9, "tb_debugOutput");
+                    string output = Ui.Text(form9, "tb_debugOutput");
                     Assert.Contains("4:调试1 \r\nTx:01 04 00 60 00 01 \r\nRx:01 04 02 00 01 ", output);
                     Assert.Contains((3 + sent) + ":调试2 \r\nTx:01 03 02 89 00 01 \r\nRx:01 03 02 00 2D ", output);
                     Assert.True(Ui.Get<CheckBox>(form9, "ckb_debugcycle1").Enabled);
                     Ui.Click(form9, "btn_debugclear");
-                    Assert.Equal("", Text(form9, "tb_debugOutput"));
+                    Assert.Equal("", Ui.Text(form9, "tb_debugOutput"));
                     Ui.Click(form9, "btn_debugRead2");
-                    Assert.StartsWith("1:调试2 ", Text(form9, "tb_debugOutput"));
+                    Assert.StartsWith("1:调试2 ", Ui.Text(form9, "tb_debugOutput"));
                 });
             }
             finally
@@ -451,13 +451,13 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 IAsyncResult loop = Start(form1, form9, "btn_debugrecycle");
                 try
                 {
-                    WaitFor(() => int.Parse(Text(form9, "tb_respondcnt")) >= 51);
+                    WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 51);
                 }
                 finally
                 {
                     Stop(form1, loop, form9, "btn_debugrecycle");
                 }
-                Ui.Run(() => Assert.StartsWith("51:调试1 ", Text(form9, "tb_debugOutput")));
+                Ui.Run(() => Assert.StartsWith("51:调试1 ", Ui.Text(form9, "tb_debugOutput")));
             }
             finally
             {
@@ -480,16 +480,16 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Form9 form9 = Page(form1, "tabPage1");
                     Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
                     Press(form9, "radioButton2");
-                    Assert.Equal("TX:09 04 00 30 00 08\r\nRx:", Text(form1, "txGet"));
-                    Assert.Equal("retrive data error，retry！", Text(form9, "tb3137_1"));
-                    Assert.NotEmpty(Text(form9, "tb3137_2"));
-                    Assert.Equal("", Text(form9, "tb3137_3"));
+                    Assert.Equal("TX:09 04 00 30 00 08\r\nRx:", Ui.Text(form1, "txGet"));
+                    Assert.Equal("retrive data error，retry！", Ui.Text(form9, "tb3137_1"));
+                    Assert.NotEmpty(Ui.Text(form9, "tb3137_2"));
+                    Assert.Equal("", Ui.Text(form9, "tb3137_3"));
                     Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 1;
                     Page(form1, "tabPage5");
                     Ui.Click(form9, "btn_debugclear");
                     Ui.Get<TextBox>(form9, "tb_debug1").Text = "01 03 04 00 00 01";
                     Ui.Click(form9, "btn_debugRead1");
-                    Assert.Equal("1:调试1 \r\nTx:01 03 04 00 00 01 \r\nRx:01 83 02 C0 F1 \r\n", Text(form9, "tb_debugOutput"));
+                    Assert.Equal("1:调试1 \r\nTx:01 03 04 00 00 01 \r\nRx:01 83 02 C0 F1 \r\n", Ui.Text(form9, "tb_debugOutput"));
                 });
             }
             finally
@@ -514,7 +514,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Form9 form9 = Page(form1, "tabPage1");
                     Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
                     Press(form9, "radioButton2");
-                    Assert.Equal("", Text(form9, "tb3137_1"));
+                    Assert.Equal("", Ui.Text(form9, "tb3137_1"));
                     lock (Ui.Messages)
                     {
                         Assert.Equal(new[] { "The UEM5Z1 has disconnected,please check the RS485 cable connection" }, Ui.Messages);
@@ -524,7 +524,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Click(form9, "btn_debugclear");
                     Ui.Get<TextBox>(form9, "tb_debug1").Text = "01 03 04 00 00 01";
                     Ui.Click(form9, "btn_debugRead1");
-                    Assert.StartsWith("1:调试1 \r\nTx:01 03 04 00 00 01 \r\nRx:Error--01 83 02 ", Text(form9, "tb_debugOutput"));
+                    Assert.StartsWith("1:调试1 \r\nTx:01 03 04 00 00 01 \r\nRx:Error--01 83 02 ", Ui.Text(form9, "tb_debugOutput"));
                 });
             }
             finally
@@ -541,21 +541,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             {
                 Form1 form1 = new Form1();
                 form1.Show();
-                if (transport == "Rtu")
-                {
-                    Ui.Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
-                }
-                else
-                {
-                    Ui.Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "TCP";
-                    // Ticked as cbb_RTUorTCP ticks it in the English UI: in the Chinese UI the box stays hidden (Form1.cs:4051).
-                    Ui.Get<CheckBox>(form1, "ckb_TLSconnect").Checked = true;
-                    Ui.Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
-                    Ui.Get<TextBox>(form1, "tb_port").Text = Breaker.TlsPort.ToString();
-                    Ui.Get<TextBox>(form1, "tb_gatewaycert").Text = "MyServer";
-                }
-                Ui.Click(form1, "COMOpenClose");
-                Assert.True("UEM5Z1" == Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text, Text(form1, "txGet"));
+                Ui.ConnectUem5z1(form1, transport != "Rtu");
                 Ui.Click(form1, "btn_info");
                 Assert.True(Ui.Get<Form9>(form1, "f13").Visible);
                 return form1;
@@ -575,21 +561,16 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         private static Form9 Page(Form1 form1, string tabPage)
         {
             Form9 form9 = Ui.Get<Form9>(form1, "f13");
-            Ui.Get<TabControl>(form9, "tabControl1").SelectedTab = Ui.Get<TabPage>(form9, tabPage);
+            Ui.Select(form9, tabPage);
             return form9;
         }
 
-        /// <summary>A click on a radio button or check box as a user makes it (PerformClick is a Button's only).</summary>
+        /// <summary>Ui.Press on a control a user can reach (visible and enabled).</summary>
         private static void Press(object owner, string name)
         {
             Control control = Ui.Get<Control>(owner, name);
             Assert.True(control.Visible && control.Enabled, name);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static string Text(object owner, string name)
-        {
-            return Ui.Get<Control>(owner, name).Text;
+            Ui.Press(owner, name);
         }
 
         private static string[] Row(ListView list, int index)

@@ -29,24 +29,18 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         [Fact]
         public void ConnectingOverSerialFindsTheUem5z1AndEachPageButtonShowsItsScreen()
         {
-            Ui.Run(() =>
+            Ui.RunForm1(form1 =>
             {
-                using (Form1 form1 = new Form1())
-                {
-                    form1.Show();
-                    Ui.Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
-                    Ui.Click(form1, "COMOpenClose");
-                    Assert.Equal("UEM5Z1", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
-                    Panel panel1 = Ui.Get<Panel>(form1, "panel1");
-                    Ui.Click(form1, "btn_info");
-                    Assert.IsType<Form9>(panel1.Controls.Cast<Control>().Single(c => c.Visible));
-                    Ui.Click(form1, "btn_setting");
-                    Assert.IsType<Form8>(panel1.Controls.Cast<Control>().Single(c => c.Visible));
-                    Ui.Click(form1, "btn_record");
-                    Assert.IsType<塑壳UEM5Z1记录读取界面>(panel1.Controls.Cast<Control>().Single(c => c.Visible));
-                    Ui.Click(form1, "COMOpenClose");
-                    Assert.False(Form1.comm.IsOpen);
-                }
+                Ui.ConnectUem5z1(form1, false);
+                Panel panel1 = Ui.Get<Panel>(form1, "panel1");
+                Ui.Click(form1, "btn_info");
+                Assert.IsType<Form9>(panel1.Controls.Cast<Control>().Single(c => c.Visible));
+                Ui.Click(form1, "btn_setting");
+                Assert.IsType<Form8>(panel1.Controls.Cast<Control>().Single(c => c.Visible));
+                Ui.Click(form1, "btn_record");
+                Assert.IsType<塑壳UEM5Z1记录读取界面>(panel1.Controls.Cast<Control>().Single(c => c.Visible));
+                Ui.Click(form1, "COMOpenClose");
+                Assert.False(Form1.comm.IsOpen);
             });
         }
     }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace UEM5Z1GALRIVANTestTool.Tests
 {
@@ -64,6 +65,122 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         public static void Click(object owner, string button)
         {
             Get<Button>(owner, button).PerformClick();
+        }
+
+        /// <summary>A user's click on a check box, radio button or picture box (PerformClick is a Button's only).</summary>
+        public static void Press(object owner, string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(owner, name), new object[] { EventArgs.Empty });
+        }
+
+        public static string Text(object owner, string name)
+        {
+            return Get<Control>(owner, name).Text;
+        }
+
+        public static void Text(object owner, string name, string text)
+        {
+            Get<Control>(owner, name).Text = text;
+        }
+
+        /// <summary>Selects the tab pages that hold a control (or the tab page named), so that its click runs.</summary>
+        public static void Select(object owner, string name)
+        {
+            for (Control control = Get<Control>(owner, name); control.Parent != null; control = control.Parent)
+            {
+                if (control is TabPage page)
+                {
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            }
+        }
+
+        /// <summary>A fresh Form1, shown, given to the test; afterwards its port and links are closed and its statics are as at start.</summary>
+        public static void RunForm1(Action<Form1> test)
+        {
+            Run(() =>
+            {
+                using (Form1 form1 = new Form1())
+                {
+                    form1.Show();
+                    try
+                    {
+                        test(form1);
+                    }
+                    finally
+                    {
+                        if (Form1.comm.IsOpen)
+                        {
+                            Form1.comm.Close();
+                        }
+                        Form1.client?.Close();
+                        Form1.busTcpClient.ConnectClose();
+                        Form1.ModBus_Model = "Rtu";
+                        Form1.ModAdd = "01";
+                        Form1.UIlanguage = "中文";
+                    }
+                }
+            });
+        }
+
+        /// <summary>The stand-in's port chosen and 连接 clicked: Form1 reads the device type at its address.</summary>
+        public static void ConnectSerial(Form1 form1)
+        {
+            Get<ComboBox>(form1, "comboPortName").Text = Breaker.Port;
+            Click(form1, "COMOpenClose");
+        }
+
+        /// <summary>Modbus TCP chosen and the stand-in's address typed in (not yet connected).</summary>
+        public static void SelectTcp(Form1 form1)
+        {
+            Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "TCP";
+            Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
+            Get<TextBox>(form1, "tb_port").Text = Breaker.TcpPort.ToString();
+        }
+
+        /// <summary>
+        /// Form1 connected over Modbus/TCP Security to the stand-in ("MyServer"). The TLS box is ticked as cbb_RTUorTCP
+        /// ticks it in the English UI (in the Chinese UI the box stays hidden, Form1.cs:4051), or by a user's click, which
+        /// runs its Click handler too.
+        /// </summary>
+        public static void ConnectTls(Form1 form1, bool byClick)
+        {
+            Get<ComboBox>(form1, "cbb_RTUorTCP").Text = "TCP";
+            if (byClick)
+            {
+                Press(form1, "ckb_TLSconnect");
+            }
+            else
+            {
+                Get<CheckBox>(form1, "ckb_TLSconnect").Checked = true;
+            }
+            Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
+            Get<TextBox>(form1, "tb_port").Text = Breaker.TlsPort.ToString();
+            Get<TextBox>(form1, "tb_gatewaycert").Text = "MyServer";
+            Click(form1, "COMOpenClose");
+        }
+
+        /// <summary>Form1 connected over serial or TLS: it finds the stand-in's UEM5Z1 at 1.</summary>
+        public static void ConnectUem5z1(Form1 form1, bool tls)
+        {
+            if (tls)
+            {
+                ConnectTls(form1, false);
+            }
+            else
+            {
+                ConnectSerial(form1);
+            }
+            Assert.True("UEM5Z1" == Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text, Text(form1, "txGet"));
+        }
+
+        /// <summary>A page button (btn_info, btn_setting, btn_record) clicked: its screen, the Form1 field, shown alone in panel1.</summary>
+        public static T OpenPage<T>(Form1 form1, string button, string field) where T : Form
+        {
+            Click(form1, button);
+            T screen = Get<T>(form1, field);
+            Assert.Same(screen, Get<Panel>(form1, "panel1").Controls.Cast<Control>().Single(c => c.Visible));
+            return screen;
         }
 
         private static void CloseDialogs()
