@@ -23,14 +23,16 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             this.breaker = breaker;
         }
 
-        [Fact]
-        public void CircuitReadingsOverSerialShowEachValue()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CircuitReadingsShowEachValueOverSerialAndModbusTcp(bool tcp)
         {
             breaker.Control("set 5 h 0x4E38 " + Words(231.5f, 12.25f, 0.03f, 2.75f, 0.5f, 0.96f, 1500.5f, 14.5f));
             breaker.Control("set 5 h 0x4E66 26092 27815 " + Words(3.5f));
             breaker.Control("set 5 h 0x4F1E 0 2050");
             breaker.Control("set 5 h 0x4F6F 1 25 2 41 2312 0 1575 12 0 3500 0 420 0 870 " + Words(88.5f));
-            Serial<Form10>("f17", "btn_info", (form1, monitor) =>
+            Action<Form1, Form10> body = (form1, monitor) =>
             {
                 Ui.Select(monitor, "tabPage2");
                 Read(monitor, "rb_circuit0", "rb_circuitAll");
@@ -39,38 +41,22 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Assert.Equal(new[] { "电压=231.5", "电流=12.25", "剩余电流=0.03", "有功功率=2.75", "无功功率=0.5", "功率因数=0.96", "当前电量=1500.5",
                     "前日电量=14.5", "本次冻结时间=" + frozen.ToLongDateString() + frozen.ToLongTimeString(), "本次冻结电量=3.5" },
                     Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10));
-                Assert.StartsWith("线路0读所有:05 03 6C 43 67 80 00", Ui.Text(form1, "txGet"));
+                Assert.StartsWith(tcp ? "43 67 80 00 41 44 00 00 " : "线路0读所有:05 03 6C 43 67 80 00", Ui.Text(form1, "txGet"));
                 Read(monitor, "rb_circuit2", "rb_circuitCurrent");
                 Assert.Equal(new[] { "电流=20.5" }, Shown(monitor, 1));
                 Assert.False(Ui.Get<Label>(monitor, "lb_circuit2").Visible);
                 Read(monitor, "rb_circuit3", "rb_circuitAll");
                 Assert.Equal(new[] { "空开类型=2P", "额定电流=25", "合闸状态=跳闸", "模块温度=41", "电压=231.2", "电流=15.75", "剩余电流=1.2",
                     "有功功率=3500", "无功功率=420", "功率因素=0.87", "当前电量=88.5" }, Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13));
-            });
-        }
-
-        [Fact]
-        public void CircuitReadingsOverTcpShowEachValueAsOverSerial()
-        {
-            breaker.Control("set 5 h 0x4E38 " + Words(231.5f, 12.25f, 0.03f, 2.75f, 0.5f, 0.96f, 1500.5f, 14.5f));
-            breaker.Control("set 5 h 0x4E66 26092 27815 " + Words(3.5f));
-            breaker.Control("set 5 h 0x4F1E 0 2050");
-            breaker.Control("set 5 h 0x4F6F 1 25 2 41 2312 0 1575 12 0 3500 0 420 0 870 " + Words(88.5f));
-            Tcp<Form10>("f17", "btn_info", (form1, monitor) =>
+            };
+            if (tcp)
             {
-                Ui.Select(monitor, "tabPage2");
-                Read(monitor, "rb_circuit0", "rb_circuitAll");
-                DateTime frozen = new DateTime(2024, 3, 9, 14, 5, 27);
-                Assert.Equal(new[] { "电压=231.5", "电流=12.25", "剩余电流=0.03", "有功功率=2.75", "无功功率=0.5", "功率因数=0.96", "当前电量=1500.5",
-                    "前日电量=14.5", "本次冻结时间=" + frozen.ToLongDateString() + frozen.ToLongTimeString(), "本次冻结电量=3.5" },
-                    Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10));
-                Assert.StartsWith("43 67 80 00 41 44 00 00 ", Ui.Text(form1, "txGet"));
-                Read(monitor, "rb_circuit2", "rb_circuitCurrent");
-                Assert.Equal(new[] { "电流=20.5" }, Shown(monitor, 1));
-                Read(monitor, "rb_circuit3", "rb_circuitAll");
-                Assert.Equal(new[] { "空开类型=2P", "额定电流=25", "合闸状态=跳闸", "模块温度=41", "电压=231.2", "电流=15.75", "剩余电流=1.2",
-                    "有功功率=3500", "无功功率=420", "功率因素=0.87", "当前电量=88.5" }, Shown(monitor, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 13));
-            });
+                Tcp("f17", "btn_info", body);
+            }
+            else
+            {
+                Serial("f17", "btn_info", body);
+            }
         }
 
         [Fact]
