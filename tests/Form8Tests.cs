@@ -457,15 +457,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0250, 0);
             Run(false, (form1, f) =>
             {
-                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
-                Ui.Select(f, "tabPage1");
-                Ui.Text(f, "cb3137_baudrate", "19200");
-                Ui.Click(f, "btn3137_setbaudrate");
-                Ui.Select(f, "tabPage3");
-                Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
-                Ui.Click(f, "btn_3137protectwrite");
-                Ui.Select(f, "tabPage5");
-                Ui.Click(f, "btn3137_clearerror");
+                WriteAndClearAtAddressNine(form1, f);
                 Assert.Equal("未完成清除", Ui.Text(f, "tb3137_clearerror"));
                 Ui.Select(f, "tabPage4");
                 Ui.Click(f, "btn_3137phaseCorrect");
@@ -482,6 +474,20 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             });
         }
 
+        /// <summary>With address 9 (nobody) chosen: a baud rate write, an overload protection write and a fault-record clear.</summary>
+        static void WriteAndClearAtAddressNine(Form1 form1, Form8 f)
+        {
+            Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
+            Ui.Select(f, "tabPage1");
+            Ui.Text(f, "cb3137_baudrate", "19200");
+            Ui.Click(f, "btn3137_setbaudrate");
+            Ui.Select(f, "tabPage3");
+            Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
+            Ui.Click(f, "btn_3137protectwrite");
+            Ui.Select(f, "tabPage5");
+            Ui.Click(f, "btn3137_clearerror");
+        }
+
         [Fact]
         public void TlsJobsReportALostUem5z1()
         {
@@ -489,15 +495,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Put("h", 0x0250, 0);
             Run(true, (form1, f) =>
             {
-                Ui.Get<NumericUpDown>(form1, "numericUpDown_address").Value = 9;
-                Ui.Select(f, "tabPage1");
-                Ui.Text(f, "cb3137_baudrate", "19200");
-                Ui.Click(f, "btn3137_setbaudrate");
-                Ui.Select(f, "tabPage3");
-                Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
-                Ui.Click(f, "btn_3137protectwrite");
-                Ui.Select(f, "tabPage5");
-                Ui.Click(f, "btn3137_clearerror");
+                WriteAndClearAtAddressNine(form1, f);
                 Assert.Equal("Clear no Done", Ui.Text(f, "tb3137_clearerror"));
                 Assert.Equal(Enumerable.Repeat("The UEM5Z1 has disconnected,please check the RS485 cable connection", 3), Messages());
                 Assert.Equal("3", Get("h", 0x0204));

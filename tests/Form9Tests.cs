@@ -45,17 +45,12 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Contains("01 04 10 00 00 30 39 00 00 5B A0", Ui.Text(form1, "txGet"));
                     return f;
                 });
-                IAsyncResult loop = Start(form1, form9, "btn_3137other_continue_cn");
-                try
+                Loop(form1, form9, "btn_3137other_continue_cn", () =>
                 {
                     WaitFor(() => Ui.Text(form9, "txt_3137continue_count_cn") == "1");
                     breaker.Control("set 1 i 0x30 0 11111");
                     WaitFor(() => Ui.Text(form9, "tb3137_1") == "11.111");
-                }
-                finally
-                {
-                    Stop(form1, loop, form9, "btn_3137other_continue_cn");
-                }
+                });
                 Ui.Run(() => Assert.Equal("连续读取", Ui.Text(form9, "btn_3137other_continue_cn")));
             }
             finally
@@ -85,17 +80,12 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Get<TextBox>(f, "tb_allrepeateInterval_cn").Text = "1";
                     return f;
                 });
-                IAsyncResult loop = Start(form1, form9, "btn_allrepeate_cn");
-                try
+                Loop(form1, form9, "btn_allrepeate_cn", () =>
                 {
                     WaitFor(() => Ui.Text(form9, "tb_allrepeateTime_cn") == "1");
                     breaker.Control("set 1 i 0x28 3 34892");
                     WaitFor(() => Ui.Get<ListView>(form9, "lv3137_all").Items.Count == 47 && Row(Ui.Get<ListView>(form9, "lv3137_all"), 12)[2] == "231.5");
-                }
-                finally
-                {
-                    Stop(form1, loop, form9, "btn_allrepeate_cn");
-                }
+                });
                 Ui.Run(() => Assert.Equal("重复", Ui.Text(form9, "btn_allrepeate_cn")));
             }
             finally
@@ -342,15 +332,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Get<TextBox>(f, "tb_3137autointerval").Text = "100";
                     return f;
                 });
-                IAsyncResult loop = Start(form1, form9, "btn3137_3137atuostart");
-                try
-                {
-                    WaitFor(() => Ui.Text(form9, "tb_operatecnt") == "3");
-                }
-                finally
-                {
-                    Stop(form1, loop, form9, "btn3137_3137atuostart");
-                }
+                Loop(form1, form9, "btn3137_3137atuostart", () => WaitFor(() => Ui.Text(form9, "tb_operatecnt") == "3"));
                 Ui.Run(() =>
                 {
                     Assert.Equal(new[] { "3", "1", "开始" }, new[] { "tb_operatecnt", "tb_operatefailcnt", "btn3137_3137atuostart" }.Select(n => Ui.Text(form9, n)));
@@ -396,15 +378,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     return f;
                 });
                 Assert.Equal("45", breaker.Control("get 1 h 0x289 1"));
-                IAsyncResult loop = Start(form1, form9, "btn_debugrecycle");
-                try
-                {
-                    WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 4);
-                }
-                finally
-                {
-                    Stop(form1, loop, form9, "btn_debugrecycle");
-                }
+                Loop(form1, form9, "btn_debugrecycle", () => WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 4));
                 Ui.Run(() =>
                 {
                     Assert.Equal("轮发", Ui.Text(form9, "btn_debugrecycle"));
@@ -448,15 +422,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Get<TextBox>(f, "tb_debugrecycleInterval").Text = "0";
                     return f;
                 });
-                IAsyncResult loop = Start(form1, form9, "btn_debugrecycle");
-                try
-                {
-                    WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 51);
-                }
-                finally
-                {
-                    Stop(form1, loop, form9, "btn_debugrecycle");
-                }
+                Loop(form1, form9, "btn_debugrecycle", () => WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 51));
                 Ui.Run(() => Assert.StartsWith("51:调试1 ", Ui.Text(form9, "tb_debugOutput")));
             }
             finally
@@ -578,18 +544,21 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             return list.Items[index].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
         }
 
-        /// <summary>Clicks a button whose handler loops; the handler runs on the UI thread until stopped.</summary>
-        private static IAsyncResult Start(Form1 form1, Form9 form9, string button)
+        /// <summary>Clicks a button whose handler loops on the UI thread, as the user starts it; runs the check while it loops,
+        /// then clicks it again, as the user stops it, and waits for the loop to end.</summary>
+        private static void Loop(Form1 form1, Form9 form9, string button, Action whileLooping)
         {
-            return form1.BeginInvoke((Action)(() => Ui.Click(form9, button)));
-        }
-
-        /// <summary>Clicks the looping button again, as the user stops it, and waits for the loop to end.</summary>
-        private static void Stop(Form1 form1, IAsyncResult loop, Form9 form9, string button)
-        {
-            Ui.Run(() => Ui.Click(form9, button));
-            Assert.True(loop.AsyncWaitHandle.WaitOne(20000), button + " did not stop");
-            form1.EndInvoke(loop);
+            IAsyncResult loop = form1.BeginInvoke((Action)(() => Ui.Click(form9, button)));
+            try
+            {
+                whileLooping();
+            }
+            finally
+            {
+                Ui.Run(() => Ui.Click(form9, button));
+                Assert.True(loop.AsyncWaitHandle.WaitOne(20000), button + " did not stop");
+                form1.EndInvoke(loop);
+            }
         }
 
         private static void WaitFor(Func<bool> condition)
