@@ -542,7 +542,7 @@ namespace CommunicateDLL
         {
             int start = Environment.TickCount;
             while (Math.Abs(Environment.TickCount - start) < milliSecond)  //毫秒
-                Application.DoEvents();
+                if (Application.MessageLoop) Application.DoEvents(); // Form1 calls ReadData on a worker thread: under Mono a DoEvents there races the UI thread in Xlib
         }
         private float HexToFloat(string hexString)
         {
