@@ -95,7 +95,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             }
         }
 
-        /// <summary>A fresh Form1, shown, given to the test; afterwards its port and links are closed and its statics are as at start.</summary>
+        /// <summary>A fresh Form1, shown, given to the test; afterwards its port and links are closed, its statics are as at start and its garbage is finalized.</summary>
         public static void RunForm1(Action<Form1> test)
         {
             Run(() =>
@@ -120,6 +120,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                         Form1.UIlanguage = "中文";
                     }
                 }
+                // libgdiplus (Pango) is not thread-safe: the fonts and graphics of the closed screens are finalized now, while this thread draws nothing.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             });
         }
 
