@@ -158,9 +158,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.ConnectSerial(form1);
                 }
                 Assert.StartsWith("1P", Ui.Get<ComboBox>(form1, "cbb_DeviceTypeSelect").Text);
-                Ui.Click(form1, "btn_info");
-                Form2 f2 = Ui.Get<Form2>(form1, "f2");
-                Assert.True(f2.Visible);
+                Form2 f2 = Ui.OpenPage<Form2>(form1, "btn_info", "f2");
                 test(f2);
             });
         }

@@ -27,8 +27,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             Ui.RunForm1(form1 =>
             {
                 Ui.ConnectUem5z1(form1, tls);
-                Ui.Click(form1, "btn_setting");
-                job(form1, Ui.Get<Form8>(form1, "f14"));
+                job(form1, Ui.OpenPage<Form8>(form1, "btn_setting", "f14"));
             });
         }
 
