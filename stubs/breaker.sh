@@ -10,13 +10,13 @@
 set -e
 cd "$(dirname "$0")/.."
 APP=; [ "$1" = --app ] && { APP=1; shift; }
-WORK=${BREAKER_WORK:-/tmp/breaker-standin}
+WORK=$(realpath -m "${BREAKER_WORK:-/tmp/breaker-standin}")
 TTY=${BREAKER_TTY:-/dev/ttyUSB0}
 CERTS=${BREAKER_CERTS:-$HOME/.config/breaker-standin}
 SHIM=$WORK/pty_ioctl_shim.so
 EXE=stubs/BreakerStandIn/bin/Debug/net48/BreakerStandIn.exe
 mkdir -p "$WORK" "$CERTS"
-[ -f "$SHIM" ] || gcc -shared -fPIC -o "$SHIM" stubs/pty_ioctl_shim.c -ldl
+[ "$SHIM" -nt stubs/pty_ioctl_shim.c ] || gcc -shared -fPIC -o "$SHIM" stubs/pty_ioctl_shim.c -ldl
 if [ ! -f "$CERTS/server.pfx" ]; then
     openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Breaker Stand-in CA $(date +%s%N)" \
         -keyout "$CERTS/ca.key" -out "$CERTS/ca.crt" 2>/dev/null
@@ -43,7 +43,9 @@ if [ -n "$APP" ]; then
     mono "$EXE" "${ARGS[@]}" "$@" <&3 >"$WORK/standin.log" 2>&1 3<&- &
     STANDIN=$!
     until grep -q ready "$WORK/standin.log" 2>/dev/null; do kill -0 $STANDIN || exit 1; sleep 0.2; done
-    LD_PRELOAD=$SHIM mono 001_UEM5Z1GALRIVANTestTool/bin/Debug/net48/UEM5Z1GALRIVANTestTool.exe
+    # as on Windows: the program runs beside its exe, where it saves report/, under the culture it was written for (zh-CN)
+    cd 001_UEM5Z1GALRIVANTestTool/bin/Debug/net48 && mkdir -p report
+    env -u LC_ALL LANG=zh_CN.UTF-8 LD_PRELOAD="$SHIM" mono UEM5Z1GALRIVANTestTool.exe
 else
     mono "$EXE" "${ARGS[@]}" "$@" <&0 &
     STANDIN=$!

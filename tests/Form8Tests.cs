@@ -195,7 +195,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             new object[] { "rbt_3137overLoadwrite", "cb_3137actValue1=160 num3_2_alarm=90 cb_3137actTime=36秒 comboBox3_1_method_None=脱扣", 0x0221, "4 90 2 2", "160A|90%Ir|36s|脱扣" },
             new object[] { "rbt_3137shortProtectwrite", "cb_3137actValue1=5 num3_2_alarm=70 cb_3137actTime=0.2秒 comboBox3_1_method_None=报警", 0x0225, "5 70 2 1", "5*Ir|70%Is|0.2s|报警" },
-            new object[] { "rbt_3137Iprotectwrite", "cb_3137actValue1=8 comboBox3_1_method_None=不处理", 0x0229, "8 0", "8*Ir|||不处理" },
+            new object[] { "rbt_3137Iprotectwrite", "cb_3137actValue1=8 comboBox3_1_method_None=不处理", 0x0229, "8 0", "8*In|||不处理" },
             new object[] { "rbt_3137tempProtectwrite", "num3_1_action=105 num3_2_alarm=95 textBox2_actiontime=30 comboBox3_1_method_None=脱扣", 0x022B, "105 95 30 2", "105℃|95℃|30s|脱扣" },
             new object[] { "rbt_3137Nprotectwrite", "cb_3137actValue1=0.6", 0x022F, "2", "0.6|||" },
             new object[] { "rbt_3137VDSprotectwrite", "num3_2_alarm=40", 0x0289, "40", "|40V||" },
@@ -417,6 +417,24 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Equal("完成", Ui.Text(f, (string)clear[1]));
                     Assert.Empty(Messages());
                 }
+                Assert.Contains("10 02 50 00 01 02 00 05", Ui.Text(form1, "txGet"));   // the restore's frame, logged through QAODebugHelper
+            });
+        }
+
+        /// <summary>English UI (the TLS route): VDS chosen after 温度 gets its own range (24-50V) and writes the value typed.</summary>
+        [Fact]
+        public void EnglishVdsProtectionAfterTemperatureWritesTheValueTyped()
+        {
+            Put("h", 0x0289, 0);
+            Run(true, (form1, f) =>
+            {
+                Form1.UIlanguage = "英语";
+                Ui.Select(f, "tabPage3");
+                Ui.Get<RadioButton>(f, "rbt_3137tempProtectwrite").PerformClick();
+                Ui.Get<RadioButton>(f, "rbt_3137VDSprotectwrite").PerformClick();
+                Fill(f, "num3_2_alarm", "40");
+                Ui.Click(f, "btn_3137protectwrite");
+                Assert.Equal("40", Get("h", 0x0289));
             });
         }
 

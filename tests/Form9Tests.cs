@@ -45,11 +45,11 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Contains("01 04 10 00 00 30 39 00 00 5B A0", Ui.Text(form1, "txGet"));
                     return f;
                 });
-                Loop(form1, form9, "btn_3137other_continue_cn", () =>
+                Ui.Loop(form1, form9, "btn_3137other_continue_cn", () =>
                 {
-                    WaitFor(() => Ui.Text(form9, "txt_3137continue_count_cn") == "1");
+                    Ui.WaitFor(() => Ui.Text(form9, "txt_3137continue_count_cn") == "1");
                     breaker.Control("set 1 i 0x30 0 11111");
-                    WaitFor(() => Ui.Text(form9, "tb3137_1") == "11.111");
+                    Ui.WaitFor(() => Ui.Text(form9, "tb3137_1") == "11.111");
                 });
                 Ui.Run(() => Assert.Equal("连续读取", Ui.Text(form9, "btn_3137other_continue_cn")));
             }
@@ -80,11 +80,11 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Get<TextBox>(f, "tb_allrepeateInterval_cn").Text = "1";
                     return f;
                 });
-                Loop(form1, form9, "btn_allrepeate_cn", () =>
+                Ui.Loop(form1, form9, "btn_allrepeate_cn", () =>
                 {
-                    WaitFor(() => Ui.Text(form9, "tb_allrepeateTime_cn") == "1");
+                    Ui.WaitFor(() => Ui.Text(form9, "tb_allrepeateTime_cn") == "1");
                     breaker.Control("set 1 i 0x28 3 34892");
-                    WaitFor(() => Ui.Get<ListView>(form9, "lv3137_all").Items.Count == 47 && Row(Ui.Get<ListView>(form9, "lv3137_all"), 12)[2] == "231.5");
+                    Ui.WaitFor(() => Ui.Get<ListView>(form9, "lv3137_all").Items.Count == 47 && Row(Ui.Get<ListView>(form9, "lv3137_all"), 12)[2] == "231.5");
                 });
                 Ui.Run(() => Assert.Equal("重复", Ui.Text(form9, "btn_allrepeate_cn")));
             }
@@ -217,7 +217,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             {
                 new[] { "rbt_3137overLoadread", "读过载保护参数", "冷却时间:10s" },
                 new[] { "rbt_3137shortProtectread", "读短路短延时保护参数", "短延时整定电流:5*Ir" },
-                new[] { "rbt_3137Iprotectread", "读瞬时保护参数", "整定电流:8*Ir" },
+                new[] { "rbt_3137Iprotectread", "读瞬时保护参数", "整定电流:8*In" },
                 new[] { "rbt_3137tempProtectread", "读温度保护参数", "动作值85℃" },
                 new[] { "rbt_3137VDSprotectread", "读VDS保护参数", "VDS保护阀值:30V" },
                 new[] { "rbt_3137Nprotectread", "读中性线保护参数", "动作值0.5" },
@@ -332,7 +332,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Get<TextBox>(f, "tb_3137autointerval").Text = "100";
                     return f;
                 });
-                Loop(form1, form9, "btn3137_3137atuostart", () => WaitFor(() => Ui.Text(form9, "tb_operatecnt") == "3"));
+                Ui.Loop(form1, form9, "btn3137_3137atuostart", () => Ui.WaitFor(() => Ui.Text(form9, "tb_operatecnt") == "3"));
                 Ui.Run(() =>
                 {
                     Assert.Equal(new[] { "3", "1", "开始" }, new[] { "tb_operatecnt", "tb_operatefailcnt", "btn3137_3137atuostart" }.Select(n => Ui.Text(form9, n)));
@@ -378,7 +378,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     return f;
                 });
                 Assert.Equal("45", breaker.Control("get 1 h 0x289 1"));
-                Loop(form1, form9, "btn_debugrecycle", () => WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 4));
+                Ui.Loop(form1, form9, "btn_debugrecycle", () => Ui.WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 4));
                 Ui.Run(() =>
                 {
                     Assert.Equal("轮发", Ui.Text(form9, "btn_debugrecycle"));
@@ -422,7 +422,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Ui.Get<TextBox>(f, "tb_debugrecycleInterval").Text = "0";
                     return f;
                 });
-                Loop(form1, form9, "btn_debugrecycle", () => WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 51));
+                Ui.Loop(form1, form9, "btn_debugrecycle", () => Ui.WaitFor(() => int.Parse(Ui.Text(form9, "tb_respondcnt")) >= 51));
                 Ui.Run(() => Assert.StartsWith("51:调试1 ", Ui.Text(form9, "tb_debugOutput")));
             }
             finally
@@ -500,6 +500,26 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             }
         }
 
+        [Fact]
+        public void FaultTypeIsReadIntoItsBox()
+        {
+            breaker.Control("set 1 i 0xA0 0x0302");
+            Form1 form1 = Connect("Rtu");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Form9 form9 = Page(form1, "tabPage6");
+                    Ui.Click(form9, "btn3173_errorstyle");
+                    Assert.Equal("B相:瞬时保护", Ui.Text(form9, "tb3137_error"));
+                });
+            }
+            finally
+            {
+                Disconnect(form1);
+            }
+        }
+
         /// <summary>Form1 connected over serial or TLS, its 监测 page (Form9) shown.</summary>
         private static Form1 Connect(string transport)
         {
@@ -542,33 +562,6 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         private static string[] Row(ListView list, int index)
         {
             return list.Items[index].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
-        }
-
-        /// <summary>Clicks a button whose handler loops on the UI thread, as the user starts it; runs the check while it loops,
-        /// then clicks it again, as the user stops it, and waits for the loop to end.</summary>
-        private static void Loop(Form1 form1, Form9 form9, string button, Action whileLooping)
-        {
-            IAsyncResult loop = form1.BeginInvoke((Action)(() => Ui.Click(form9, button)));
-            try
-            {
-                whileLooping();
-            }
-            finally
-            {
-                Ui.Run(() => Ui.Click(form9, button));
-                Assert.True(loop.AsyncWaitHandle.WaitOne(20000), button + " did not stop");
-                form1.EndInvoke(loop);
-            }
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!Ui.Run(condition))
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Thread.Sleep(100);
-            }
         }
     }
 }

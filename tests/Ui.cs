@@ -186,6 +186,33 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             return screen;
         }
 
+        /// <summary>Clicks a button whose handler loops on the UI thread, as the user starts it; runs the check while it loops,
+        /// then clicks it again, as the user stops it, and waits for the loop to end.</summary>
+        public static void Loop(Form1 form1, object screen, string button, Action whileLooping)
+        {
+            IAsyncResult loop = form1.BeginInvoke((Action)(() => Click(screen, button)));
+            try
+            {
+                whileLooping();
+            }
+            finally
+            {
+                Run(() => Click(screen, button));
+                Assert.True(loop.AsyncWaitHandle.WaitOne(20000), button + " did not stop");
+                form1.EndInvoke(loop);
+            }
+        }
+
+        public static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!Run(condition))
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Thread.Sleep(100);
+            }
+        }
+
         private static void CloseDialogs()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())

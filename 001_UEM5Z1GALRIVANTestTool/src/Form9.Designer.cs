@@ -2959,6 +2959,7 @@ namespace UEM5Z1GALRIVANTestTool
             resources.ApplyResources(this.btn3173_errorstyle, "btn3173_errorstyle");
             this.btn3173_errorstyle.Name = "btn3173_errorstyle";
             this.btn3173_errorstyle.UseVisualStyleBackColor = true;
+            this.btn3173_errorstyle.Click += new System.EventHandler(this.btn3173_errorstyle_Click);
             // 
             // skinToolTip1
             // 

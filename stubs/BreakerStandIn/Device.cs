@@ -45,7 +45,17 @@ namespace BreakerStandIn
                     Set(H, 0x0254, 0x0B0A);                              // software 1.1, hardware 1.0
                     Set(H, 0x025A, 1000, 1000); Set(I, 0x025C, 1000);   // power, voltage, current coefficients
                     Set(H, 0x028A, 1); Set(I, 0x028A, 1);                // voltage present
-                    Set(H, 0x0221, 400, 360, 60, 3, 2000, 1800, 10, 3, 4000, 2);   // overload, short delay, instantaneous
+                    if (kind == "uem5z1_001")                             // protection in the codes Class_UEM5Z1_001 reads: overload 250A 80% 60s
+                    {                                                     // 报警+脱扣, short delay 4*Ir 0.1s 脱扣, instantaneous 8*In 脱扣, ground 0.6*In 0.4s 脱扣
+                        Set(H, 0x0221, 9, 80, 2, 3, 4, 0, 2, 2, 8, 2);
+                        Set(H, 0x023D, 6, 1, 3, 2);
+                    }
+                    else                                                  // in the codes Class_UEM5Z1 reads: cooling 10s, overload 125A 100% 12s 报警+脱扣,
+                    {                                                     // short delay 3*Ir 80% 0.3s, instantaneous 5*In 脱扣, temperature 110/100℃ 20s 报警,
+                        Set(H, 0x0220, 20, 2, 100, 1, 3, 3, 80, 3, 0, 5, 2, 110, 100, 20, 1, 0, 0,   // neutral OFF, under-/overvoltage
+                            165, 180, 10, 0, 275, 260, 10, 0, 70, 80, 10, 0);                        // 165/180V, 275/260V, phase loss 70/80%
+                        Set(H, 0x0289, 30);                               // VDS 30V
+                    }
                     Set32(I, 0x0010, 20950, 20880, 21150, 62980, 6880, 6860, 6950, 20690, 22050, 21980, 22260, 66290);
                     Set32(I, 0x0028, 220100, 219800, 220400, 220100, 100200, 99800, 101000, 100333, 1200);
                     Set(I, 0x003A, 950, 950, 950, 950);

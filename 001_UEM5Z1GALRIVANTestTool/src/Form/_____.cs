@@ -551,7 +551,7 @@ namespace UEM5Z1GALRIVANTestTool
 													listViewItem.SubItems.Add("动作值：" + text5);
 													listViewItem.SubItems.Add("动作值：" + tb_autoportectout1.Text.Split(new char[]
 													{
-														'：'
+														':'
 													})[1]);
 													listView1.Items.Add(listViewItem);
 													index++;
@@ -589,7 +589,7 @@ namespace UEM5Z1GALRIVANTestTool
 													listViewItem.SubItems.Add("报警值：" + num8.ToString());
 													listViewItem.SubItems.Add("报警值：" + tb_autoportectout2.Text.Split(new char[]
 													{
-														'：'
+														':'
 													})[1]);
 													listView1.Items.Add(listViewItem);
 													index++;
@@ -627,7 +627,7 @@ namespace UEM5Z1GALRIVANTestTool
 													listViewItem.SubItems.Add("脱扣时间：" + text6);
 													listViewItem.SubItems.Add("脱扣时间：" + tb_autoportectout3.Text.Split(new char[]
 													{
-														'：'
+														':'
 													})[1]);
 													listView1.Items.Add(listViewItem);
 													index++;

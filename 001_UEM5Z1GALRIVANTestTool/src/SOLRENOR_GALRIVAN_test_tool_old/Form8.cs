@@ -21,6 +21,8 @@ namespace UEM5Z1GALRIVANTestTool
 
             tb_readprotect3__None.Visible = false;
             tb_readprotect4.Visible = false;
+            num3_1_action.Minimum = num3_2_alarm.Minimum = 0;          //先放开英文界面上次收窄的范围，下拉框写默认值后再按本保护收窄
+            num3_1_action.Maximum = num3_2_alarm.Maximum = 500;
 
             if (rbt_3137overLoadwrite.Checked)      //过载保护操作
             {

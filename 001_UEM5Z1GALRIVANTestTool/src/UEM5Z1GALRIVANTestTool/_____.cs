@@ -237,7 +237,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                                         if (btn_3137comAutoTest.Text == "开始")
                                         {
-                                            break;
+                                            return;
                                         }
                                         try
                                         {

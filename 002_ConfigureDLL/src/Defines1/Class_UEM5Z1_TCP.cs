@@ -2239,7 +2239,7 @@ namespace CommunicateDLL
                         {
               array1[4],
               array1[3]
-                        }, 0).ToString() + "*Ir");
+                        }, 0).ToString() + "*In");
                         byte[] numArray13 = new byte[2]
                         {
               array1[6],

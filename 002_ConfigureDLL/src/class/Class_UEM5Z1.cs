@@ -705,8 +705,8 @@ namespace CommunicateDLL
                     break;
 
                 case "读通讯地址":
-                    SendSuccess = ComTx(moduleAddress + " 03 02 05 00 01", com);
-                    str = moduleAddress + " 03 02 05 00 01";
+                    SendSuccess = ComTx(moduleAddress + " 03 02 03 00 01", com);
+                    str = moduleAddress + " 03 02 03 00 01";
                     break;
 
                 case "读波特率":
@@ -1837,7 +1837,7 @@ namespace CommunicateDLL
                         #region 瞬时保护参数
                         case "读瞬时保护参数":
                             byte[] IP = new byte[] { buff[4], buff[3] };
-                            listRecvData.Add("整定电流:" + (BitConverter.ToUInt16(IP, 0).ToString()) + "*Ir");
+                            listRecvData.Add("整定电流:" + (BitConverter.ToUInt16(IP, 0).ToString()) + "*In");
 
                             byte[] IPP = new byte[] { buff[6], buff[5] };
 

@@ -904,6 +904,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f14);
 					this.f14._mmm += this._aaa;
+					this.f14.QAODebugHelper += this._aaa;
 					this.f14.comchange += this.Serialchange;
 					bool flag4 = Form1.reloadFlag_setting;
 					if (flag4)
