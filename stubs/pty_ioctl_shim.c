@@ -4,10 +4,10 @@
    for device" with RtsEnable, "Invalid argument" with Parity.Even/Odd). Loaded with LD_PRELOAD, this answers the
    four modem-line requests with success and sets a refused parity request without the parity bits, on a terminal
    only; every other call passes through. A rate outside the termios table (14400) Mono sets as a custom divisor
-   (TIOCGSERIAL/TIOCSSERIAL), which a pty refuses too: it is accepted, as an adapter does. Mono's SerialPort.Read also waits for data before reading even when it is
-   asked for 0 bytes (Windows returns 0 at once), so a read of BytesToRead after a silent device would wait forever
-   with the tool's infinite ReadTimeout: an endless wait on one terminal that has nothing to read is answered as
-   readable, and the read that follows returns what there is.
+   (TIOCGSERIAL/TIOCSSERIAL), which a pty refuses too: it is accepted, as an adapter does. Mono's SerialPort.Read
+   also waits for data before reading even when it is asked for 0 bytes (Windows returns 0 at once), so a read of
+   BytesToRead after a silent device would wait forever with the tool's infinite ReadTimeout: an endless wait on one
+   terminal that has nothing to read is answered as readable, and the read that follows returns what there is.
    Build: gcc -shared -fPIC -o pty_ioctl_shim.so stubs/pty_ioctl_shim.c -ldl */
 #define _GNU_SOURCE
 #include <dlfcn.h>
@@ -38,7 +38,7 @@ int ioctl(int fd, unsigned long request, ...)
         case TIOCMSET: lines = *(int *)arg; return 0;
         case TIOCMBIS: lines |= *(int *)arg; return 0;
         case TIOCMBIC: lines &= ~*(int *)arg; return 0;
-        case TIOCGSERIAL: memset(arg, 0, sizeof(struct serial_struct)); ((struct serial_struct *)arg)->baud_base = 115200; return 0;
+        case TIOCGSERIAL: memset(arg, 0, sizeof(struct serial_struct)); return 0;
         case TIOCSSERIAL: return 0;
         }
         errno = ENOTTY;
