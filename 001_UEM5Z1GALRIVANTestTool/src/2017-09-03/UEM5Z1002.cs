@@ -791,7 +791,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					this.tb_clearalarm.Text = "Finish";
+					this.tb_clearalarm.Text = "未完成清除";
 				}
 			}
 			catch (Exception)
@@ -823,7 +823,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					this.tb_clearstatic.Text = "Finish";
+					this.tb_clearstatic.Text = "未完成清除";
 				}
 			}
 			catch (Exception)
@@ -855,7 +855,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					this.tb_clearprotect.Text = "Finish";
+					this.tb_clearprotect.Text = "未完成清除";
 				}
 			}
 			catch (Exception)
@@ -1318,6 +1318,7 @@ namespace UEM5Z1GALRIVANTestTool
 					};
 				}
 				this.cbb_Lact.Items.AddRange(ratings);
+				this.cbb_Lact.SelectedIndex = 8;
 				this.cbb_protectitem.Items.Clear();
 				this.cbb_protectitem.Items.Add("动作值");
 				this.cbb_protectitem.Items.Add("报警值");
