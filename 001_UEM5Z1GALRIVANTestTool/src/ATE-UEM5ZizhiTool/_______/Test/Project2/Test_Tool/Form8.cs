@@ -81,6 +81,8 @@ namespace UEM5Z1GALRIVANTestTool
                 btn3137_clearenergy.Enabled = true;
             }
         }//清除电量值按钮
+        private List<string> timer10_res = new List<string>();
+        private List<string> timer11_res = new List<string>();
         /// <summary>
         /// 定时器10_tick
         /// </summary>
@@ -91,11 +93,11 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 if (Form1.ModBus_Model == "Rtu")
                 {
-                    object_UEM5Z1.SmartCircuitBreakerControl("清除电量", Form1.comm, Form1.ModAdd);
+                    timer10_res = object_UEM5Z1.SmartCircuitBreakerControl("清除电量", Form1.comm, Form1.ModAdd);
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("清除电量", Form1.ModAdd, Form1.sslStream);
+                    timer10_res = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("清除电量", Form1.ModAdd, Form1.sslStream);
                 }
                 flag_energy_qingchu = true;
                 tb3137_clearenergy.Text = "清除电量";
@@ -111,8 +113,10 @@ namespace UEM5Z1GALRIVANTestTool
 
                         timer10.Stop();
                         btn3137_clearenergy.Enabled = true;
-                        tb3137_clearenergy.Text = "完成";
-                        QAODebugHelper?.Invoke(res[0] + "\r\n" + res[1], null);
+                        res = timer10_res ?? new List<string>();
+                        tb3137_clearenergy.Text = res.Count > 1 && res[1].Contains("success") ? "完成" : "未完成清除";
+                        if (res.Count > 1)
+                            QAODebugHelper?.Invoke(res[0] + "\r\n" + res[1], null);
                     }
                 }
             }
@@ -201,11 +205,11 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 if (Form1.ModBus_Model == "Rtu")
                 {
-                    object_UEM5Z1.SmartCircuitBreakerControl("恢复默认保护参数及通讯参数", Form1.comm, Form1.ModAdd);
+                    timer11_res = object_UEM5Z1.SmartCircuitBreakerControl("恢复默认保护参数及通讯参数", Form1.comm, Form1.ModAdd);
                 }
                 else
                 {
-                    Class_UEM5Z1_TCP.SmartCircuitBreakerControl("恢复默认保护参数及通讯参数", Form1.ModAdd, Form1.sslStream);
+                    timer11_res = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("恢复默认保护参数及通讯参数", Form1.ModAdd, Form1.sslStream);
                 }
                 flag_protect_qingchu = true;
                 tb3137_clearprotect.Text = "正在恢复默认保护参数及通讯参数";
@@ -220,8 +224,10 @@ namespace UEM5Z1GALRIVANTestTool
                     {
                         timer11.Stop();
                         btn3137_clearprotect.Enabled = true;
+                        res = timer11_res ?? new List<string>();
                         tb3137_clearprotect.Text = "完成";
-                        QAODebugHelper?.Invoke(res[0] + "\r\n" + res[1], null);
+                        if (res.Count > 1)
+                            QAODebugHelper?.Invoke(res[0] + "\r\n" + res[1], null);
                     }
                 }
             }
