@@ -605,7 +605,7 @@ namespace UEM5Z1GALRIVANTestTool
 													}
 													else
 													{
-														if (cb_auto_funselect.Text == "中性线保护")
+														if (cb_auto_funselect.Text == "瞬时保护" || cb_auto_funselect.Text == "中性线保护")
 														{
 															break;
 														}
@@ -1258,7 +1258,7 @@ namespace UEM5Z1GALRIVANTestTool
 												}
 												else
 												{
-													if (cb_auto_funselect.Text == "瞬时保护")
+													if (cb_auto_funselect.Text == "瞬时保护" || cb_auto_funselect.Text == "中性线保护")
 													{
 														break;
 													}
