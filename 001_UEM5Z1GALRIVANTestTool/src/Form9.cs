@@ -408,6 +408,13 @@ namespace UEM5Z1GALRIVANTestTool
                     btn3137_3137atuostart.Text = "开始";
                     return;
                 }
+                int interval;
+                if (!int.TryParse(tb_3137autointerval.Text, out interval))
+                {
+                    MessageBox.Show("请输入间隔时间");
+                    btn3137_3137atuostart.Text = "开始";
+                    return;
+                }
                 tb_3137autointerval.Enabled = false;
                 groupBox1.Enabled = false;
 
@@ -518,7 +525,7 @@ namespace UEM5Z1GALRIVANTestTool
 
 
 
-                        Dellay(int.Parse(tb_3137autointerval.Text));
+                        Dellay(interval);
                         if (btn3137_3137atuostart.Text == "开始")
                         {
                             return;
@@ -582,6 +589,7 @@ namespace UEM5Z1GALRIVANTestTool
         {
             List<string> vdsget = new List<string>();
             string vds;
+            ushort vdsValue;
             try
             {
                 if (tb_3137VDSalarm.Text.Contains(":"))
@@ -592,6 +600,7 @@ namespace UEM5Z1GALRIVANTestTool
                 {
                     vds = tb_3137VDSalarm.Text;
                 }
+                vdsValue = Convert.ToUInt16(int.Parse(vds));
             }
             catch (Exception exp)
             {
@@ -599,7 +608,7 @@ namespace UEM5Z1GALRIVANTestTool
                 return;
             }
 
-            List<string> getData = object_UEM5Z1.SettingVDSParameter(Convert.ToUInt16(int.Parse(vds)), Form1.comm, Form1.ModAdd);
+            List<string> getData = object_UEM5Z1.SettingVDSParameter(vdsValue, Form1.comm, Form1.ModAdd);
             _nnn?.Invoke(getData[0] + "\r\n" + getData[1], null);
         }
 
@@ -616,7 +625,14 @@ namespace UEM5Z1GALRIVANTestTool
             while (btn_3137other_continue_cn.Text == "读取中…")
             {
                 btn3137_currentreference.PerformClick();
-                Dellay(int.Parse(textBox_3137interval_temcontinue_cn.Text) - 1000);
+                int interval;
+                if (!int.TryParse(textBox_3137interval_temcontinue_cn.Text, out interval))
+                {
+                    btn_3137other_continue_cn.Text = "连续读取";
+                    MessageBox.Show("请输入间隔时间");
+                    return;
+                }
+                Dellay(interval - 1000);
                 cnt++;
                 txt_3137continue_count_cn.Text = cnt.ToString();
             }
