@@ -102,7 +102,7 @@ namespace UEM5Z1GALRIVANTestTool
             else//TCP
             {
                 Form1.sslStream.Flush();
-                data = Class_UEM5Z1_TCP.ReadData(ckb_InRo_cn.Checked == false ? (cb_3137IDreadonly_cn.Checked == false ? (cb_3137DevTypeReadonly_cn.Checked == false ? comboBox2.Text : (radioButton16.Checked == false ? comboBox2.Text : "读只读设备类型")) : (radioButton15.Checked == false ? comboBox2.Text : "读位标志设备ID")) : (radioButton30.Checked == false ? comboBox2.Text : "读只读额定电流"), Form1.ModAdd, Form1.sslStream, Form1.mystream);
+                data = Class_UEM5Z1_TCP.ReadData((ckb_InRo_cn.Checked == false || comboBox2.Text != "读额定电流") ? ((cb_3137IDreadonly_cn.Checked == false || comboBox2.Text != "读设备ID") ? ((cb_3137DevTypeReadonly_cn.Checked == false || comboBox2.Text != "读设备类型") ? comboBox2.Text : (radioButton16.Checked == false ? comboBox2.Text : "读只读设备类型")) : (radioButton15.Checked == false ? comboBox2.Text : "读位标志设备ID")) : (radioButton30.Checked == false ? comboBox2.Text : "读只读额定电流"), Form1.ModAdd, Form1.sslStream, Form1.mystream);
                 if (data[0] == "Lost UEM5Z1")
                 {
 
@@ -128,9 +128,10 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else
                 {
-                    tb_b.Visible = false;
-                    tb_c.Visible = false;
-                    tb_t.Visible = false;
+                    bool phaseEnergy = comboBox2.Text.StartsWith("读相掉电电量");
+                    tb_b.Visible = phaseEnergy || comboBox2.Text == "读设备时间";
+                    tb_c.Visible = phaseEnergy;
+                    tb_t.Visible = phaseEnergy;
                     tb_3137VDSalarm.Visible = false;
                 }
             }
@@ -208,9 +209,9 @@ namespace UEM5Z1GALRIVANTestTool
         {
             switch (comboBox2.Text)
             {
-                case "读相掉电电量（有功）":
-                case "读相掉电电量（无功）":
-                case "读相掉电电量（视在）":
+                case "读相掉电电量(有功)":
+                case "读相掉电电量(无功)":
+                case "读相掉电电量(视在)":
                     tb_b.Visible = true;
                     tb_c.Visible = true;
                     tb_t.Visible = true;
