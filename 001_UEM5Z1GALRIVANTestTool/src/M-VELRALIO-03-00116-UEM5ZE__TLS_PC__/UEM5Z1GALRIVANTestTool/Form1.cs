@@ -239,15 +239,17 @@ namespace UEM5Z1GALRIVANTestTool
 							{
 								this.txGet.Text = "TLS连接中，请等待……";
 								this.Dellay(200);
+								string tlsIP = this.textBox_IP.Text;
+								int tlsPort = int.Parse(this.tb_port.Text);
 								new Thread(delegate ()
 								{
-									dataHsl = this.RunClient(this.textBox_IP.Text, int.Parse(this.tb_port.Text));
+									Volatile.Write(ref dataHsl, this.RunClient(tlsIP, tlsPort));
 								})
 								{
 									Priority = ThreadPriority.Highest
 								}.Start();
 								int time = 0;
-								while (dataHsl.Count == 0)
+								while (Volatile.Read(ref dataHsl).Count == 0)
 								{
 									time++;
                                     this.txGet.Text += "连接中……" + time + "\r\n";
@@ -277,15 +279,17 @@ namespace UEM5Z1GALRIVANTestTool
 							{
 								this.txGet.Text = "GALRIVAN Connecting，Please wait……\r\n";
 								this.Dellay(200);
+								string tlsIP = this.textBox_IP.Text;
+								int tlsPort = int.Parse(this.tb_port.Text);
 								new Thread(delegate ()
 								{
-									dataHsl = this.RunClient(this.textBox_IP.Text, int.Parse(this.tb_port.Text));
+									Volatile.Write(ref dataHsl, this.RunClient(tlsIP, tlsPort));
 								})
 								{
 									Priority = ThreadPriority.Highest
 								}.Start();
 								int time2 = 0;
-								while (dataHsl.Count == 0)
+								while (Volatile.Read(ref dataHsl).Count == 0)
 								{
 									time2++;
                                     this.txGet.Text += "Connectting……" + time2 + "\r\n";
@@ -884,6 +888,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.panel1.Controls.Add(this.f11);
 					this.f11._sss += this._aaa;
 					this.f11._add += this._addr;
+					this.f11._TLSconnect -= this._reconnectGALRIVAN;
 					this.f11._TLSconnect += this._reconnectGALRIVAN;
 					this.f11._IPCOMchange += this._netparachange;
 					this.f11._TLSdisconnect += this._TLSdisconnect;
@@ -2348,6 +2353,15 @@ namespace UEM5Z1GALRIVANTestTool
 			return sslPolicyErrors == SslPolicyErrors.None;
 		}
 
+		private string ReadText(Control control)
+		{
+			if (this.InvokeRequired)
+			{
+				return (string)this.Invoke(new Func<string>(() => control.Text));
+			}
+			return control.Text;
+		}
+
 		public List<string> RunClient(string machineName, int port)
 		{
             List<string> listdata = new List<string>();
@@ -2362,8 +2376,8 @@ namespace UEM5Z1GALRIVANTestTool
                 Form1.sslStream = new SslStream(myStream, true, ValidateServerCertificate, null);
 				X509Store x509Store = new X509Store(StoreName.Root);
 				x509Store.Open(OpenFlags.ReadWrite);
-				X509Certificate2Collection collectcert = x509Store.Certificates.Find(X509FindType.FindBySubjectName, this.tb_certname.Text, false);
-                Form1.sslStream.AuthenticateAsClient(this.tb_gatewaycert.Text, collectcert, this.TLSver, false);
+				X509Certificate2Collection collectcert = x509Store.Certificates.Find(X509FindType.FindBySubjectName, this.ReadText(this.tb_certname), false);
+                Form1.sslStream.AuthenticateAsClient(this.ReadText(this.tb_gatewaycert), collectcert, this.TLSver, false);
                 listdata.Add("GALRIVAN verify success");
 			}
 			catch (Exception e)
@@ -2375,7 +2389,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag4 = e.ToString().Contains(this.textBox_IP.Text);
+					bool flag4 = e.ToString().Contains(machineName);
 					if (flag4)
 					{
                         listdata.Add("fail:2");
@@ -3485,6 +3499,7 @@ namespace UEM5Z1GALRIVANTestTool
 			List<string> type = new List<string>();
 			for (int i = 0; i < 2; i++)
 			{
+				type = new List<string>();
 				new Thread(delegate ()
 				{
 					type = this.Object_UEM5Z1_001.ReadData("读类型", Form1.comm, Form1.ModAdd);
@@ -3502,7 +3517,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.Dellay(500);
 					time++;
 				}
-				bool flag = type[0].Contains("success");
+				bool flag = type.Count > 0 && type[0].Contains("success");
 				if (flag)
 				{
 					this.lb_uem5z1001childtype.Text = type[1];
@@ -3533,6 +3548,7 @@ namespace UEM5Z1GALRIVANTestTool
 			type.Clear();
 			for (int i = 0; i < 2; i++)
 			{
+				type = new List<string>();
 				new Thread(delegate ()
 				{
 					type = this.Object_UEM5Z1_001.ReadData("读额定电流", Form1.comm, Form1.ModAdd);
@@ -3551,7 +3567,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.Dellay(500);
 					time++;
 				}
-				bool flag6 = type[0].Contains("success");
+				bool flag6 = type.Count > 0 && type[0].Contains("success");
 				if (flag6)
 				{
 					this.lb_In.Text = type[1];
