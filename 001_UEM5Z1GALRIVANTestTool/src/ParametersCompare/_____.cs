@@ -190,6 +190,12 @@ namespace UEM5Z1GALRIVANTestTool
                 {
                     failcount++;
                     tb_failcount.Text = failcount.ToString();
+                    int interval;
+                    if (int.TryParse(tb_pollinginterval.Text, out interval))
+                    {
+                        Dellay(interval);
+                    }
+                    Application.DoEvents();
                 }
             }
             
