@@ -507,7 +507,7 @@ namespace UEM5Z1GALRIVANTestTool
                         break;
                     default:
                         textBox4_1.Text = "case error";
-                        break;
+                        return;
                 }
                 if(str8[0] == "Lost UEM5Z1")
                 {
