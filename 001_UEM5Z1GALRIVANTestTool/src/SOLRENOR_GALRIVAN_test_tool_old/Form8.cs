@@ -754,7 +754,7 @@ namespace UEM5Z1GALRIVANTestTool
             if (cb3137_protect.Text == "过载保护" && tb_3137inCurrent.Text != "")        //过载保护
             {
                 int a = int.Parse(cb_3137actValue1.Text);
-                int tim = int.Parse(cb_3137actTime.Text.Split('秒')[0]);
+                int tim = int.Parse(cb_3137actTime.Text.Split('秒', 's')[0]);
                 float b = float.Parse(tb_3137inCurrent.Text);
                 tb_3137Ltime.Text = (Math.Pow(2 * a, 2) * tim / Math.Pow(b, 2)).ToString("F1");
             }
@@ -765,7 +765,7 @@ namespace UEM5Z1GALRIVANTestTool
             else if (cb3137_protect.Text == "短路短延时保护" && tb_3137inCurrent.Text != "" && tb_3137Ir1.Text != "")          //短路短延迟保护
             {
                 int a = int.Parse(tb_3137Ir1.Text);
-                float tim = float.Parse(cb_3137actTime.Text.Split('秒')[0]);
+                float tim = float.Parse(cb_3137actTime.Text.Split('秒', 's')[0]);
                 float b = float.Parse(tb_3137inCurrent.Text);
                 tb_3137Stime.Text = (Math.Pow(6 * a, 2) * tim / Math.Pow(b, 2)).ToString("F1");
             }
