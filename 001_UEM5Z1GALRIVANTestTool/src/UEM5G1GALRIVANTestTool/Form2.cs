@@ -1225,7 +1225,14 @@ namespace UEM5Z1GALRIVANTestTool
                 this.btn_1Pelectroniread.PerformClick();
                 num++;
                 this.txt_continue_count.Text = num.ToString();
-                this.Dellay(int.Parse(this.textBox_interval_temcontinue.Text));
+                int interval;
+                if (!int.TryParse(this.textBox_interval_temcontinue.Text, out interval))
+                {
+                    this.btn_continue_read.Text = "连续读取";
+                    MessageBox.Show("请输入间隔时间");
+                    return;
+                }
+                this.Dellay(interval);
             }
         }
 
