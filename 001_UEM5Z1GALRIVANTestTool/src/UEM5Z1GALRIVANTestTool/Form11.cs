@@ -310,14 +310,15 @@ namespace UEM5Z1GALRIVANTestTool
                 {
                     if (ckb_timesys.Checked == true)
                     {
-                        string[] localTime = DateTime.Now.ToLongDateString().ToString().Split('年', '月', '日');
-                        string[] localTime1 = DateTime.Now.ToLongTimeString().ToString().Split(':');
+                        DateTime syncTime = DateTime.Now.AddSeconds(2);
+                        string[] localTime = syncTime.ToLongDateString().ToString().Split('年', '月', '日');
+                        string[] localTime1 = syncTime.ToLongTimeString().ToString().Split(':');
                         string year = localTime[0].Length == 4 ? localTime[0].Substring(2, 2) : localTime[0];
                         string month = localTime[1];
                         string day = localTime[2];
                         string hour = localTime1[0];
                         string minute = localTime1[1];
-                        string second = (Int32.Parse(localTime1[2]) + 2).ToString();
+                        string second = localTime1[2];
                         timeSet = Form1.ModBus_Model == "Rtu" ? object_Assemble.SetTime("设置时间", Convert.ToUInt16(year), Convert.ToUInt16(month), Convert.ToUInt16(day), Convert.ToUInt16(hour), Convert.ToUInt16(minute), Convert.ToUInt16(int.Parse(second)), Form1.comm, Form1.ModAdd) : Class_Assemble_TCP.SetTime("设置时间", Convert.ToUInt16(year), Convert.ToUInt16(month), Convert.ToUInt16(day), Convert.ToUInt16(hour), Convert.ToUInt16(minute), Convert.ToUInt16(int.Parse(second)), Form1.busTcpClient);
                     }
                     else
