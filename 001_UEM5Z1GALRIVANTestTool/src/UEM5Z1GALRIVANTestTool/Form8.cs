@@ -13,6 +13,10 @@ namespace UEM5Z1GALRIVANTestTool
 {
     public partial class Form8 : Form
     {
+        private List<string> _timer8PowerList = new List<string>();
+        private List<string> _timer7PowerList = new List<string>();
+        private List<string> _timer9StaticsDataList = new List<string>();
+
         private void btn_3PNsingleprotect_write_Click_1(object sender, EventArgs e)
         {
 
@@ -61,13 +65,25 @@ namespace UEM5Z1GALRIVANTestTool
                             break;
 
                         case "短路短延时保护":
-                            if ((int.Parse(cb_3137actValue1.Text) < 2) || (int.Parse(cb_3137actValue1.Text) > 8)) 
+                            ushort shortDelayValue;
+                            if (!ushort.TryParse(cb_3137actValue1.Text, out shortDelayValue))
+                            {
+                                MessageBox.Show("输入的短路短延时动作值超范围");
+                                return;
+                            }
+                            if ((shortDelayValue < 2) || (shortDelayValue > 8))
                                 MessageBox.Show("输入的短路短延时动作值超范围,请确认是否修改成功");
                             settingvalue = cb_3137actValue1.Text;
                             break;
 
                         case "瞬时保护":
-                            if ((int.Parse(cb_3137actValue1.Text) < 3) || (int.Parse(cb_3137actValue1.Text) > 12))
+                            ushort instantValue;
+                            if (!ushort.TryParse(cb_3137actValue1.Text, out instantValue))
+                            {
+                                MessageBox.Show("输入的瞬时保护动作值超范围");
+                                return;
+                            }
+                            if ((instantValue < 3) || (instantValue > 12))
                                 MessageBox.Show("输入的瞬时保护动作值超范围,请确认是否修改成功");
                             settingvalue = cb_3137actValue1.Text;
                             break;
@@ -475,21 +491,22 @@ namespace UEM5Z1GALRIVANTestTool
 
         private void timer8_Tick_1(object sender, EventArgs e)
         {
-            List<string> _powerlist = new List<string>();
+            List<string> _powerlist = _timer8PowerList;
 
             if (!flag_alarm_qingchu)
             {
                 if (Form1.ModBus_Model == "Rtu")
                 {
-                    _powerlist = object_UEM5Z1.SmartCircuitBreakerControl("故障记录清除", Form1.comm, Form1.ModAdd);
+                    _powerlist = object_UEM5Z1.SmartCircuitBreakerControl("报警记录清除", Form1.comm, Form1.ModAdd);
                 }
                 else
                 {
-                    _powerlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("故障记录清除", Form1.ModAdd, Form1.sslStream);
+                    _powerlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("报警记录清除", Form1.ModAdd, Form1.sslStream);
                 }
 
+                _timer8PowerList = _powerlist;
                 flag_alarm_qingchu = true;
-                tb3137_clearerror.Text = "正在故障记录清除";
+                tb3137_clearalarm.Text = "正在报警记录清除";
                 return;
             }
             count_chuchang1++;
@@ -595,7 +612,7 @@ namespace UEM5Z1GALRIVANTestTool
 
         private void timer7_Tick_1(object sender, EventArgs e)
         {
-            List<string> _powerlist = new List<string>();
+            List<string> _powerlist = _timer7PowerList;
 
             if (!flag_error_qingchu)
             {
@@ -608,6 +625,7 @@ namespace UEM5Z1GALRIVANTestTool
                     _powerlist = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("故障记录清除", Form1.ModAdd, Form1.sslStream);
                 }
 
+                _timer7PowerList = _powerlist;
                 flag_error_qingchu = true;
                 tb3137_clearerror.Text = "正在故障记录清除";
                 return;
@@ -711,7 +729,7 @@ namespace UEM5Z1GALRIVANTestTool
 
         private void timer9_Tick_1(object sender, EventArgs e)
         {
-            List<string> _StaticsDataList = new List<string>();
+            List<string> _StaticsDataList = _timer9StaticsDataList;
             if (!flag_static_qingchu)
             {
                 if (Form1.ModBus_Model == "Rtu")
@@ -722,6 +740,7 @@ namespace UEM5Z1GALRIVANTestTool
                 {
                     _StaticsDataList = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("清除所有统计次数", Form1.ModAdd, Form1.sslStream);
                 }
+                _timer9StaticsDataList = _StaticsDataList;
                 flag_static_qingchu = true;
                 tb3137_clearstatic.Text = "正在清除统计数据";
                 return;
