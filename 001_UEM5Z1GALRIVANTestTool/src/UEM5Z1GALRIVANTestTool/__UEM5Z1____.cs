@@ -256,49 +256,49 @@ namespace UEM5Z1GALRIVANTestTool
                             break;
                         case 29:
                             btn3137_fault_29.Text = trip_record[29];
-                            if (trip_record[29].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[29].Contains("是") || trip_record[29].Contains("Yes"))
                                 btn3137_fault_29.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_29.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 30:
                             btn3137_fault_30.Text = trip_record[30];
-                            if (trip_record[30].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[30].Contains("是") || trip_record[30].Contains("Yes"))
                                 btn3137_fault_30.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_30.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 31:
                             btn3137_fault_31.Text = trip_record[31];
-                            if (trip_record[31].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[31].Contains("是") || trip_record[31].Contains("Yes"))
                                 btn3137_fault_31.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_31.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 32:
                             btn3137_fault_32.Text = trip_record[32];
-                            if (trip_record[19].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[19].Contains("是") || trip_record[19].Contains("Yes"))
                                 btn3137_fault_32.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_32.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 33:
                             btn3137_fault_33.Text = trip_record[33];
-                            if (trip_record[20].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[20].Contains("是") || trip_record[20].Contains("Yes"))
                                 btn3137_fault_33.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_33.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 34:
                             btn3137_fault_34.Text = trip_record[34];
-                            if (trip_record[21].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[21].Contains("是") || trip_record[21].Contains("Yes"))
                                 btn3137_fault_34.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_34.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 35:
                             btn3137_fault_35.Text = trip_record[35];
-                            if (trip_record[22].Contains("是") || trip_record[1].Contains("Yes"))
+                            if (trip_record[22].Contains("是") || trip_record[22].Contains("Yes"))
                                 btn3137_fault_35.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_fault_35.ForeColor = System.Drawing.Color.Black;
@@ -554,7 +554,7 @@ namespace UEM5Z1GALRIVANTestTool
                                 btn3137_alarm_27.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 28:
-                            if (trip_record[21].Contains("是") || trip_record[20].Contains("Yes"))
+                            if (trip_record[21].Contains("是") || trip_record[21].Contains("Yes"))
                             {
                                 btn3137_alarm_28.Text = "(VDS)" + trip_record[28];
                             }
@@ -569,7 +569,7 @@ namespace UEM5Z1GALRIVANTestTool
                                 btn3137_alarm_28.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 29:
-                            if (trip_record[22].Contains("是") || trip_record[20].Contains("Yes"))
+                            if (trip_record[22].Contains("是") || trip_record[22].Contains("Yes"))
                             {
                                 btn3137_alarm_29.Text = "(VDS)" + trip_record[29];
                             }
@@ -584,7 +584,7 @@ namespace UEM5Z1GALRIVANTestTool
                                 btn3137_alarm_29.ForeColor = System.Drawing.Color.Black;
                             break;
                         case 30:
-                            if (trip_record[23].Contains("是") || trip_record[20].Contains("Yes"))
+                            if (trip_record[23].Contains("是") || trip_record[23].Contains("Yes"))
                             {
                                 btn3137_alarm_30.Text = "(VDS)" + trip_record[30];
                             }
@@ -601,7 +601,7 @@ namespace UEM5Z1GALRIVANTestTool
                         case 31:
                             btn3137_alarm_31.Text = trip_record[31];
                             if (trip_record[16].Contains("是") ||
-                                trip_record[31].Contains("Yes"))
+                                trip_record[16].Contains("Yes"))
                                 btn3137_alarm_31.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_alarm_31.ForeColor = System.Drawing.Color.Black;
@@ -609,7 +609,7 @@ namespace UEM5Z1GALRIVANTestTool
                         case 32:
                             btn3137_alarm_32.Text = trip_record[32];
                             if (trip_record[17].Contains("是") ||
-                                trip_record[31].Contains("Yes"))
+                                trip_record[17].Contains("Yes"))
                                 btn3137_alarm_32.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_alarm_32.ForeColor = System.Drawing.Color.Black;
@@ -617,7 +617,7 @@ namespace UEM5Z1GALRIVANTestTool
                         case 33:
                             btn3137_alarm_33.Text = trip_record[33];
                             if (trip_record[18].Contains("是") ||
-                                trip_record[31].Contains("Yes"))
+                                trip_record[18].Contains("Yes"))
                                 btn3137_alarm_33.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_alarm_33.ForeColor = System.Drawing.Color.Black;
@@ -625,7 +625,7 @@ namespace UEM5Z1GALRIVANTestTool
                         case 34:
                             btn3137_alarm_34.Text = trip_record[34];
                             if (trip_record[19].Contains("是") ||
-                                trip_record[31].Contains("Yes"))
+                                trip_record[19].Contains("Yes"))
                                 btn3137_alarm_34.ForeColor = System.Drawing.Color.Red;
                             else
                                 btn3137_alarm_34.ForeColor = System.Drawing.Color.Black;
