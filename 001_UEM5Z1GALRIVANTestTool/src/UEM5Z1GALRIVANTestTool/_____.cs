@@ -370,7 +370,7 @@ namespace UEM5Z1GALRIVANTestTool
                             errorAmount = allparamentresult[15].ToString().Split(':')[1] == "OFF" ? "pass" : "fail";
                             break;
                     }
-                    tb_3137errorResult.Text = errorAmount;
+                    tb_3137errorResult.Text = (i > 1 && tb_3137errorResult.Text == "fail") ? "fail" : errorAmount;
 
                 }
             }
