@@ -436,7 +436,7 @@ namespace UEM5Z1GALRIVANTestTool
                                                         tb_protect1.Text = "过载长延时整定电流Ir:125A";
                                                         break;
                                                     case "400A":
-                                                        tb_protect1.Text = "过载长延时整定电流Ir:100A";
+                                                        tb_protect1.Text = "过载长延时整定电流Ir:200A";
                                                         break;
                                                     case "40A":
                                                         tb_protect1.Text = "过载长延时整定电流Ir:20A";
@@ -1043,7 +1043,7 @@ namespace UEM5Z1GALRIVANTestTool
                                                         tb_Lprotect1.Text = "过载长延时整定电流Ir:125A";
                                                         break;
                                                     case "400A":
-                                                        tb_Lprotect1.Text = "过载长延时整定电流Ir:100A";
+                                                        tb_Lprotect1.Text = "过载长延时整定电流Ir:200A";
                                                         break;
                                                     case "40A":
                                                         tb_Lprotect1.Text = "过载长延时整定电流Ir:20A";
@@ -1510,7 +1510,7 @@ namespace UEM5Z1GALRIVANTestTool
                                                     tb_Lprotect1.Text = "过载长延时整定电流Ir:125A";
                                                     break;
                                                 case "400A":
-                                                    tb_Lprotect1.Text = "过载长延时整定电流Ir:100A";
+                                                    tb_Lprotect1.Text = "过载长延时整定电流Ir:200A";
                                                     break;
                                                 case "40A":
                                                     tb_Lprotect1.Text = "过载长延时整定电流Ir:20A";
@@ -1802,9 +1802,16 @@ namespace UEM5Z1GALRIVANTestTool
             btn_readcurrentcontinue.Text = btn_readcurrentcontinue.Text == "连续读取" ? "读取中……" : "连续读取";
             if (btn_readcurrentcontinue.Text == "读取中……")
             {
+                int interval;
+                if (!Int32.TryParse(textBox_3137interval_temcontinue_cn.Text, out interval) || interval <= 0)
+                {
+                    btn_readcurrentcontinue.Text = "连续读取";
+                    MessageBox.Show("请输入间隔时间");
+                    return;
+                }
                 timer_stasticsrefresh.Stop();
                 timer_stasticsrefresh.Enabled = false;
-                timer_currentRead.Interval = Int32.Parse(textBox_3137interval_temcontinue_cn.Text);
+                timer_currentRead.Interval = interval;
                 timer_currentRead.Enabled = true;
                 timer_currentRead.Start();
             }
