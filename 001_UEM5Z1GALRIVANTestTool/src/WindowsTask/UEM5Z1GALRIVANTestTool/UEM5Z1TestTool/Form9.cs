@@ -37,6 +37,7 @@ namespace UEM5Z1GALRIVANTestTool
         private void Form9_Load(object sender, EventArgs e)
         {
             lv3137_all.Clear();
+            listView1.Clear();
             if (Form1.UIlanguage == "中文")
             {
                 foreach (Control Con in this.Controls)
