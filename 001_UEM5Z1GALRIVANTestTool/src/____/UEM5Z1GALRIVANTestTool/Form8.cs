@@ -25,12 +25,12 @@ namespace UEM5Z1GALRIVANTestTool
             }
             else
             {
-                Class_UEM5Z1_TCP.SmartCircuitBreakerControl("相位校正", Form1.ModAdd, Form1.sslStream);
+                List_result = Class_UEM5Z1_TCP.SmartCircuitBreakerControl("相位校正", Form1.ModAdd, Form1.sslStream);
             }
             tb_3137phaseCorrect.Text = "相位校准中";
             try
             {
-                if (List_result[1].Split(':')[2].Length == 24)
+                if (List_result[1].StartsWith("success"))
                 {
                     tb_3137PhaseCorrectRes.Text = "校准成功";
                 }
@@ -105,6 +105,7 @@ namespace UEM5Z1GALRIVANTestTool
                         }
                         else
                         {
+                            tb_3137VDSCorrect.Text = "完成";
                             return;
                         }
                     }
@@ -118,7 +119,6 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 btn_3137VDSCorrect.Enabled = true;
                 btn_3137VDSCorrect.Text = btn_3137VDSCorrect.Text == "VDS校准" ? "校准中…" : "VDS校准";
-                tb_3137VDSCorrect.Text = "完成";
             }
         }
 
@@ -145,8 +145,8 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 List<string> strlist = new List<string>();
                 strlist = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读VDS电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读VDS电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-                tb_3137PhaseCorrectRes.Text = "A:" + strlist[2] + "B:" + strlist[2] + "C:" + strlist[2];
-                if (Math.Abs(int.Parse(strlist[2])) < 2 || Math.Abs(int.Parse(strlist[3])) < 2 || Math.Abs(int.Parse(strlist[4])) < 2)
+                tb_3137PhaseCorrectRes.Text = "A:" + strlist[1] + "B:" + strlist[2] + "C:" + strlist[3];
+                if (Math.Abs(float.Parse(strlist[1])) < 2 || Math.Abs(float.Parse(strlist[2])) < 2 || Math.Abs(float.Parse(strlist[3])) < 2)
                 {
                     MessageBox.Show("缺相,无法进行VDS校准");
                     return;
@@ -155,29 +155,29 @@ namespace UEM5Z1GALRIVANTestTool
 
                 if (count_chuchang >= 3)
                 {
-                    this.timer12.Stop();
+                    this.timer13.Stop();
                     btn_3137VDSCorrect.Enabled = true;
                     List<string> strlist1 = new List<string>();
                     strlist1 = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读VDS电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读VDS电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                     try
                     {
-                        tb_3137PhaseCorrectRes.Text = "A:" + strlist1[2] + "B:" + strlist1[2] + "C:" + strlist1[2];
-                        if (Math.Abs(int.Parse(strlist1[2]) - int.Parse(strlist1[3])) > 2)
+                        tb_3137PhaseCorrectRes.Text = "A:" + strlist1[1] + "B:" + strlist1[2] + "C:" + strlist1[3];
+                        if (Math.Abs(float.Parse(strlist1[1]) - float.Parse(strlist1[2])) > 2)
                         {
                             tb_3137VDSCorrect.Text = "校准失败";
                         }
-                        else if (Math.Abs(int.Parse(strlist1[2]) - int.Parse(strlist1[4])) > 2)
+                        else if (Math.Abs(float.Parse(strlist1[2]) - float.Parse(strlist1[3])) > 2)
                         {
                             tb_3137VDSCorrect.Text = "校准失败";
                         }
-                        else if (Math.Abs(int.Parse(strlist1[3]) - int.Parse(strlist1[4])) > 2)
+                        else if (Math.Abs(float.Parse(strlist1[3]) - float.Parse(strlist1[1])) > 2)
                         {
                             tb_3137VDSCorrect.Text = "校准失败";
                         }
                         else
                         {
                             tb_3137VDSCorrect.Text = "完成";
-                            _mmm?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
+                            _mmm?.Invoke(strlist1[0] + "\r\n" + strlist1[1], null);
                         }
                     }
                     catch (Exception ex)
@@ -271,7 +271,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer3.Stop();
                     btn3137_current.Enabled = true;
                     textBox4_6.Text = "完成";
-                    _mmm?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
+                    _mmm?.Invoke(List_result2[0] + "\r\n" + List_result2[1], null);
 
                 }
             }
@@ -408,7 +408,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer4.Stop();
                     btn3137_volt.Enabled = true;
                     textBox3.Text = "完成";
-                    _mmm?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
+                    _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
                 }
             }
         }
@@ -496,7 +496,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer5.Stop();
                     btn3137_volt.Enabled = true;
                     textBox5.Text = "完成";
-                    _mmm?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
+                    _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
                 }
             }
         }
@@ -518,6 +518,10 @@ namespace UEM5Z1GALRIVANTestTool
             if (Form1.ModBus_Model == "Rtu")
             {
                 List_result = object_UEM5Z1.ReadData("读温度标志位", Form1.comm, Form1.ModAdd);
+            }
+            else
+            {
+                List_result = Class_UEM5Z1_TCP.ReadData("读温度标志位", Form1.ModAdd, Form1.sslStream, Form1.mystream);
             }
             _mmm?.Invoke(List_result[0], null);
             if (List_result.Count == 1)
@@ -605,7 +609,11 @@ namespace UEM5Z1GALRIVANTestTool
             if (Form1.ModBus_Model == "Rtu")
             {
                 List_result = object_UEM5Z1.ReadData("读3P/3PN配置", Form1.comm, Form1.ModAdd);
-            }          
+            }
+            else
+            {
+                List_result = Class_UEM5Z1_TCP.ReadData("读3P/3PN配置", Form1.ModAdd, Form1.sslStream, Form1.mystream);
+            }
             _mmm?.Invoke(List_result[0], null);
             if (List_result.Count == 1)
             {
