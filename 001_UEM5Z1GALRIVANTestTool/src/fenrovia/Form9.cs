@@ -288,6 +288,7 @@ namespace UEM5Z1GALRIVANTestTool
             string time = DateTime.Now.ToString("yy_MM_dd_HHmmss");
             filename = path + "\\report\\report_" + time + ".xlsx";
             tb_downloadreport.Text = path + "\\report\\";
+            Directory.CreateDirectory(path + "\\report\\");
             //创建表
             Microsoft.Office.Interop.Excel.Application m_xlApp = new Microsoft.Office.Interop.Excel.Application();//创建excel application
             m_xlApp.DisplayAlerts = false;
