@@ -332,6 +332,11 @@ namespace UEM5Z1GALRIVANTestTool
             //获取输入的actionvalue actiontime参数
             switch (cb3137_protect.Text)
             {
+                    case "过压保护":
+                    case "欠压保护":
+                    case "漏电保护":
+                    case "端子温度保护":
+                    case "缺相保护":
                     case "温度保护":
                     actionvalue = num3_1_action.Value.ToString();//动作值
                     actiontime = textBox2_actiontime.Text;//动作时间
@@ -363,7 +368,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
             else
             {
-                Class_UEM5Z1_TCP.SettingProtectParameter(cb3137_protect.Text, actionvalue, Convert.ToUInt16(num3_2_alarm.Value), actiontime, comboBox3_1_method_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
+                list2 = Class_UEM5Z1_TCP.SettingProtectParameter(cb3137_protect.Text, actionvalue, Convert.ToUInt16(num3_2_alarm.Value), actiontime, comboBox3_1_method_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
             }
             _mmm?.Invoke(list2[0] + "\r\n" + list2[1], null);
             MessageBox.Show("设置完成！");
