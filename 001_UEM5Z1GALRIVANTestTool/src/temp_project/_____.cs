@@ -816,7 +816,14 @@ namespace UEM5Z1GALRIVANTestTool
 					object_3PN.SmartCircuitBreakerControl("分闸", Form1.comm, cb_controladdress.Text);
 				}
 				Dellay(3000);
-				Dellay(int.Parse(tb_auto_interval.Text));
+				int num3;
+				if (!int.TryParse(tb_auto_interval.Text, out num3))
+				{
+					MessageBox.Show("请输入间隔时间");
+					btn_auto_read.Text = "开始";
+					break;
+				}
+				Dellay(num3);
 			}
 		}
 
