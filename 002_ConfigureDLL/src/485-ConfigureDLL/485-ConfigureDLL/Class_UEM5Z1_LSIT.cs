@@ -427,11 +427,11 @@ namespace CommunicateDLL
                     break;
                 //读欠压脱扣次数
                 case "读欠压脱扣次数":
-                    flag = ComTx((moduleAddress + " 04 00 84 00 01"), com);
+                    flag = ComTx((moduleAddress + " 04 00 85 00 01"), com);
                     break;
                 //读过压脱扣次数
                 case "读过压脱扣次数":
-                    flag = ComTx((moduleAddress + " 04 00 85 00 01"), com);
+                    flag = ComTx((moduleAddress + " 04 00 86 00 01"), com);
                     break;
                 //读温度脱扣次数
                 case "读温度脱扣次数":
@@ -1190,6 +1190,8 @@ namespace CommunicateDLL
                             }
                             break;
                         case "读总脱扣次数":
+                        case "读短路短延时跳闸次数":
+                        case "读脱扣失败次数":
                         case "读过载脱扣次数":
                         case "读瞬时脱扣次数":
                         case "读漏电脱扣次数":
