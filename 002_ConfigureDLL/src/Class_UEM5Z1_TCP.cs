@@ -155,7 +155,13 @@ namespace CommunicateDLL
 
                 byte[] RecCommand = new byte[9 + GZ_read_address_len * 2];
 
-                sslStream.Read(RecCommand, 0, RecCommand.Length);
+                int readTotal = 0;
+                while (readTotal < RecCommand.Length && (readTotal < 6 || readTotal < 6 + RecCommand[5]))
+                {
+                    int readCount = sslStream.Read(RecCommand, readTotal, RecCommand.Length - readTotal);
+                    if (readCount <= 0) break;
+                    readTotal += readCount;
+                }
 
               
                 byte[] rec = RecCommand.Skip(6).Take(RecCommand.Length).ToArray();
@@ -535,7 +541,13 @@ namespace CommunicateDLL
 
                 byte[] RecCommand = new byte[9 + GZ_read_address_len * 2];
 
-                sslStream.Read(RecCommand, 0, RecCommand.Length);
+                int readTotal = 0;
+                while (readTotal < RecCommand.Length && (readTotal < 6 || readTotal < 6 + RecCommand[5]))
+                {
+                    int readCount = sslStream.Read(RecCommand, readTotal, RecCommand.Length - readTotal);
+                    if (readCount <= 0) break;
+                    readTotal += readCount;
+                }
 
                 byte[] rec = RecCommand.Skip(6).Take(RecCommand.Length).ToArray();
                 byte[] rec_Match = RecCommand.Skip(5).Take(RecCommand.Length).ToArray();
@@ -559,7 +571,10 @@ namespace CommunicateDLL
                 {
                     CCWin.MessageBoxEx.Show("receive data incorrect,retry.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     byte[] rec_old = new byte[200];
-                    sslStream.Read(rec_old, 0, rec_old.Length);
+                    while (mystream.DataAvailable)
+                    {
+                        sslStream.Read(rec_old, 0, rec_old.Length);
+                    }
 
                     return null;
                 }
@@ -779,7 +794,10 @@ namespace CommunicateDLL
             {
                 resultlist.Add("Error,retry!");
                 byte[] rec_old = new byte[200];
-                sslStream.Read(rec_old, 0, rec_old.Length);
+                while (mystream.DataAvailable)
+                {
+                    sslStream.Read(rec_old, 0, rec_old.Length);
+                }
                 resultlist.Add(ex.Message);
             }
             return resultlist;
