@@ -118,7 +118,7 @@ namespace CommunicateDLL
             com.DiscardOutBuffer();
             com.DiscardInBuffer();
             byte[] voltdata = UshortToByte(volt);
-            ComTx(moduleAddress +" 10 02 41 00 01 02" + voltdata, com);
+            ComTx(moduleAddress +" 10 02 41 00 01 02 " + voltdata[1].ToString("X2") + " " + voltdata[0].ToString("X2"), com);
             Dellay(200);
             int n = com.BytesToRead;        //the number of recive bytes
             byte[] buffer = new byte[n];    //cretre byte array according to the number of bytes to read
@@ -134,7 +134,7 @@ namespace CommunicateDLL
             com.DiscardOutBuffer();
             com.DiscardInBuffer();
             byte[] tempdata = UshortToByte(temperature);
-            ComTx(moduleAddress +" 10 02 43 00 01 02" + tempdata, com);
+            ComTx(moduleAddress +" 10 02 43 00 01 02 " + tempdata[1].ToString("X2") + " " + tempdata[0].ToString("X2"), com);
             int c = 0;
             for (int i = 0; i < 20; i++)
             {
@@ -158,7 +158,7 @@ namespace CommunicateDLL
             com.DiscardOutBuffer();
             com.DiscardInBuffer();
             byte[] powerdata = UshortToByte(power);
-            ComTx(moduleAddress +" 10 02 42 00 01 02" + powerdata, com);
+            ComTx(moduleAddress +" 10 02 42 00 01 02 " + powerdata[1].ToString("X2") + " " + powerdata[0].ToString("X2"), com);
             int d = 0;
             for (int i = 0; i < 20; i++)
             {
@@ -185,7 +185,7 @@ namespace CommunicateDLL
             com.DiscardInBuffer();
 
             byte[] frequencydata = UshortToByte(frequency);
-            ComTx(moduleAddress +" 10 02 44 00 01 02" + frequencydata, com);
+            ComTx(moduleAddress +" 10 02 44 00 01 02 " + frequencydata[1].ToString("X2") + " " + frequencydata[0].ToString("X2"), com);
 
             int b1 = 0;
             for (int i = 0; i < 20; i++)
@@ -212,7 +212,7 @@ namespace CommunicateDLL
             com.DiscardInBuffer();
 
             byte[] powerfactor = UshortToByte(factor);
-            ComTx(moduleAddress +" 10 02 45 00 01 02" + powerfactor, com);
+            ComTx(moduleAddress +" 10 02 45 00 01 02 " + powerfactor[1].ToString("X2") + " " + powerfactor[0].ToString("X2"), com);
 
             int b2 = 0;
             for (int i = 0; i < 20; i++)
@@ -239,7 +239,7 @@ namespace CommunicateDLL
             com.DiscardInBuffer();
 
             byte[] powerenergy = UshortToByte(energy);
-            ComTx(moduleAddress +" 10 02 46 00 01 02" + powerenergy, com);
+            ComTx(moduleAddress +" 10 02 46 00 01 02 " + powerenergy[1].ToString("X2") + " " + powerenergy[0].ToString("X2"), com);
 
             int b3 = 0;
             for (int i = 0; i < 20; i++)
@@ -265,7 +265,7 @@ namespace CommunicateDLL
             com.DiscardOutBuffer();
             com.DiscardInBuffer();
             byte[] upperdata = UshortToByte(cycle);
-            ComTx(moduleAddress +" 10 02 47 00 01 02" + upperdata, com);
+            ComTx(moduleAddress +" 10 02 47 00 01 02 " + upperdata[1].ToString("X2") + " " + upperdata[0].ToString("X2"), com);
             int b4 = 0;
             for (int i = 0; i < 20; i++)
             {
@@ -854,6 +854,11 @@ namespace CommunicateDLL
                 }
                 Dellay(800);
             }
+            if (c < 6)
+            {
+                return_res.Add("fail");
+                return return_res;
+            }
 
             byte[] buffer_total = new byte[c];                      //存储数据        
             byte[] buffer = new byte[c - 2];                        //检测数据
@@ -911,6 +916,13 @@ namespace CommunicateDLL
 
             }
             string WIFIname_data = "";
+            if (upperlist.Count > 30)
+            {
+                MessageBox.Show("输入长度超过！");
+                return_res.Add("数据过长");
+                return return_res;
+            }
+            while (upperlist.Count < 30) upperlist.Add("00 ");
             foreach (var a in upperlist)
             {
                 WIFIname_data = WIFIname_data + a;
