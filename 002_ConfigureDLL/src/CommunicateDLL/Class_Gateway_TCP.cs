@@ -337,9 +337,9 @@ namespace CommunicateDLL
                     break;
             }
             // 把取出来的停止位和校验位组合
-            string total_temp = T_temp + P_temp + "0";
+            string total_temp = P_temp + (T_temp.Length == 0 ? "0" : T_temp);
             // 转换成int类型
-            ushort out_temp = BitConverter.ToUInt16(new byte[] { byte.Parse(total_temp.Substring(2,2)), byte.Parse(total_temp.Substring(0, 2))}, 0);
+            ushort out_temp = Convert.ToUInt16(total_temp, 2);
             // 写入寄存器
             msg.Add("stop&Parity:" + busTcpClient.Write("345", out_temp).Message + "\r\n");
             //6  写入IP配置 高1 低0
