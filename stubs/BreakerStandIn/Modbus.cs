@@ -52,11 +52,7 @@ namespace BreakerStandIn
                         if (reg + n > d.Limit) return Exception(fc, 2);
                         for (int i = 0; i < n; i++) d.H[reg + i] = (ushort)(pdu[6 + 2 * i] << 8 | pdu[7 + 2 * i]);
                         d.AfterWrite(reg, n, false);
-                        byte[] echo = Copy(pdu, 5);
-                        // ConfigureDLL/Class1.cs SmartCircuitBreakerControl (RTU) counts a calibration command
-                        // (0x70 at 0x02D0) as done only when the reply's function byte is 0x10.
-                        if (fc == 0x70 && rtu && d.Kind == "uem5z1" && reg == 0x02D0) echo[0] = 0x10;
-                        return echo;
+                        return Copy(pdu, 5);
                 }
                 return null;
             }

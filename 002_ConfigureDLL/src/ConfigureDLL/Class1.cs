@@ -137,7 +137,7 @@ namespace CommunicateDLL
                 str += item.ToString("X2") + " ";
             }
             //计算接受到的数据是否符合预期
-            if (str.Length != 0 && str.Replace(" ", "").Length >= 4 && str.Replace(" ", "").Substring(2, 2) == "10")
+            if (str.Length != 0 && str.Replace(" ", "").Length >= 4 && (str.Replace(" ", "").Substring(2, 2) == "10" || str.Replace(" ", "").Substring(2, 2) == "70" || str.Replace(" ", "").Substring(2, 2) == "04"))
             {
                 resultList.Add("success:"+"Rx:" + str);
                 
