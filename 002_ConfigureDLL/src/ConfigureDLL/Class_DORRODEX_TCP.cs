@@ -1223,19 +1223,19 @@ namespace CommunicateDLL
             switch (processing_Mode)
             {
                 case "不处理":
-                    data=new ushort[] { action_Value, alarm_Value, (ushort)(action_Time/0.3), 0 };
+                    data=new ushort[] { action_Value, alarm_Value, (ushort)Math.Round(action_Time/0.3), 0 };
                     break;
                 case "报警":
-                    data = new ushort[] { action_Value, alarm_Value, (ushort)(action_Time / 0.3), 1 };
+                    data = new ushort[] { action_Value, alarm_Value, (ushort)Math.Round(action_Time / 0.3), 1 };
                     break;
                 case "脱扣":
-                    data = new ushort[] { action_Value, alarm_Value, (ushort)(action_Time / 0.3), 2 };
+                    data = new ushort[] { action_Value, alarm_Value, (ushort)Math.Round(action_Time / 0.3), 2 };
                     break;
                 case "报警+脱扣":
-                    data = new ushort[] { action_Value, alarm_Value, (ushort)(action_Time / 0.3), 3 };
+                    data = new ushort[] { action_Value, alarm_Value, (ushort)Math.Round(action_Time / 0.3), 3 };
                     break;
                 default:
-                    data = new ushort[] { action_Value, alarm_Value, (ushort)(action_Time / 0.3), 0 };
+                    data = new ushort[] { action_Value, alarm_Value, (ushort)Math.Round(action_Time / 0.3), 0 };
                     break;
             }
             string read_message;
