@@ -687,8 +687,12 @@ namespace CommunicateDLL
             {
                 serialport.ReadTimeout = 1000;
                 byte[] response = new byte[80];
-                serialport.Read(response, 0, 80);
-                byte[] Rx = response.Skip(0).Take(response.Length).ToArray();
+                int count = serialport.Read(response, 0, 80);
+                while (count < 8)
+                {
+                    count += serialport.Read(response, count, 80 - count);
+                }
+                byte[] Rx = response.Skip(0).Take(count).ToArray();
                 string receive = "";
                 foreach (byte bt2 in Rx)
                 {
