@@ -188,9 +188,15 @@ namespace CommunicateDLL
             {                
                 pro.Add("fail:Error,retry!");
                 pro.Add((ex.Message));
-                sslStream.Flush();
-                byte[] _buffer1 = new byte[200];
-                sslStream.Read(_buffer1, 0, _buffer1.Length);
+                try
+                {
+                    sslStream.Flush();
+                    byte[] _buffer1 = new byte[200];
+                    sslStream.Read(_buffer1, 0, _buffer1.Length);
+                }
+                catch (Exception)
+                {
+                }
             }
             return pro;
         }
