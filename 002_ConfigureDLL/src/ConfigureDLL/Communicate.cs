@@ -446,11 +446,13 @@ namespace CommunicateDLL
                     break;
                 case "读欠压脱扣次数":
                     //读欠压脱扣次数
-                    ReturnVal = ComTx(moduleAddress + " 04 00 84 00 01", com);
+                    ReturnVal = ComTx(moduleAddress + " 04 00 85 00 01", com);
+                    TXpara = moduleAddress + " 04 00 85 00 01";
                     break;
                 case "读过压脱扣次数":
                     //读过压脱扣次数
-                    ReturnVal = ComTx(moduleAddress + " 04 00 85 00 01", com);
+                    ReturnVal = ComTx(moduleAddress + " 04 00 86 00 01", com);
+                    TXpara = moduleAddress + " 04 00 86 00 01";
                     break;
                 case "读温度脱扣次数":
                     //读温度保护次数
@@ -678,8 +680,8 @@ namespace CommunicateDLL
                     break;
                 case "读通讯地址":
                     //读通讯地址
-                    ReturnVal = ComTx(moduleAddress + " 03 02 05 00 01", com);
-                    TXpara = moduleAddress + " 03 02 05 00 01";
+                    ReturnVal = ComTx(moduleAddress + " 03 02 03 00 01", com);
+                    TXpara = moduleAddress + " 03 02 03 00 01";
                     break;
                 case "读波特率":
                     //读波特率
