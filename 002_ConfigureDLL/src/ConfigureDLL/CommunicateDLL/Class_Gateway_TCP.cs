@@ -523,7 +523,7 @@ namespace CommunicateDLL
                             send_ls.Add(function_type + ":" + sk_id_new + "\r\n");
                             break;
                         case "停止位":
-                            AddStopBitsAndParity(send_ls, BitConverter.ToUInt16(read.Content, 0));
+                            AddStopBitsAndParity(send_ls, busTcpClient.ByteTransform.TransUInt16(read.Content, 0));
                             send_ls.Add(function_type + ":" + sk_id_new + "\r\n");
                             break;
                         case "出厂时间":
@@ -774,7 +774,7 @@ namespace CommunicateDLL
                         case "读所有通讯参数1":
                             send_ls.Add(busTcpClient.ByteTransform.TransInt16(sk_id, 0).ToString());
                             send_ls.Add(BaudRateText(busTcpClient.ByteTransform.TransUInt16(sk_id, 4)));
-                            AddStopBitsAndParity(send_ls, BitConverter.ToUInt16(sk_id, 6));
+                            AddStopBitsAndParity(send_ls, busTcpClient.ByteTransform.TransUInt16(sk_id, 6));
                             send_ls.Add(GatewayTypeText(busTcpClient.ByteTransform.TransUInt16(sk_id, 10)));
                             break;
                         case "读所有通讯参数2":
