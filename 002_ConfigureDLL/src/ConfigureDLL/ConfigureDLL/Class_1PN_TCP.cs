@@ -14,22 +14,27 @@ namespace CommunicateDLL
         /// <param name="function_type"></param>
         public void SmartCircuitBreakerControl(string function_type, ModbusTcpNet busTcpClient)
         {
+            OperateResult result = null;
             switch (function_type)
             {
                 case "合闸":
-                    busTcpClient.Write("464", (ushort)0x0001);
+                    result = busTcpClient.Write("464", (ushort)0x0001);
                     break;
                 case "分闸":
-                    busTcpClient.Write("464", (ushort)0x0004);
+                    result = busTcpClient.Write("464", (ushort)0x0004);
                     break;
                 case "强制分闸":
-                    busTcpClient.Write("464", (ushort)0x0003);
+                    result = busTcpClient.Write("464", (ushort)0x0003);
                     break;
                 case "自检":
-                    busTcpClient.Write("464", (ushort)0x0011);
+                    result = busTcpClient.Write("464", (ushort)0x0011);
                     break;
                 default:
                     break;
+            }
+            if (result != null && !result.IsSuccess)
+            {
+                System.Windows.Forms.MessageBox.Show("fail:" + result.Message);
             }
         }
         #endregion
