@@ -17,61 +17,66 @@ namespace CommunicateDLL
         /// <param name="function_type"></param>
         public void SmartCircuitBreakerControl(string function_type, ModbusTcpNet busTcpClient)
         {
+            OperateResult result = null;
             switch (function_type)
             {
                 case "合闸":
-                    busTcpClient.Write("592", (ushort)0x0001);
+                    result = busTcpClient.Write("592", (ushort)0x0001);
                     break;
                 case "分闸":
-                    busTcpClient.Write("592", (ushort)0x0004);
+                    result = busTcpClient.Write("592", (ushort)0x0004);
                     break;
                 case "自检":
-                    busTcpClient.Write("592", (ushort)0x0011);
+                    result = busTcpClient.Write("592", (ushort)0x0011);
                     break;
                 case "强制分闸":
-                    busTcpClient.Write("592", (ushort)0x0003);
+                    result = busTcpClient.Write("592", (ushort)0x0003);
                     break;
                 case "零点校正":
-                    busTcpClient.Write("592", (ushort)0x0010);
+                    result = busTcpClient.Write("592", (ushort)0x0010);
                     break;
                 case "电量校正":
-                    busTcpClient.Write("592", (ushort)0x0020);
+                    result = busTcpClient.Write("592", (ushort)0x0020);
                     break;
                 case "功率增益校正":
-                    busTcpClient.Write("592", (ushort)0x0040);
+                    result = busTcpClient.Write("592", (ushort)0x0040);
                     break;
                 case "相位校正":
-                    busTcpClient.Write("592", (ushort)0x0080);
+                    result = busTcpClient.Write("592", (ushort)0x0080);
                     break;
                 case "电压有效值校正":
-                    busTcpClient.Write("592", (ushort)0x0100);
+                    result = busTcpClient.Write("592", (ushort)0x0100);
                     break;
                 case "电流有效值校正":
-                    busTcpClient.Write("592", (ushort)0x0200);
+                    result = busTcpClient.Write("592", (ushort)0x0200);
                     break;
                 case "漏电校准":
-                    busTcpClient.Write("592", (ushort)0x0400);
+                    result = busTcpClient.Write("592", (ushort)0x0400);
                     break;
                 case "温度校准":
-                    busTcpClient.Write("592", (ushort)0x0800);
+                    result = busTcpClient.Write("592", (ushort)0x0800);
                     break;
                 case "故障记录清除":
-                    busTcpClient.Write("592", (ushort)0x1000);
+                    result = busTcpClient.Write("592", (ushort)0x1000);
                     break;
                 case "报警记录清除":
-                    busTcpClient.Write("592", (ushort)0x2000);
+                    result = busTcpClient.Write("592", (ushort)0x2000);
                     break;
                 case "漏电自检":
-                    busTcpClient.Write("592", (ushort)0x4000);
+                    result = busTcpClient.Write("592", (ushort)0x4000);
                     break;
                 case "还原出厂默认值":
-                    busTcpClient.Write("592", (ushort)0x8000);
+                    result = busTcpClient.Write("592", (ushort)0x8000);
                     break;
                 case "清除电量":
-                    busTcpClient.Write("592", (ushort)0xFFF0);
+                    result = busTcpClient.Write("592", (ushort)0xFFF0);
                     break;
                 default:
                     break;
+            }
+            if (result != null && !result.IsSuccess)
+            {
+                MessageBox.Show("fail:" + result.Message);
             }
         }
         #endregion
@@ -2866,7 +2871,7 @@ namespace CommunicateDLL
                     message.Add("设置" + function_type + busTcpClient.Write("584", schedule2_Data).Message);
                     break;
                 case "欠压保护":
-                    ushort[] underVoltage_Data = { action_Value, alarm_Value, (ushort)(action_Time / 0.02), action_Mode };
+                    ushort[] underVoltage_Data = { action_Value, alarm_Value, (ushort)Math.Round(action_Time / 0.02), action_Mode };
                     message.Add("设置" + function_type + busTcpClient.Write("549", underVoltage_Data).Message);
                     break;
                 case "温度保护":
@@ -2890,7 +2895,7 @@ namespace CommunicateDLL
                     message.Add("设置" + function_type + busTcpClient.Write("573", overPower_Data).Message);
                     break;
                 case "过压保护":
-                    ushort[] overVoltage_Data = { action_Value, alarm_Value, (ushort)(action_Time / 0.02), action_Mode };
+                    ushort[] overVoltage_Data = { action_Value, alarm_Value, (ushort)Math.Round(action_Time / 0.02), action_Mode };
                     message.Add("设置" + function_type + busTcpClient.Write("553", overVoltage_Data).Message);
                     break;
                 case "过载保护":
@@ -2933,7 +2938,7 @@ namespace CommunicateDLL
                             address = "550";
                             break;
                         case "脱扣时间":
-                            data = (ushort)(float.Parse(write_data) / 0.02);
+                            data = (ushort)Math.Round(float.Parse(write_data) / 0.02);
                             address = "551";
                             break;
                         case "处理方式":
@@ -3010,7 +3015,8 @@ namespace CommunicateDLL
                             address = "558";
                             break;
                         case "脱扣时间":
-                            address = "0x0230";
+                            data = (ushort)Math.Round(float.Parse(write_data) / 0.02);
+                            address = "559";
                             break;
                         case "处理方式":
                             address = "0x0230";
@@ -3126,7 +3132,7 @@ namespace CommunicateDLL
                             address = "554";
                             break;
                         case "脱扣时间":
-                            data = (ushort)(float.Parse(write_data) / 0.02);
+                            data = (ushort)Math.Round(float.Parse(write_data) / 0.02);
                             address = "555";
                             break;
                         case "处理方式":
