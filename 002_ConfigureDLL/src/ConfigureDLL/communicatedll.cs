@@ -52,8 +52,8 @@ namespace CommunicateDLL
                     {
                         com.DiscardOutBuffer();
                         com.DiscardInBuffer();
-                        int tc = int.Parse(fun_data);
-                        if (tc > 65535)
+                        int tc;
+                        if (!int.TryParse(fun_data, out tc) || tc > 65535)
                         {
                             MessageBox.Show("输入超范围");
                             sendresult.Add("输入超范围");
@@ -69,7 +69,13 @@ namespace CommunicateDLL
                     {
                         com.DiscardOutBuffer();
                         com.DiscardInBuffer();
-                        int tc = int.Parse(fun_data);
+                        int tc;
+                        if (!int.TryParse(fun_data, out tc))
+                        {
+                            MessageBox.Show("输入格式有误！");
+                            sendresult.Add("输入格式有误");
+                            return sendresult;
+                        }
                         string one = string.Format("{0:X2}", tc);
                         string tcc;
                         if (one.Length.ToString() == "3") { tcc = "0" + string.Format("{0:X2}", tc).Substring(0, 1) + string.Format("{0:X2}", tc).Substring(1, 2); } else if (one.Length.ToString() == "2") { tcc = "00 " + string.Format("{0:X2}", tc); } else if (one.Length.ToString() == "1") { tcc = "00 0" + string.Format("{0:X2}", tc); } else { tcc = string.Format("{0:X2}", tc).Substring(0, 2) + " " + string.Format("{0:X2}", tc).Substring(2, 2); }
@@ -280,7 +286,7 @@ namespace CommunicateDLL
             {
                 data = data + bb.ToString("X2");
             }
-            if (data.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
+            if (data.Length >= 12 && data.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
             {
                 resultlist.Add("success:" + data);
             }
@@ -319,7 +325,7 @@ namespace CommunicateDLL
             {
                 data = data + bb.ToString("X2");
             }
-            if (data.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
+            if (data.Length >= 12 && data.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
             {
                 resultlist.Add("success:" + data);
             }
@@ -360,7 +366,7 @@ namespace CommunicateDLL
                 {
                     rx = rx + bb.ToString("X2");
                 }
-                if (rx.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
+                if (rx.Length >= 12 && rx.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
                 {
                     resultlist.Add("success:" + rx);
                 }
@@ -410,7 +416,7 @@ namespace CommunicateDLL
             {
                 rx = rx + bb.ToString("X2");
             }
-            if (rx.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
+            if (rx.Length >= 12 && rx.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
             {
                 resultlist.Add("success:" + rx);
             }
@@ -454,7 +460,7 @@ namespace CommunicateDLL
             {
                 rx = rx + bb.ToString("X2");
             }
-            if (rx.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
+            if (rx.Length >= 12 && rx.Substring(0, 12) == date.Replace(" ", "").Substring(0, 12))
             {
                 resultlist.Add("success:" + rx);
             }
@@ -583,11 +589,7 @@ namespace CommunicateDLL
             try
             {
                 String[] adds_ip = IPaddress.Split(new char[] { '.' });
-                byte[] ip_2 = StrToHexByte(adds_ip[0]);
-                byte[] ip_1 = StrToHexByte(adds_ip[1]);
-                byte[] ip_0 = StrToHexByte(adds_ip[2]);
-                byte[] ip_r = StrToHexByte(adds_ip[3]);
-                ComTx(moduleAddress + " 10 02 34 00 02 04" + ip_2 + ip_1 + ip_0 + ip_r, com);
+                ComTx(moduleAddress + " 10 02 34 00 02 04 " + byte.Parse(adds_ip[0]).ToString("X2") + " " + byte.Parse(adds_ip[1]).ToString("X2") + " " + byte.Parse(adds_ip[2]).ToString("X2") + " " + byte.Parse(adds_ip[3]).ToString("X2"), com);
             }
             catch (Exception)
             {
@@ -616,11 +618,7 @@ namespace CommunicateDLL
             try
             {
                 String[] Mark_ip = Markaddress.Split(new char[] { '.' });
-                byte[] ip_2 = StrToHexByte(Mark_ip[0]);
-                byte[] ip_1 = StrToHexByte(Mark_ip[1]);
-                byte[] ip_0 = StrToHexByte(Mark_ip[2]);
-                byte[] ip_r = StrToHexByte(Mark_ip[3]);
-                ComTx(moduleAddress + " 10 02 37 00 02 04" + ip_2 + ip_1 + ip_0 + ip_r, com);
+                ComTx(moduleAddress + " 10 02 37 00 02 04 " + byte.Parse(Mark_ip[0]).ToString("X2") + " " + byte.Parse(Mark_ip[1]).ToString("X2") + " " + byte.Parse(Mark_ip[2]).ToString("X2") + " " + byte.Parse(Mark_ip[3]).ToString("X2"), com);
             }
             catch (Exception)
             {
@@ -649,11 +647,7 @@ namespace CommunicateDLL
             try
             {
                 String[] gate_ip = gateaddress.Split(new char[] { '.' });
-                byte[] ip_2 = StrToHexByte(gate_ip[0]);
-                byte[] ip_1 = StrToHexByte(gate_ip[1]);
-                byte[] ip_0 = StrToHexByte(gate_ip[2]);
-                byte[] ip_r = StrToHexByte(gate_ip[3]);
-                ComTx(moduleAddress + " 10 02 37 00 02 04" + ip_2 + ip_1 + ip_0 + ip_r, com);
+                ComTx(moduleAddress + " 10 02 39 00 02 04 " + byte.Parse(gate_ip[0]).ToString("X2") + " " + byte.Parse(gate_ip[1]).ToString("X2") + " " + byte.Parse(gate_ip[2]).ToString("X2") + " " + byte.Parse(gate_ip[3]).ToString("X2"), com);
             }
             catch (Exception)
             {
@@ -682,11 +676,7 @@ namespace CommunicateDLL
             try
             {
                 String[] DNS = DNSaddress.Split(new char[] { '.' });
-                byte[] dns_2 = StrToHexByte(DNS[0]);
-                byte[] dns_1 = StrToHexByte(DNS[1]);
-                byte[] dns_0 = StrToHexByte(DNS[2]);
-                byte[] dns_r = StrToHexByte(DNS[3]);
-                ComTx(moduleAddress + " 10 02 37 00 02 04" + dns_2 + dns_1 + dns_0 + dns_r, com);
+                ComTx(moduleAddress + " 10 02 3B 00 02 04 " + byte.Parse(DNS[0]).ToString("X2") + " " + byte.Parse(DNS[1]).ToString("X2") + " " + byte.Parse(DNS[2]).ToString("X2") + " " + byte.Parse(DNS[3]).ToString("X2"), com);
             }
             catch (Exception)
             {
@@ -741,13 +731,8 @@ namespace CommunicateDLL
             sendresult.Add(data9);
             com.DiscardOutBuffer();
             com.DiscardInBuffer();
-            byte[] port = StrToHexByte(comport);
-            string data10 = "";
-            foreach (var bb in port)
-            {
-                data10 = data10 + bb.ToString("X2");
-            }
-            ComTx(moduleAddress + " 10 02 36 00 02 04" + data10, com);
+            string data10 = string.Format("{0:X4}", Int32.Parse(comport));
+            ComTx(moduleAddress + " 10 02 36 00 01 02" + data10, com);
             int count_data10 = 0;
             for (int i = 0; i < 20; i++)
             {
