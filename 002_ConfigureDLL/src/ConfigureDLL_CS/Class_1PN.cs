@@ -361,7 +361,7 @@ namespace CommunicateDLL
                     if (msg_jiaoyan == check_jiaoyan)
                     {
                         //判断指令是否读取错误
-                        if (msg_wenxin!="90" && msg_wenxin != "86" && msg_wenxin != "83" && msg_wenxin != "83" )
+                        if (msg_wenxin!="90" && msg_wenxin != "86" && msg_wenxin != "83" && msg_wenxin != "84" )
                         {
                             //判断数据域类型
                             readData.Add("success:Rx:" + aa);
@@ -1200,7 +1200,7 @@ namespace CommunicateDLL
                                     byte[] _617 = new byte[2] { buf[10], buf[9] };
 
                                     //00：类型错误 ; 01：1P ; 10：1PN ;11: 1PNL
-                                    switch (BitConverter.ToUInt16(_617, 0) % 4)
+                                    switch (BitConverter.ToUInt16(_617, 0) == 12 ? 12 : BitConverter.ToUInt16(_617, 0) % 4)
                                     {
                                         case 0:readData.Add("类型读取错误");break;
                                         case 1:readData.Add("1P");break;
@@ -1381,7 +1381,7 @@ namespace CommunicateDLL
                     if (msg_jiaoyan == check_jiaoyan)
                     {
                         //判断指令是否读取错误
-                        if (msg_wenxin != "90" && msg_wenxin != "86" && msg_wenxin != "83" && msg_wenxin != "83")
+                        if (msg_wenxin != "90" && msg_wenxin != "86" && msg_wenxin != "83" && msg_wenxin != "84")
                         {
                             //判断数据域类型
                             faultRecord.Add("function_type:success:Rx:" + aa);
@@ -1622,7 +1622,7 @@ namespace CommunicateDLL
                     if (msg_jiaoyan == check_jiaoyan)
                     {
                         //判断指令是否读取错误
-                        if (msg_wenxin != "90" && msg_wenxin != "86" && msg_wenxin != "83" && msg_wenxin != "83")
+                        if (msg_wenxin != "90" && msg_wenxin != "86" && msg_wenxin != "83" && msg_wenxin != "84")
                         {
                             //判断数据域类型
                             alarmRecord.Add("function_type:success:Rx:" + aa);
@@ -2173,7 +2173,7 @@ namespace CommunicateDLL
                         byte[] alarmValue_Other = BitConverter.GetBytes(alarm_Value);
                         settingData[9] = alarmValue_Other[1];
                         settingData[10] = alarmValue_Other[0];
-                        byte[] dellay_Other = BitConverter.GetBytes((int)(action_Time / 0.3));
+                        byte[] dellay_Other = BitConverter.GetBytes((int)Math.Round(action_Time / 0.3));
                         settingData[11] = dellay_Other[1];
                         settingData[12] = dellay_Other[0];
                         switch (processing_Mode)
@@ -2462,8 +2462,8 @@ namespace CommunicateDLL
                     settingData[5] = BitConverter.GetBytes(Convert.ToUInt16(fun_data))[0];
                     break;
                 case "脱扣时间":
-                    settingData[4] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.3))[1];
-                    settingData[5] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.3))[0];
+                    settingData[4] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.3))[1];
+                    settingData[5] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.3))[0];
                     break;
                 case "处理方式":
                     switch (fun_data)
@@ -2495,8 +2495,33 @@ namespace CommunicateDLL
             }
             byte[] CRC = CRC16(settingData);
             byte[] ZhiLing_Final = settingData.Concat(CRC).ToArray();
+            com.DiscardInBuffer();
             com.Write(ZhiLing_Final, 0, ZhiLing_Final.Length);
-            protectSetResult.Add(function + "的" + fun_type + "设置成功！");
+            int length1 = 0;
+            for (int i = 0; i < 20; i++)
+            {
+                length1 = com.BytesToRead;
+                if (length1 >= 8)
+                {
+                    break;
+                }
+                Dellay(100);
+            }
+            byte[] buf = new byte[length1];
+            com.Read(buf, 0, length1);
+            string aa = "";
+            foreach (byte _b in buf)
+            {
+                aa = aa + _b.ToString("X2") + " ";
+            }
+            if (length1 >= 5 && buf[1] == settingData[1] && CRC16(buf.Take(length1 - 2).ToArray()).SequenceEqual(buf.Skip(length1 - 2)))
+            {
+                protectSetResult.Add(function + "的" + fun_type + "设置成功！");
+            }
+            else
+            {
+                protectSetResult.Add("fail:Rx:" + aa);
+            }
             return protectSetResult;
         }
         /// <summary>
@@ -2830,7 +2855,7 @@ namespace CommunicateDLL
             {
                 aa = aa + _b.ToString("X2") + " ";
             }
-            if (aa.Replace(" ", "").Substring(0, 8) == command2.Replace(" ", "").Substring(0, 8))
+            if (aa.Replace(" ", "").Length >= 8 && aa.Replace(" ", "").Substring(0, 8) == command2.Replace(" ", "").Substring(0, 8))
             {
                 deviceTypeResult.Add("success:" + aa);
             }
