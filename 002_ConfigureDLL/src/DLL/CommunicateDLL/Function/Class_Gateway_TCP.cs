@@ -289,6 +289,7 @@ namespace CommunicateDLL
                     function_list.Add("无效指令");
                     break;
             }
+            if (Tx == string.Empty) return function_list;
             try
             {
                 string txData = Tx.Replace(" ", "");
@@ -296,7 +297,13 @@ namespace CommunicateDLL
                 int length = Convert.ToUInt16(txData.Substring(cnt - 4, 4), 16);
                 Dellay(300);
                 byte[] data = new byte[9 + (length * 2)];
-                sslStream.Read(data, 0, data.Length);
+                int offset = 0;
+                while (offset < data.Length && (offset < 6 || offset < 6 + data[5]))
+                {
+                    int n = sslStream.Read(data, offset, data.Length - offset);
+                    if (n <= 0) break;
+                    offset += n;
+                }
                 string datast = "";
                 var result = data.Skip(6).Take(data.Length).ToArray();
 
@@ -676,8 +683,8 @@ namespace CommunicateDLL
                             break;
 
                         case "MAC地址":
-                            function_list.Add(result[0].ToString("X2") + "-" + result[1].ToString("X2") + "-" + result[2].ToString("X2")
-                              + "-" + result[3].ToString("X2") + "-" + result[4].ToString("X2") + "-" + result[5].ToString("X2"));
+                            function_list.Add(result[3].ToString("X2") + "-" + result[4].ToString("X2") + "-" + result[5].ToString("X2")
+                              + "-" + result[6].ToString("X2") + "-" + result[7].ToString("X2") + "-" + result[8].ToString("X2"));
 
                             function_list.Add(function_type + ":" + datast + "\r\n");
 
