@@ -395,6 +395,11 @@ namespace CommunicateDLL
                     tx_code = $"{moduleAddress}" + " 10 02 3D 00 04 08 " + action_Value.ToString("X4") + alarm_Value.ToString("X4") + action_Time.ToString("X4") + (processing_Mode * 2).ToString("X4");
                     break;
             }
+            if (tx_code == string.Empty)
+            {
+                results.Add("fail");
+                return results;
+            }
             ComTx(tx_code, com);
             Dellay(200);
             int len = com.BytesToRead;
@@ -406,7 +411,7 @@ namespace CommunicateDLL
                 rx_string += b.ToString("X2") + " ";
             }
 
-            if (rx_string.Replace(" ", "").Substring(0, 12) == tx_code.Replace(" ", "").Substring(0, 12))
+            if (HeadMatches(rx_string, tx_code))
             {
                 results.Add("success:Rx:" + rx_string);
             }
@@ -483,6 +488,11 @@ namespace CommunicateDLL
                     break;
                 
             }
+            if (tx_code == string.Empty)
+            {
+                results.Add("fail");
+                return results;
+            }
             ComTx(tx_code, com);
             Dellay(200);
             int len = com.BytesToRead;
@@ -494,7 +504,7 @@ namespace CommunicateDLL
                 rx_string += b.ToString("X2") + " ";
             }
 
-            if (rx_string.Replace(" ", "").Substring(0, 12) == tx_code.Replace(" ", "").Substring(0, 12))
+            if (HeadMatches(rx_string, tx_code))
             {
                 results.Add("success:Rx:" + rx_string);
             }
@@ -581,6 +591,12 @@ namespace CommunicateDLL
                 return false;
             }
             
+        }
+        private static bool HeadMatches(string rx, string tx)
+        {
+            rx = rx.Replace(" ", "");
+            tx = tx.Replace(" ", "");
+            return rx.Length >= 12 && tx.Length >= 12 && rx.Substring(0, 12) == tx.Substring(0, 12);
         }
         public Class_UEM5Z1_001()
         {
