@@ -528,7 +528,7 @@ namespace CommunicateDLL
                         str1 = s1;
                         break;
                     case "读通讯地址":
-                        s1 = str2 + "06" + address + " 03 02 05 00 01";
+                        s1 = str2 + "06" + address + " 03 02 03 00 01";
                         buffer1 = this.StrToHexByte(s1);
                         sslStream.Write(buffer1);
                         str1 = s1;
@@ -3493,7 +3493,7 @@ namespace CommunicateDLL
                             list.Add("3P+N");
                         else if (BitConverter.ToUInt16(numArray51, 0) == (ushort)2 || BitConverter.ToUInt16(numArray51, 0) == (ushort)14)
                             list.Add("4P");
-                        else if (BitConverter.ToUInt16(numArray51, 0) == (ushort)2 || BitConverter.ToUInt16(numArray51, 0) == (ushort)15)
+                        else if (BitConverter.ToUInt16(numArray51, 0) == (ushort)3 || BitConverter.ToUInt16(numArray51, 0) == (ushort)15)
                             list.Add("3P");
                         else
                             list.Add("类型读取错误");
@@ -3572,80 +3572,104 @@ namespace CommunicateDLL
                         list.Add("基波谐波读取错误");
                         return list;
                     case "读相掉电电量(有功)":
-                        double num39 = BitConverter.ToUInt16(new byte[2]
+                        double num39 = (double)BitConverter.ToUInt32(new byte[4]
                         {
+              array1[6],
+              array1[5],
               array1[4],
               array1[3]
                         }, 0) / 1000.0;
                         list.Add("A相掉电电量（有功)：" + num39.ToString());
-                        double num40 = (double)BitConverter.ToUInt16(new byte[2]
+                        double num40 = (double)BitConverter.ToUInt32(new byte[4]
                         {
-              array1[6],
-              array1[5]
-                        }, 0) / 1000.0;
-                        list.Add("B相掉电电量（有功)：" + num40.ToString());
-                        double num41 = (double)BitConverter.ToUInt16(new byte[2]
-                        {
+              array1[10],
+              array1[9],
               array1[8],
               array1[7]
                         }, 0) / 1000.0;
-                        list.Add("C相掉电电量（有功)：" + num41.ToString());
-                        double num42 = (double)BitConverter.ToUInt16(new byte[2]
+                        list.Add("B相掉电电量（有功)：" + num40.ToString());
+                        double num41 = (double)BitConverter.ToUInt32(new byte[4]
                         {
-              array1[10],
-              array1[9]
+              array1[14],
+              array1[13],
+              array1[12],
+              array1[11]
+                        }, 0) / 1000.0;
+                        list.Add("C相掉电电量（有功)：" + num41.ToString());
+                        double num42 = (double)BitConverter.ToUInt32(new byte[4]
+                        {
+              array1[18],
+              array1[17],
+              array1[16],
+              array1[15]
                         }, 0) / 1000.0;
                         list.Add("T相掉电电量（有功)：" + num42.ToString());
                         return list;
                     case "读相掉电电量(无功)":
-                        double num43 = (double)BitConverter.ToUInt16(new byte[2]
+                        double num43 = (double)BitConverter.ToUInt32(new byte[4]
                         {
+              array1[6],
+              array1[5],
               array1[4],
               array1[3]
                         }, 0) / 1000.0;
                         list.Add("A相掉电电量（无功)：" + num43.ToString());
-                        double num44 = (double)BitConverter.ToUInt16(new byte[2]
+                        double num44 = (double)BitConverter.ToUInt32(new byte[4]
                         {
-              array1[6],
-              array1[5]
-                        }, 0) / 1000.0;
-                        list.Add("B相掉电电量（无功)：" + num44.ToString());
-                        double num45 = (double)BitConverter.ToUInt16(new byte[2]
-                        {
+              array1[10],
+              array1[9],
               array1[8],
               array1[7]
                         }, 0) / 1000.0;
-                        list.Add("C相掉电电量（无功)：" + num45.ToString());
-                        double num46 = (double)BitConverter.ToUInt16(new byte[2]
+                        list.Add("B相掉电电量（无功)：" + num44.ToString());
+                        double num45 = (double)BitConverter.ToUInt32(new byte[4]
                         {
-              array1[10],
-              array1[9]
+              array1[14],
+              array1[13],
+              array1[12],
+              array1[11]
+                        }, 0) / 1000.0;
+                        list.Add("C相掉电电量（无功)：" + num45.ToString());
+                        double num46 = (double)BitConverter.ToUInt32(new byte[4]
+                        {
+              array1[18],
+              array1[17],
+              array1[16],
+              array1[15]
                         }, 0) / 1000.0;
                         list.Add("T相掉电电量（无功)：" + num46.ToString());
                         return list;
                     case "读相掉电电量(视在)":
-                        double num47 = (double)BitConverter.ToUInt16(new byte[2]
+                        double num47 = (double)BitConverter.ToUInt32(new byte[4]
                         {
+              array1[6],
+              array1[5],
               array1[4],
               array1[3]
                         }, 0) / 1000.0;
                         list.Add("A相掉电电量（视在)：" + num47.ToString());
-                        double num48 = (double)BitConverter.ToUInt16(new byte[2]
+                        double num48 = (double)BitConverter.ToUInt32(new byte[4]
                         {
-              array1[6],
-              array1[5]
-                        }, 0) / 1000.0;
-                        list.Add("B相掉电电量（视在)：" + num48.ToString());
-                        double num49 = (double)BitConverter.ToUInt16(new byte[2]
-                        {
+              array1[10],
+              array1[9],
               array1[8],
               array1[7]
                         }, 0) / 1000.0;
-                        list.Add("C相掉电电量（视在)：" + num49.ToString());
-                        double num50 = (double)BitConverter.ToUInt16(new byte[2]
+                        list.Add("B相掉电电量（视在)：" + num48.ToString());
+                        double num49 = (double)BitConverter.ToUInt32(new byte[4]
                         {
-              array1[10],
-              array1[9]
+              array1[14],
+              array1[13],
+              array1[12],
+              array1[11]
+                        }, 0) / 1000.0;
+                        list.Add("C相掉电电量（视在)：" + num49.ToString());
+                        double num50 = (double)BitConverter.ToUInt32(new byte[4]
+                        {
+              array1[18],
+              array1[17],
+              array1[16],
+              array1[15]
                         }, 0) / 1000.0;
                         list.Add("T相掉电电量（视在)：" + num50.ToString());
                         return list;
