@@ -479,7 +479,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Ui.Select(f, "tabPage4");
                 Ui.Click(f, "btn_3137phaseCorrect");
                 Assert.Equal("校准失败", Ui.Text(f, "tb_3137PhaseCorrectRes"));
-                Assert.Equal(new[] { "Setting fail,retry!\r\n", "ProtectParameter modify Fail！！！", "Clear fail!" }, Messages());
+                Assert.Equal(new[] { "Baudrate change fail,retry!", "ProtectParameter modify Fail！！！", "Clear fail!" }, Messages());
                 Assert.Equal("3 4", Get("h", 0x0204, 2));
                 Assert.Equal("4 90 2 2", Get("h", 0x0221, 4));
                 Assert.Equal("0", Get("h", 0x0250));

@@ -385,7 +385,7 @@ namespace CommunicateDLL
                     switch (fun_data)
                     {
                         case "3P":
-                            txCode = SetComTypeCode + " 00 0d";
+                            txCode = SetComTypeCode + " 00 0f";
                             break;
                         case "4P":
                             txCode = SetComTypeCode + " 00 0e";
@@ -509,7 +509,7 @@ namespace CommunicateDLL
                 strIn += inByte.ToString("X2") + " ";
             }
            
-            if(strIn.Replace(" ","").Substring(0,12)== txCode.Replace(" ", "").Substring(0, 12))
+            if(strIn.Replace(" ","").Length >= 12 && strIn.Replace(" ","").Substring(0,12)== txCode.Replace(" ", "").Substring(0, 12))
             {
                 returnListString.Add("success:Rx:" + strIn); //显示通讯数据
             }
@@ -737,7 +737,7 @@ namespace CommunicateDLL
 
         private byte[] ReadOneReg(string command,SerialPort com)
         {
-            com.Write(StrToHexByte(command), 0, StrToHexByte(command).Length);
+            ComTx(command, com);
 
             Dellay(200);
 
@@ -759,7 +759,7 @@ namespace CommunicateDLL
 
         private byte[] ReadManyReg(string commond,SerialPort com,int cntReg)
         {
-            com.Write(StrToHexByte(commond), 0, StrToHexByte(commond).Length);
+            ComTx(commond, com);
 
             Dellay(200);
 
@@ -785,7 +785,7 @@ namespace CommunicateDLL
 
         private float ReadVolt(SerialPort com)
         {
-            byte[] arrayInByte = ReadOneReg("01 04 05 06",com);
+            byte[] arrayInByte = ReadManyReg("01 04 05 06 00 02",com,2);
             string strvolt = "";
             foreach (byte i in arrayInByte)
             {
