@@ -183,6 +183,7 @@ namespace CommunicateDLL
                     }
                     else
                     {
+                        Answer12 = (ushort)(Parity_check * 2 + (operation_stringarray[0] == "2" ? 1 : 0));
                         running_info.Add("stop&Parity:" + busTcpClient.Write("345", Answer12).Message + "\r\n");
                     }
                     break;
@@ -464,14 +465,14 @@ namespace CommunicateDLL
 
                 case "写TLS必要参数":
 
-                    tx1 = num + "23" + " " + "FF 10 02 30 00 0D 1A  " + fun_data;
+                    tx1 = num + "21" + " " + "FF 10 02 30 00 0D 1A  " + fun_data;
 
                     rawtx = fun_data;
                     break;
 
                 case "写串口参数":
 
-                    tx1 = num + "23" + " " + "FF 10 01 58 00 02 04 " + fun_data;
+                    tx1 = num + "0B" + " " + "FF 10 01 58 00 02 04 " + fun_data;
 
                     rawtx = fun_data;
                     break;
@@ -597,6 +598,7 @@ namespace CommunicateDLL
                     rawtx = registeraddress;
                     break;
             }
+            if (tx1 == string.Empty) return running_info;
             try
             {
                 byte[] SendBytes222 = StrToHexByte(tx1);
@@ -653,6 +655,11 @@ namespace CommunicateDLL
         public List<string> SettingCloudParameter(string WIFI, string WIFIpassword, string Doname, string user, string password, string MQport, string Qos, ModbusTcpNet busTcpClient)
         {
             List<string> running_info = new List<string>();
+            if (WIFI.Length > 15 || WIFIpassword.Length > 15)
+            {
+                MessageBox.Show("输入超范围！");
+                return null;
+            }
             //WIFI
             List<string> WIFIlist = new List<string>();
             byte[] array1 = System.Text.Encoding.ASCII.GetBytes(WIFI);
