@@ -801,11 +801,11 @@ namespace CommunicateDLL
                                 if (BitConverter.ToUInt16(buffer3, 0) % 2 == 1) list.Add("串口位使能");
                                 else list.Add("串口位关闭");
                                 byte[] buffer4 = new byte[] { buf[10], buf[9] };
-                                if (BitConverter.ToUInt16(buffer4, 0) % 4 == 0) list.Add("类型读取错误");
+                                if (BitConverter.ToUInt16(buffer4, 0) % 4 == 0 && BitConverter.ToUInt16(buffer4, 0) != 12) list.Add("类型读取错误");
                                 else if (BitConverter.ToUInt16(buffer4, 0) % 4 == 1) list.Add("1P");
                                 else if (BitConverter.ToUInt16(buffer4, 0) % 4 == 2) list.Add("1PN");
                                 else if (BitConverter.ToUInt16(buffer4, 0) % 4 == 3) list.Add("1PNL");
-                                else if (BitConverter.ToUInt16(buffer4, 0) % 4 == 12) list.Add("2P");
+                                else if (BitConverter.ToUInt16(buffer4, 0) == 12) list.Add("2P");
 
                             }
                             break;
@@ -1587,7 +1587,7 @@ namespace CommunicateDLL
                     byte[] bu = BitConverter.GetBytes(alarm_Value);
                     command[7] = bu[1];
                     command[8] = bu[0];
-                    byte[] bt = BitConverter.GetBytes((int)(action_Time / 0.3));
+                    byte[] bt = BitConverter.GetBytes((int)Math.Round(action_Time / 0.3));
                     command[9] = bt[1];
                     command[10] = bt[0];
                     switch (processing_Mode)
@@ -1695,7 +1695,7 @@ namespace CommunicateDLL
                         byte[] b = BitConverter.GetBytes(alarm_Value);
                         command[9] = b[1];
                         command[10] = b[0];
-                        byte[] d = BitConverter.GetBytes((int)(action_Time / 0.3));
+                        byte[] d = BitConverter.GetBytes((int)Math.Round(action_Time / 0.3));
                         command[11] = d[1];
                         command[12] = d[0];
                         switch (processing_Mode)
@@ -1927,8 +1927,8 @@ namespace CommunicateDLL
                     command[5] = BitConverter.GetBytes(Convert.ToUInt16(fun_data))[0];
                     break;
                 case "脱扣时间":
-                    command[4] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.3))[1];
-                    command[5] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.3))[0];
+                    command[4] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.3))[1];
+                    command[5] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.3))[0];
                     break;
                 case "处理方式":
                     switch (fun_data)
@@ -2245,7 +2245,7 @@ namespace CommunicateDLL
             }
             else
             {
-                str_Year_ = " 00 " + str_Year;
+                str_Year_ = " " + str_Year.PadLeft(4, '0');
             }
             string year = tx + str_Year_;
 
