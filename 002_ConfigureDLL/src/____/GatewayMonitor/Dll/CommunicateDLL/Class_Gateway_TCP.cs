@@ -56,13 +56,23 @@ namespace CommunicateDLL
                     break;
                 //2.MQTT端口号
                 case "MQTT端口号":
-                    int data3 = int.Parse(fun_data);
+                    int data3;
+                    if (!int.TryParse(fun_data, out data3))
+                    {
+                        MessageBox.Show("输入超范围！");
+                        return null;
+                    }
                     ushort num3 = System.Convert.ToUInt16(HexToUshort((String.Format("{0:X4}", data3))));
                     list.Add("MQport:"+busTcpClient.Write("714", num3).Message+"\r\n");
                     break;
                 //3.WiFi密码
                 case "WiFi密码":
                     List<string> list4 = new List<string>();
+                    if (fun_data.Length > 28)
+                    {
+                        MessageBox.Show("输入超范围！");
+                        return null;
+                    }
                     if (fun_data.Length % 2 != 0)
                     {
                         fun_data = fun_data + "\0";
@@ -87,6 +97,11 @@ namespace CommunicateDLL
                 //4.WiFi用户名
                 case "WiFi用户名":
                     List<string> list5 = new List<string>();
+                    if (fun_data.Length > 28)
+                    {
+                        MessageBox.Show("输入超范围！");
+                        return null;
+                    }
                     if (fun_data.Length % 2 != 0)
                     {
                         fun_data = fun_data + "\0";
@@ -119,7 +134,12 @@ namespace CommunicateDLL
                     break;
                 //5.Qos
                 case "Qos":
-                    int data5 = int.Parse(fun_data);
+                    int data5;
+                    if (!int.TryParse(fun_data, out data5))
+                    {
+                        MessageBox.Show("输入超范围！");
+                        return null;
+                    }
                     string str5 = (String.Format("{0:X2}", data5));
                     if (str5.Length.ToString() == "3")
                     {
@@ -420,6 +440,7 @@ namespace CommunicateDLL
                 default:
                     break;
             }
+            if (StrSendNeedToWriteSecond == string.Empty) return list;
 
             byte[] SendSecond = StrToHexByte(StrSendNeedToWriteSecond);
             sslStream.Write(SendSecond);
