@@ -896,7 +896,7 @@ namespace CommunicateDLL
                 Convert.ToByte(moduleAddress, 16),                  //断路器地址
                 Convert.ToByte("10", 16),                           //功能代码
                 Convert.ToByte("02", 16),                           //起始地址
-                Convert.ToByte("35", 16),
+                Convert.ToByte("29", 16),
                 Convert.ToByte("00", 16),                           //数据长度
                 Convert.ToByte("01", 16),
                 Convert.ToByte("02", 16),                           //数据字节数
