@@ -2144,7 +2144,7 @@ namespace CommunicateDLL
                             String computedCRC = BitConverter.ToInt16(CRC16(CRCbuff).Reverse().ToArray(), 0).ToString("X4");//CRC校验计算值
                             if (CRCValue == computedCRC)
                             {
-                                if (rr != "90" && rr != "86" && rr != "83" && rr != "83")
+                                if (rr != "90" && rr != "86" && rr != "83" && rr != "84")
                                 {
                                     result.Add("function_type:success:Rx:" + strRx);
                                     switch (function_type)
@@ -2551,7 +2551,7 @@ namespace CommunicateDLL
                             String computedCRC = BitConverter.ToInt16(CRC16(CRCbuff).Reverse().ToArray(), 0).ToString("X4");//CRC校验计算值
                             if (CRCValue == computedCRC)
                             {
-                                if (rr != "90" && rr != "86" && rr != "83" && rr != "83")
+                                if (rr != "90" && rr != "86" && rr != "83" && rr != "84")
                                 {
                                     result.Add("function_type:success:Rx:" + strRx);
                                     switch (function_type)
@@ -3020,7 +3020,7 @@ namespace CommunicateDLL
                 {
                     strRx1 += b.ToString("X2") + " ";
                 }
-                if ((strRx1.Replace(" ", "")).Substring(0,8) == _command.Replace(" ", "").Substring(0, 8))//本次报文即为接受报文即为成功修改，并返回报文
+                if (strRx1.Replace(" ", "").Length >= 8 && _command.Replace(" ", "").Length >= 8 && (strRx1.Replace(" ", "")).Substring(0,8) == _command.Replace(" ", "").Substring(0, 8))//本次报文即为接受报文即为成功修改，并返回报文
                 {
                     result.Add("success:" + strRx1);
                 }
@@ -3160,7 +3160,7 @@ namespace CommunicateDLL
                     byte[] value7 = BitConverter.GetBytes(alarm_Value);//报警值
                     txCode[9] = value7[1];
                     txCode[10] = value7[0];
-                    byte[] value8 = BitConverter.GetBytes((int)(action_Time / 0.02));//脱扣时间
+                    byte[] value8 = BitConverter.GetBytes((int)Math.Round(action_Time / 0.02));//脱扣时间
                     txCode[11] = value8[1];
                     txCode[12] = value8[0];
                     break;
@@ -3274,7 +3274,7 @@ namespace CommunicateDLL
                     byte[] value29 = BitConverter.GetBytes(alarm_Value);//报警值
                     txCode[9] = value29[1];
                     txCode[10] = value29[0];
-                    byte[] value30 = BitConverter.GetBytes((int)(action_Time / 0.02));//时间系数
+                    byte[] value30 = BitConverter.GetBytes((int)Math.Round(action_Time / 0.02));//时间系数
                     txCode[11] = value30[1];
                     txCode[12] = value30[0];
                     break;
@@ -3679,12 +3679,12 @@ namespace CommunicateDLL
                                 txCode[5] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.5))[0];
                                 break;
                             case "欠压保护":
-                                txCode[4] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.02))[1];
-                                txCode[5] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.02))[0];
+                                txCode[4] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.02))[1];
+                                txCode[5] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.02))[0];
                                 break;
                             case "过压保护":
-                                txCode[4] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.02))[1];
-                                txCode[5] = BitConverter.GetBytes((int)(float.Parse(fun_data) / 0.02))[0];
+                                txCode[4] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.02))[1];
+                                txCode[5] = BitConverter.GetBytes((int)Math.Round(float.Parse(fun_data) / 0.02))[0];
                                 break;
 
                         }
@@ -3763,7 +3763,7 @@ namespace CommunicateDLL
             {
                 strRx1 += b.ToString("X2") + " ";
             }
-            if((strRx1.Replace(" ", "")).Substring(0,12) == moduleAddress + "1002350001")
+            if(strRx1.Replace(" ", "").Length >= 12 && (strRx1.Replace(" ", "")).Substring(0,12) == moduleAddress + "1002350001")
             {
                 result.Add("success:" + strRx1);
             }
@@ -4141,6 +4141,11 @@ namespace CommunicateDLL
                     break;
                 }
                 Dellay(100);
+            }
+            if (Rxlength < 2)
+            {
+                result.Add("fail:Rx:");
+                return result;
             }
             byte[] buff = new byte[Rxlength];
             byte[] ddd = new byte[Rxlength - 2];
