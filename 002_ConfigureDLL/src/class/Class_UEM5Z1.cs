@@ -478,11 +478,11 @@ namespace CommunicateDLL
                     break;
 
                 case "读欠压脱扣次数":
-                    SendSuccess = ComTx(moduleAddress + " 04 00 84 00 01", com);
+                    SendSuccess = ComTx(moduleAddress + " 04 00 85 00 01", com);
                     break;
 
                 case "读过压脱扣次数":
-                    SendSuccess = ComTx(moduleAddress + " 04 00 85 00 01", com);
+                    SendSuccess = ComTx(moduleAddress + " 04 00 86 00 01", com);
                     break;
 
                 case "读温度脱扣次数":
@@ -992,48 +992,48 @@ namespace CommunicateDLL
                         case "读相掉电电量(有功)":
                             #region
                             //uA
-                            byte[] pulA = new byte[] { buff[4], buff[3] };
-                            listRecvData.Add("A相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pulA, 0)) / 1000).ToString());
+                            byte[] pulA = new byte[] { buff[6], buff[5], buff[4], buff[3] };
+                            listRecvData.Add("A相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pulA, 0)) / 1000).ToString());
                             //uB
-                            byte[] pulB = new byte[] { buff[6], buff[5] };
-                            listRecvData.Add("B相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pulB, 0)) / 1000).ToString());
+                            byte[] pulB = new byte[] { buff[10], buff[9], buff[8], buff[7] };
+                            listRecvData.Add("B相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pulB, 0)) / 1000).ToString());
                             //uC
-                            byte[] pulC = new byte[] { buff[8], buff[7] };
-                            listRecvData.Add("C相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pulC, 0)) / 1000).ToString());
+                            byte[] pulC = new byte[] { buff[14], buff[13], buff[12], buff[11] };
+                            listRecvData.Add("C相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pulC, 0)) / 1000).ToString());
                             //uN
-                            byte[] pulN = new byte[] { buff[10], buff[9] };
-                            listRecvData.Add("T相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pulN, 0)) / 1000).ToString());
+                            byte[] pulN = new byte[] { buff[18], buff[17], buff[16], buff[15] };
+                            listRecvData.Add("T相掉电电量（有功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pulN, 0)) / 1000).ToString());
                             #endregion
                             break;
                         case "读相掉电电量(无功)":
                             #region
-                            byte[] pwlA = new byte[] { buff[4], buff[3] };
-                            listRecvData.Add("A相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pwlA, 0)) / 1000).ToString());
+                            byte[] pwlA = new byte[] { buff[6], buff[5], buff[4], buff[3] };
+                            listRecvData.Add("A相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pwlA, 0)) / 1000).ToString());
                             //uB
-                            byte[] pwlB = new byte[] { buff[6], buff[5] };
-                            listRecvData.Add("B相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pwlB, 0)) / 1000).ToString());
+                            byte[] pwlB = new byte[] { buff[10], buff[9], buff[8], buff[7] };
+                            listRecvData.Add("B相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pwlB, 0)) / 1000).ToString());
                             //uC
-                            byte[] pwlC = new byte[] { buff[8], buff[7] };
-                            listRecvData.Add("C相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pwlC, 0)) / 1000).ToString());
+                            byte[] pwlC = new byte[] { buff[14], buff[13], buff[12], buff[11] };
+                            listRecvData.Add("C相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pwlC, 0)) / 1000).ToString());
                             //uN
-                            byte[] pwlN = new byte[] { buff[10], buff[9] };
-                            listRecvData.Add("T相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt16(pwlN, 0)) / 1000).ToString());
+                            byte[] pwlN = new byte[] { buff[18], buff[17], buff[16], buff[15] };
+                            listRecvData.Add("T相掉电电量（无功)：" + (Convert.ToDouble(BitConverter.ToUInt32(pwlN, 0)) / 1000).ToString());
                             #endregion
                             break;
                         case "读相掉电电量(视在)":
                             #region
                             //uA
-                            byte[] psarA = new byte[] { buff[4], buff[3] };
-                            listRecvData.Add("A相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt16(psarA, 0)) / 1000).ToString());
+                            byte[] psarA = new byte[] { buff[6], buff[5], buff[4], buff[3] };
+                            listRecvData.Add("A相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt32(psarA, 0)) / 1000).ToString());
                             //uB
-                            byte[] psarB = new byte[] { buff[6], buff[5] };
-                            listRecvData.Add("B相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt16(psarB, 0)) / 1000).ToString());
+                            byte[] psarB = new byte[] { buff[10], buff[9], buff[8], buff[7] };
+                            listRecvData.Add("B相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt32(psarB, 0)) / 1000).ToString());
                             //uC
-                            byte[] psarC = new byte[] { buff[8], buff[7] };
-                            listRecvData.Add("C相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt16(psarC, 0)) / 1000).ToString());
+                            byte[] psarC = new byte[] { buff[14], buff[13], buff[12], buff[11] };
+                            listRecvData.Add("C相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt32(psarC, 0)) / 1000).ToString());
                             //uN
-                            byte[] psarN = new byte[] { buff[10], buff[9] };
-                            listRecvData.Add("T相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt16(psarN, 0)) / 1000).ToString());
+                            byte[] psarN = new byte[] { buff[18], buff[17], buff[16], buff[15] };
+                            listRecvData.Add("T相掉电电量（视在)：" + (Convert.ToDouble(BitConverter.ToUInt32(psarN, 0)) / 1000).ToString());
                             #endregion
                             break;
 
@@ -1319,6 +1319,7 @@ namespace CommunicateDLL
                         #region 读统计参数
                         case "读总脱扣次数":
                         case "读过载脱扣次数":
+                        case "读短路短延时跳闸次数":
                         case "读瞬时脱扣次数":
                         case "读漏电脱扣次数":
                         case "读欠压脱扣次数":
@@ -3681,7 +3682,7 @@ namespace CommunicateDLL
                             {
                                 listRecvData.Add("4P");
                             }
-                            else if(BitConverter.ToUInt16(devicetype, 0)==2 || BitConverter.ToUInt16(devicetype, 0) == 15)
+                            else if(BitConverter.ToUInt16(devicetype, 0)==3 || BitConverter.ToUInt16(devicetype, 0) == 15)
                             {
                                 listRecvData.Add("3P");
                             }
