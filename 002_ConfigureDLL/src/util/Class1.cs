@@ -256,7 +256,7 @@ namespace CommunicateDLL
                     com.DiscardOutBuffer();
                     com.DiscardInBuffer();
                     string com_data1 = string.Format("{0:X4}", Int32.Parse(fun_data));
-                    ComTx(moduleAddress + " 10 02 36 00 02 04" + com_data1, com);
+                    ComTx(moduleAddress + " 10 02 36 00 01 02" + com_data1, com);
                     break;
                 case "通讯地址":
                     com.DiscardOutBuffer();
@@ -450,6 +450,11 @@ namespace CommunicateDLL
             }
 
             //接收返回数据
+            if (totalByte < 2)
+            {
+                datalist.Add("fail:Rx:");
+                return datalist;
+            }
             byte[] data = new byte[totalByte];
             byte[] data2 = new byte[totalByte - 2];
             com.Read(data, 0, totalByte);
