@@ -987,7 +987,14 @@ namespace UEM5Z1GALRIVANTestTool
                 num += 1;
                 tb_continueT.Text = num.ToString();
 
-                Dellay(int.Parse(tb_intervalT.Text));
+                int interval;
+                if (!int.TryParse(tb_intervalT.Text, out interval))
+                {
+                    btn_circuitConR.Text = "连续读取";
+                    MessageBox.Show("请输入间隔时间");
+                    return;
+                }
+                Dellay(interval);
             }
 
         }
