@@ -579,12 +579,12 @@ namespace CommunicateDLL
                     }
                 case "读欠压脱扣次数":
                     {
-                        result = ComTx(moduleAddress + " 04 00 84 00 01", com);
+                        result = ComTx(moduleAddress + " 04 00 85 00 01", com);
                         break;
                     }
                 case "读过压脱扣次数":
                     {
-                        result = ComTx(moduleAddress + " 04 00 85 00 01", com);
+                        result = ComTx(moduleAddress + " 04 00 86 00 01", com);
                         break;
                     }
                 case "读温度脱扣次数":
@@ -1480,6 +1480,8 @@ namespace CommunicateDLL
                         #endregion
                         #region 读脱扣次数
                         case "读总脱扣次数":
+                        case "读短路短延时跳闸次数":
+                        case "读脱扣失败次数":
                             {
                                 byte[] b1 = { rbyte[4], rbyte[3] };
                                 string len1 = ((BitConverter.ToUInt16(b1, 0)).ToString());
