@@ -95,6 +95,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Assert.True(Ui.Get<CheckBox>(form1, "ckb_TLSconnect").Checked);
                 Assert.Equal("MyServer", Ui.Get<TextBox>(form1, "tb_gatewaycert").Text);
                 Ui.Get<TextBox>(form1, "textBox_IP").Text = "127.0.0.1";
+                Ui.Get<TextBox>(form1, "tb_port").Text = "port";
+                Ui.Click(form1, "COMOpenClose");
+                Assert.Equal("Connect Error,retry!", Ui.Messages.Last());
                 Ui.Get<TextBox>(form1, "tb_port").Text = Breaker.TlsPort.ToString();
                 Ui.Get<TextBox>(form1, "tb_gatewaycert").Text = "OtherServer";
                 Ui.Click(form1, "COMOpenClose");

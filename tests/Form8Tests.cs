@@ -124,6 +124,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Ui.Click(f, "btn3137_settype");
                 Assert.Equal("14", Get("h", 0x0206));
                 Assert.Equal("14", Get("i", 0x0004));
+                Ui.Text(f, "cb3137_type_None", "3P");
+                Ui.Click(f, "btn3137_settype");
+                Assert.Equal("15", Get("h", 0x0206));
             });
             Put("h", 0x0206, 13);
             Put("i", 0x0004, 13);
@@ -300,6 +303,11 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 Ui.Text(f, "tb_3137inCurrent", "9");
                 Ui.Click(f, "btn_3137timeCaculate");
                 Assert.Equal((18.0 * 18 * 0.3 / 81).ToString("F1"), Ui.Text(f, "tb_3137Stime"));
+                Form1.UIlanguage = "英语";
+                Ui.Get<RadioButton>(f, "rbt_3137overLoadwrite").PerformClick();
+                Ui.Text(f, "tb_3137inCurrent", "1000");
+                Ui.Click(f, "btn_3137timeCaculate");
+                Assert.Equal((250.0 * 2 * 250 * 2 * 12 / 1000 / 1000).ToString("F1"), Ui.Text(f, "tb_3137Ltime"));
             });
         }
 

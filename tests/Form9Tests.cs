@@ -151,6 +151,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             breaker.Control("set 1 h 0x290 1234");
             breaker.Control("set 1 h 0x29F 0x7022");
             breaker.Control("set 1 h 0x2B2 65531");
+            breaker.Control("set 1 i 0x260 1 2 0 500 0 0 3 4");
             Form1 form1 = Connect(transport);
             try
             {
@@ -163,10 +164,15 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Equal(new[] { "(VDS)Ua:12.3V", "(VDS)Ub:0V", "(VDS)Uc:4.5V", "A:On B:Off C:On ", "VDS报警电压阈值:25" },
                         new[] { "tb3137_factory", "tb_b", "tb_c", "tb_t", "tb_3137VDSalarm" }.Select(n => Ui.Text(form9, n)));
                     Assert.True(Ui.Get<Button>(form9, "btn_3137VDSwrite").Visible);
+                    Press(form9, "radioButton26_cn");
+                    Assert.Equal(new[] { "A相掉电电量（有功)：65.538", "B相掉电电量（有功)：0.5", "C相掉电电量（有功)：0", "T相掉电电量（有功)：196.612" },
+                        new[] { "tb3137_factory", "tb_b", "tb_c", "tb_t" }.Select(n => Ui.Text(form9, n)));
+                    Assert.True(new[] { "tb_b", "tb_c", "tb_t" }.All(n => Ui.Get<TextBox>(form9, n).Visible));
                     Page(form1, "tabPage13");
                     Ui.Click(form9, "btn_adjustreference");
                     ListView list = Ui.Get<ListView>(form9, "listView1");
                     Assert.Equal(35, list.Items.Count);
+                    Assert.Equal(3, list.Columns.Count);
                     Assert.Equal(new[] { "1", "A相有功功率增益校正", "1234" }, Row(list, 0));
                     Assert.Equal(new[] { "16", "计量芯片型号", "7022" }, Row(list, 15));
                     Assert.Equal(new[] { "35", "QOFFSETC_L", "-5" }, Row(list, 34));
@@ -329,6 +335,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Form9 f = Page(form1, "tabPage11");
                     Press(f, "ckb_3137Auto_trip");
                     Press(f, "ckb_3137Auto_mototriggertoclose");
+                    Ui.Get<TextBox>(f, "tb_3137autointerval").Text = "";
+                    Ui.Click(f, "btn3137_3137atuostart");
+                    Assert.Equal(new[] { "请输入间隔时间", "开始" }, new[] { Ui.Messages.Last(), Ui.Text(f, "btn3137_3137atuostart") });
                     Ui.Get<TextBox>(f, "tb_3137autointerval").Text = "100";
                     return f;
                 });
