@@ -7,23 +7,23 @@ namespace UEM5Z1GALRIVANTestTool
 {
     public class Form3 : Form
     {
-        public event EventHandler _ccc;
+        public event EventHandler _message;
         public event EventHandler comchange;
     }
 
     public class Form4 : Form
     {
-        public event EventHandler _ddd;
+        public event EventHandler _message;
     }
 
     public class Form5 : Form
     {
-        public event EventHandler _ggg;
+        public event EventHandler _message;
     }
 
     public class Form6 : Form
     {
-        public event EventHandler _sss;
+        public event EventHandler _message;
         public event EventHandler _add;
         public event EventHandler _TLSconnect;
         public event EventHandler _IPCOMchange;
@@ -52,27 +52,27 @@ namespace UEM5Z1GALRIVANTestTool
 
     public class _3PN参数读取界面 : Form
     {
-        public event EventHandler _eee;
+        public event EventHandler _message;
     }
 
     public class _3PN参数设置界面 : Form
     {
-        public event EventHandler _ccc;
+        public event EventHandler _message;
         public event EventHandler comchange;
     }
 
     public class _3PN记录读取界面 : Form
     {
-        public event EventHandler _ccc;
+        public event EventHandler _message;
     }
 
     public class RCY_1PN参数读取界面 : Form
     {
-        public event EventHandler _bbb;
+        public event EventHandler _message;
     }
 
     public class RCY_3PN参数读取界面 : Form
     {
-        public event EventHandler _bbb;
+        public event EventHandler _message;
     }
 }

@@ -571,8 +571,8 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f2.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f2);
-					this.f2._bbb += this._aaa;
-					this.f2._xxx += this.ChartUpdata;
+					this.f2._message += this._showMessage;
+					this.f2._voltage += this.ChartUpdata;
 					this.f2.Show();
 					this.f2.Visible = true;
 					break;
@@ -585,7 +585,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f5.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f5);
-					this.f5._eee += this._aaa;
+					this.f5._message += this._showMessage;
 					this.f5.Show();
 					this.f5.Visible = true;
 					break;
@@ -594,7 +594,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f9.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f9);
-					this.f9._bbb += this._aaa;
+					this.f9._message += this._showMessage;
 					this.f9.Show();
 					this.f9.Visible = true;
 					break;
@@ -605,7 +605,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f17.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f17);
-					this.f17._Assemble += this._aaa;
+					this.f17._Assemble += this._showMessage;
 					this.f17.Show();
 					break;
 				case "Gateway":
@@ -618,7 +618,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f10.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f10);
-					this.f10._ggg += this._aaa;
+					this.f10._message += this._showMessage;
 					this.f10.Show();
 					this.f10.Visible = true;
 					break;
@@ -627,7 +627,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f8.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f8);
-					this.f8._bbb += this._aaa;
+					this.f8._message += this._showMessage;
 					this.f8.Show();
 					this.f8.Visible = true;
 					break;
@@ -638,7 +638,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f13.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f13);
-					this.f13._nnn += this._aaa;
+					this.f13._message += this._showMessage;
 					this.f13.Show();
 					bool flag4 = Form1.reloadFlag_info;
 					if (flag4)
@@ -661,7 +661,7 @@ namespace UEM5Z1GALRIVANTestTool
 						this.f21.Size = this.panel1.Size;
 						this.panel1.Controls.Clear();
 						this.panel1.Controls.Add(this.f21);
-						this.f21.uem5z1001 += this._aaa;
+						this.f21.uem5z1001 += this._showMessage;
 						this.f21.Show();
 						this.f21.Readload();
 					}
@@ -670,7 +670,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.txGet.Text = "Monitor Window open";
 		}
 
-		private void _aaa(object sender, EventArgs e)
+		private void _showMessage(object sender, EventArgs e)
 		{
 			this.txGet.Text = sender.ToString();
 		}
@@ -850,7 +850,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f3.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f3);
-					this.f3._ccc += this._aaa;
+					this.f3._message += this._showMessage;
 					this.f3.comchange += this.Serialchange;
 					this.f3.Show();
 					break;
@@ -866,7 +866,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f6);
 					this.f6.comchange += this.Serialchange;
-					this.f6._ccc += this._aaa;
+					this.f6._message += this._showMessage;
 					this.f6.Show();
 					break;
 				case "AssembleBreaker":
@@ -876,7 +876,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f18.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f18);
-					this.f18._Assembleset += this._aaa;
+					this.f18._Assembleset += this._showMessage;
 					this.f18.Show();
 					break;
 				case "Gateway":
@@ -886,7 +886,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f11.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f11);
-					this.f11._sss += this._aaa;
+					this.f11._message += this._showMessage;
 					this.f11._add += this._addr;
 					this.f11._TLSconnect -= this._reconnectGALRIVAN;
 					this.f11._TLSconnect += this._reconnectGALRIVAN;
@@ -908,8 +908,8 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f14.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f14);
-					this.f14._mmm += this._aaa;
-					this.f14.QAODebugHelper += this._aaa;
+					this.f14._message += this._showMessage;
+					this.f14.QAODebugHelper += this._showMessage;
 					this.f14.comchange += this.Serialchange;
 					bool flag4 = Form1.reloadFlag_setting;
 					if (flag4)
@@ -926,7 +926,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f19.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f19);
-					this.f19._UEM5Z1_LSIT += this._aaa;
+					this.f19._UEM5Z1_LSIT += this._showMessage;
 					this.f19.Show();
 					break;
 				case "UEM5Z1_001":
@@ -936,7 +936,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f22.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f22);
-					this.f22.uem5z1set += this._aaa;
+					this.f22.uem5z1set += this._showMessage;
 					this.f22.comchange += this.Serialchange;
 					this.f22.Show();
 					break;
@@ -947,7 +947,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f20.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f20);
-					this.f20._UEQ5 += this._aaa;
+					this.f20._UEQ5 += this._showMessage;
 					this.f20.Show();
 					break;
 			}
@@ -1022,7 +1022,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f4.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f4);
-					this.f4._ddd += this._aaa;
+					this.f4._message += this._showMessage;
 					this.f4.Show();
 					break;
 				case "3P":
@@ -1036,7 +1036,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f7.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f7);
-					this.f7._ccc += this._aaa;
+					this.f7._message += this._showMessage;
 					this.f7.Show();
 					break;
 				case "UEM5Z1":
@@ -1046,7 +1046,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f15.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f15);
-					this.f15._rrr += this._aaa;
+					this.f15._message += this._showMessage;
 					bool flag3 = Form1.reloadFlag_record;
 					if (flag3)
 					{
@@ -1062,7 +1062,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f23.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f23);
-					this.f23.uem5z1record += this._aaa;
+					this.f23.uem5z1record += this._showMessage;
 					this.f23.Show();
 					break;
 			}
@@ -1918,7 +1918,7 @@ namespace UEM5Z1GALRIVANTestTool
 				this.f16.Size = this.panel1.Size;
 				this.panel1.Controls.Clear();
 				this.panel1.Controls.Add(this.f16);
-				this.f16._auto += this._aaa;
+				this.f16._auto += this._showMessage;
 				this.f16.Show();
 			}
 			else
@@ -1932,7 +1932,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f12.Size = this.panel1.Size;
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f12);
-					this.f12._auto += this._aaa;
+					this.f12._auto += this._showMessage;
 					this.f12.Show();
 					this.txGet.Text = "读取记录窗口打开";
 				}

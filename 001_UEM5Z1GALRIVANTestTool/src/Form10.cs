@@ -12,7 +12,7 @@ namespace UEM5Z1GALRIVANTestTool
         private readonly Class_Assemble object_Assemble = new Class_Assemble();
         private readonly Class_Assemble_TCP Class_Assemble_TCP = new Class_Assemble_TCP();
         public event EventHandler _Assemble;//接收命令结果  log
-        public event TitleChangedEventHandler _xxx;
+        public event TitleChangedEventHandler _voltage;
         public class TitleChangedEventArgs : EventArgs
         {
             /// <summary>

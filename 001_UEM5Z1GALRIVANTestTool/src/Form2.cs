@@ -14,9 +14,9 @@ namespace UEM5Z1GALRIVANTestTool
             this.InitializeComponent();
         }
 
-        public event EventHandler _bbb;
+        public event EventHandler _message;
 
-        public event Form2.TitleChangedEventHandler _xxx;
+        public event Form2.TitleChangedEventHandler _voltage;
 
         protected override CreateParams CreateParams
         {
@@ -195,15 +195,15 @@ namespace UEM5Z1GALRIVANTestTool
                                 }
                             }
                         }
-                        else if (this._bbb != null)
+                        else if (this._message != null)
                         {
                             if (this.cbb_1Pelectronicread.Text == "读温度")
                             {
-                                this._bbb(msg, null);
+                                this._message(msg, null);
                             }
                             else
                             {
-                                this._bbb(list[0], null);
+                                this._message(list[0], null);
                             }
                         }
                     }
@@ -257,17 +257,17 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:
                                 this.textBox3_1.Text = list[1];
                                 this.volt_str = list[3].Split(new char[] { '：' })[1];
-                                if (this._xxx != null)
+                                if (this._voltage != null)
                                 {
-                                    this._xxx(this.volt_str, this.volt_index++, null);
+                                    this._voltage(this.volt_str, this.volt_index++, null);
                                 }
                                 break;
                             case 2:
@@ -455,9 +455,9 @@ namespace UEM5Z1GALRIVANTestTool
                                 this.textBox4_1.Text = list[1];
                             }
                         }
-                        else if (this._bbb != null)
+                        else if (this._message != null)
                         {
-                            this._bbb(list[0], null);
+                            this._message(list[0], null);
                         }
                     }
                 }
@@ -597,9 +597,9 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:
@@ -702,9 +702,9 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:
@@ -777,9 +777,9 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:
@@ -845,9 +845,9 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:
@@ -1030,9 +1030,9 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:
@@ -1441,9 +1441,9 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                if (this._bbb != null)
+                                if (this._message != null)
                                 {
-                                    this._bbb(list[0], null);
+                                    this._message(list[0], null);
                                 }
                                 break;
                             case 1:

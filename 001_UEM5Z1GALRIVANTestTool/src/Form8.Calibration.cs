@@ -40,7 +40,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 tb_3137phaseCorrect.Text = "校准完成";
                 btn_3137phaseCorrect.Enabled = true;
-                _mmm?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
+                _message?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
             }
             catch (Exception ex)
             {
@@ -90,7 +90,7 @@ namespace UEM5Z1GALRIVANTestTool
                         List<string> strlist = new List<string>();
                         strlist = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读VDS电压", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读VDS电压", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                         tb_VDSCorrectresult.Text = "A:" + strlist[1] + ";B:" + strlist[2] + ";C:" + strlist[3];
-                        _mmm?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
+                        _message?.Invoke(List_result[0] + "\r\n" + List_result[1], null);
                         if (Math.Abs(float.Parse(strlist[1]) - float.Parse(strlist[2])) > 2)
                         {
                             tb_3137VDSCorrect.Text = "校准失败";
@@ -177,7 +177,7 @@ namespace UEM5Z1GALRIVANTestTool
                         else
                         {
                             tb_3137VDSCorrect.Text = "完成";
-                            _mmm?.Invoke(strlist1[0] + "\r\n" + strlist1[1], null);
+                            _message?.Invoke(strlist1[0] + "\r\n" + strlist1[1], null);
                         }
                     }
                     catch (Exception ex)
@@ -219,7 +219,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                 btn3137_current.Enabled = true;
                 textBox4_6.Text = "完成";
-                _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
+                _message?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
             }
             catch (Exception ex)
             {
@@ -271,7 +271,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer3.Stop();
                     btn3137_current.Enabled = true;
                     textBox4_6.Text = "完成";
-                    _mmm?.Invoke(List_result2[0] + "\r\n" + List_result2[1], null);
+                    _message?.Invoke(List_result2[0] + "\r\n" + List_result2[1], null);
 
                 }
             }
@@ -308,7 +308,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                 btn3137_power.Enabled = true;
                 textBox3.Text = "完成";
-                _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
+                _message?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
             }
             catch (Exception ex)
             {
@@ -358,7 +358,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                 btn_3137poweroffset.Enabled = true;
                 tb_3137poweroffset.Text = "完成";
-                _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
+                _message?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
             }
             catch (Exception ex)
             {
@@ -408,7 +408,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer4.Stop();
                     btn3137_volt.Enabled = true;
                     textBox3.Text = "完成";
-                    _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
+                    _message?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                 btn3137_volt.Enabled = true;
                 textBox5.Text = "完成";
-                _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
+                _message?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
             }
             catch (Exception ex)
             {
@@ -496,7 +496,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer5.Stop();
                     btn3137_volt.Enabled = true;
                     textBox5.Text = "完成";
-                    _mmm?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
+                    _message?.Invoke(strlist[0] + "\r\n" + strlist[1], null);
                 }
             }
         }
@@ -509,7 +509,7 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 MessageBox.Show("标志位设定完成！");
             }
-            _mmm?.Invoke(List_result[0], null);
+            _message?.Invoke(List_result[0], null);
         }
 
         private void tbn_3PN_readindex_Click(object sender, EventArgs e)
@@ -523,7 +523,7 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 List_result = Class_UEM5Z1_TCP.ReadData("读温度标志位", Form1.ModAdd, Form1.sslStream, Form1.mystream);
             }
-            _mmm?.Invoke(List_result[0], null);
+            _message?.Invoke(List_result[0], null);
             if (List_result.Count == 1)
             {
                 MessageBox.Show("型号不支持标志位或读取失败");
@@ -600,7 +600,7 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 MessageBox.Show("配置设定完成！");
             }
-            _mmm?.Invoke(List_result[0], null);
+            _message?.Invoke(List_result[0], null);
         }
 
         private void btn_3PNconfigureread_Click(object sender, EventArgs e)
@@ -614,7 +614,7 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 List_result = Class_UEM5Z1_TCP.ReadData("读3P/3PN配置", Form1.ModAdd, Form1.sslStream, Form1.mystream);
             }
-            _mmm?.Invoke(List_result[0], null);
+            _message?.Invoke(List_result[0], null);
             if (List_result.Count == 1)
             {
                 MessageBox.Show("型号不支持3P/3PN配置或读取失败");
@@ -661,7 +661,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
             try
             {
-                _mmm?.Invoke(List_result[0] + "\r\n", null);
+                _message?.Invoke(List_result[0] + "\r\n", null);
                 if (List_result[0].Contains("success") || List_result[1].Contains("success"))
                 {
                     MessageBox.Show("Time modify success");
@@ -713,7 +713,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
             try
             {
-                _mmm?.Invoke(List_result[0] + "\r\n", null);
+                _message?.Invoke(List_result[0] + "\r\n", null);
                 if (List_result[0].Contains("success") || List_result[1].Contains("success"))
                 {
                     MessageBox.Show("Time modify success");
@@ -752,7 +752,7 @@ namespace UEM5Z1GALRIVANTestTool
                         return;
                     }
                 }
-                _mmm?.Invoke(List_result[0], null);
+                _message?.Invoke(List_result[0], null);
 
                 if (List_result[1].Contains("success") == true)
                 {
@@ -783,7 +783,7 @@ namespace UEM5Z1GALRIVANTestTool
             try
             {
                 List<string> List_result = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.SettingComParameter("写设备类型", this.cb3137_type_None.Text, Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.SettingComParameter("写设备类型", this.cb3137_type_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
-                _mmm?.Invoke(List_result[0], null);
+                _message?.Invoke(List_result[0], null);
             }
             catch (Exception ex)
             {

@@ -30,7 +30,7 @@ namespace UEM5Z1GALRIVANTestTool
                     if (rtlist[1] == "Lost UEM5Z1") { CCWin.MessageBoxEx.Show("The UEM5Z1 has disconnected,please check the RS485 cable connection", "UEM5Z1 Disconnected", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                     else if (rtlist[1].Contains("fail")) { CCWin.MessageBoxEx.Show("Setting fail.retry", "Setting result", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 }
-                _mmm?.Invoke(rtlist[0], null);
+                _message?.Invoke(rtlist[0], null);
                 if (rtlist[1].Contains("success"))
                 {
                     if (Form1.UIlanguage == "中文") { MessageBox.Show("波特率已变更"); }
@@ -65,7 +65,7 @@ namespace UEM5Z1GALRIVANTestTool
                     if (rtlist[1] == "Lost UEM5Z1") { CCWin.MessageBoxEx.Show("The UEM5Z1 has disconnected,please check the RS485 cable connection", "UEM5Z1 Disconnected", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                     else if (rtlist[1].Contains("fail")) { CCWin.MessageBoxEx.Show("Setting fail.retry", "Setting result", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 }
-                _mmm?.Invoke(rtlist[0], null);
+                _message?.Invoke(rtlist[0], null);
                 if (rtlist[1].Contains("success"))
                 {
                     if (Form1.UIlanguage == "中文") { MessageBox.Show("校验方式已变更"); }

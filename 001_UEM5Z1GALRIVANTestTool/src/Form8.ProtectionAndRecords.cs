@@ -397,7 +397,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                 }
 
-                EventHandler eh = _mmm;
+                EventHandler eh = _message;
                 if (eh != null)
                     eh(_list[0] + "\r\n" + _list[1] + "\r\nSetting success", null);
             }
@@ -428,14 +428,14 @@ namespace UEM5Z1GALRIVANTestTool
                         {
                             System.Windows.Forms.MessageBox.Show("Clear fail!");
                             this.tb3137_clearerror.Text = Form1.UIlanguage == "中文" ? "未完成清除" : "clear no done";
-                            EventHandler eh = _mmm;
+                            EventHandler eh = _message;
                             if (eh != null)
                                 eh(_list[0] + "\r\n" + _list[1], null);
                         }
                         else
                         {
                             this.tb3137_clearerror.Text = Form1.UIlanguage == "中文" ? "完成" : "Finish";
-                            EventHandler evendHandler_readprotect = _mmm;
+                            EventHandler evendHandler_readprotect = _message;
                             if (evendHandler_readprotect != null)
                                 evendHandler_readprotect(_list[0] + "\r\n" + _list[1], null);
                         }
@@ -461,14 +461,14 @@ namespace UEM5Z1GALRIVANTestTool
                         {
                             System.Windows.Forms.MessageBox.Show("Clear Fail");
                             this.tb3137_clearerror.Text = "Clear no Done";
-                            EventHandler eh = _mmm;
+                            EventHandler eh = _message;
                             if (eh != null)
                                 eh(_list[0] + "\r\n" + _list[1], null);
                         }
                         else
                         {
                             this.tb3137_clearerror.Text = Form1.UIlanguage == "中文" ? "完成" : "Finish";
-                            EventHandler evendHandler_readprotect = _mmm;
+                            EventHandler evendHandler_readprotect = _message;
                             if (evendHandler_readprotect != null)
                                 evendHandler_readprotect(_list[0] + "\r\n" + _list[1], null);
                         }
@@ -518,7 +518,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer8.Stop();
                     this.btn3137_clearalarm.Enabled = true;
                     tb3137_clearalarm.Text = "完成";
-                    EventHandler evendHandler_readprotect = _mmm;
+                    EventHandler evendHandler_readprotect = _message;
                     if (evendHandler_readprotect != null)
                         evendHandler_readprotect(_powerlist[0] + "\r\n" + _powerlist[1], null);
                 }
@@ -546,14 +546,14 @@ namespace UEM5Z1GALRIVANTestTool
                         {
                             System.Windows.Forms.MessageBox.Show("Clear Fail");
                             this.tb3137_clearalarm.Text = "Clear no Done";
-                            EventHandler eh = _mmm;
+                            EventHandler eh = _message;
                             if (eh != null)
                                 eh(_list[0] + "\r\n" + _list[1], null);
                         }
                         else
                         {
                             this.tb3137_clearalarm.Text = Form1.UIlanguage == "中文" ? "完成" : "Finish";
-                            EventHandler evendHandler_readprotect = _mmm;
+                            EventHandler evendHandler_readprotect = _message;
                             if (evendHandler_readprotect != null)
                                 evendHandler_readprotect(_list[0] + "\r\n" + _list[1], null);
                         }
@@ -582,14 +582,14 @@ namespace UEM5Z1GALRIVANTestTool
                         {
                             System.Windows.Forms.MessageBox.Show("clear fail!");
                             this.tb3137_clearalarm.Text = Form1.UIlanguage == "中文" ? "未完成清除" : "clear no done";
-                            EventHandler eh = _mmm;
+                            EventHandler eh = _message;
                             if (eh != null)
                                 eh(_list[0] + "\r\n" + _list[1], null);
                         }
                         else
                         {
                             this.tb3137_clearalarm.Text = Form1.UIlanguage == "中文" ? "完成" : "Finish";
-                            EventHandler evendHandler_readprotect = _mmm;
+                            EventHandler evendHandler_readprotect = _message;
                             if (evendHandler_readprotect != null)
                                 evendHandler_readprotect(_list[0] + "\r\n" + _list[1], null);
                         }
@@ -639,7 +639,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer7.Stop();
                     this.btn3137_clearerror.Enabled = true;
                     tb3137_clearerror.Text = "完成";
-                    EventHandler evendHandler_readprotect = _mmm;
+                    EventHandler evendHandler_readprotect = _message;
                     if (evendHandler_readprotect != null)
                         evendHandler_readprotect(_powerlist[0] + "\r\n" + _powerlist[1], null);
                 }
@@ -664,14 +664,14 @@ namespace UEM5Z1GALRIVANTestTool
                         {
                             System.Windows.Forms.MessageBox.Show("Clear Fail");
                             this.tb3137_clearstatic.Text = "Clear no Done";
-                            EventHandler eh = _mmm;
+                            EventHandler eh = _message;
                             if (eh != null)
                                 eh(_list[0] + "\r\n" + _list[1], null);
                         }
                         else
                         {
                             this.tb3137_clearstatic.Text = Form1.UIlanguage == "中文" ? "完成" : "Finish";
-                            EventHandler evendHandler_readprotect = _mmm;
+                            EventHandler evendHandler_readprotect = _message;
                             if (evendHandler_readprotect != null)
                                 evendHandler_readprotect(_list[0] + "\r\n" + _list[1], null);
                         }
@@ -699,14 +699,14 @@ namespace UEM5Z1GALRIVANTestTool
                         {
                             System.Windows.Forms.MessageBox.Show("clear fail!");
                             this.tb3137_clearstatic.Text = Form1.UIlanguage == "中文" ? "未完成清除" : "clear no done";
-                            EventHandler eh = _mmm;
+                            EventHandler eh = _message;
                             if (eh != null)
                                 eh(_list[0] + "\r\n" + _list[1], null);
                         }
                         else
                         {
                             this.tb3137_clearstatic.Text = Form1.UIlanguage == "中文" ? "完成" : "Finish";
-                            EventHandler evendHandler_readprotect = _mmm;
+                            EventHandler evendHandler_readprotect = _message;
                             if (evendHandler_readprotect != null)
                                 evendHandler_readprotect(_list[0] + "\r\n" + _list[1], null);
                         }
@@ -754,7 +754,7 @@ namespace UEM5Z1GALRIVANTestTool
                     this.timer9.Stop();
                     this.btn3137_clearstatic.Enabled = true;
                     tb3137_clearstatic.Text = "完成";
-                    EventHandler evendHandler_readprotect = _mmm;
+                    EventHandler evendHandler_readprotect = _message;
                     if (evendHandler_readprotect != null)
                         evendHandler_readprotect(_StaticsDataList[0] + "\r\n" + _StaticsDataList[1], null);
                 }

@@ -233,7 +233,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        this._mmm?.Invoke(returnvalue[returnvalue.Count - 1] + "\r\n" + returnvalue[0], null); break;
+                        this._message?.Invoke(returnvalue[returnvalue.Count - 1] + "\r\n" + returnvalue[0], null); break;
                     case 1:
                         if (this.cb3137_protect.Text == "过载保护")
                             this.tb_readprotect1_None.Text = returnvalue[2].Split(':', '：')[1];
@@ -301,7 +301,7 @@ namespace UEM5Z1GALRIVANTestTool
 
             }
 
-            this._mmm?.Invoke(returnvalue[0] + "\r\n", null);
+            this._message?.Invoke(returnvalue[0] + "\r\n", null);
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
 
 
-            this._mmm?.Invoke(returnvalue[0] + "\r\n", null);
+            this._message?.Invoke(returnvalue[0] + "\r\n", null);
         }
 
         private void num3_1_action_Click_1(object sender, EventArgs e)

@@ -785,12 +785,12 @@ namespace UEM5Z1GALRIVANTestTool
             if (Form1.ModBus_Model == "Rtu")         //modbus rtu模式
             {
                 List<string> act = object_UEM5Z1.SettingComParameter("写类型和电流", cb_devType_None.Text + "_" + cb_devCurrent_None.Text, Form1.comm, Form1.ModAdd);
-                _mmm?.Invoke(act[0] + "\r\n" + act[1], null);
+                _message?.Invoke(act[0] + "\r\n" + act[1], null);
             }
             else
             {
                 List<string> act = Class_UEM5Z1_TCP.SettingComParameter("写类型和电流", cb_devType_None.Text + "_" + cb_devCurrent_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
-                _mmm?.Invoke(act[0], null);
+                _message?.Invoke(act[0], null);
             }
         }
         #endregion
@@ -810,7 +810,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        _mmm?.Invoke(tes[tes.Count - 1] + "\r\n" + tes[0], null);
+                        _message?.Invoke(tes[tes.Count - 1] + "\r\n" + tes[0], null);
                         break;
                     case 1:
                         cb_devType_None.Text = tes[1];

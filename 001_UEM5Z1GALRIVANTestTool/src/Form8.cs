@@ -212,7 +212,7 @@ namespace UEM5Z1GALRIVANTestTool
         private ComboBox cb_3137actTime;
         private ComboBox cb_3137actValue1;
         public event EventHandler comchange;
-        public event EventHandler _mmm;
+        public event EventHandler _message;
         public event EventHandler QAODebugHelper;
         CommunicateDLL.Class_UEM5Z1 object_UEM5Z1 = new CommunicateDLL.Class_UEM5Z1();
         CommunicateDLL.Class_UEM5Z1_TCP Class_UEM5Z1_TCP = new CommunicateDLL.Class_UEM5Z1_TCP();
@@ -290,7 +290,7 @@ namespace UEM5Z1GALRIVANTestTool
                 s = Class_UEM5Z1_TCP.SettingSystemParameter(comboBox1_rate_None.Text, textBox1.Text, Form1.ModAdd, Form1.sslStream);
             }
             // 绑定委托反映接收和发送成功
-            _mmm?.Invoke(s[0] + "\r\n" + s[1], null);
+            _message?.Invoke(s[0] + "\r\n" + s[1], null);
         }
         private void btnR_Click(object sender, EventArgs e)//读取
         {
@@ -309,7 +309,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        _mmm?.Invoke(s[0], null);//当收到数据后弹窗，表示帧类型是否正确。
+                        _message?.Invoke(s[0], null);//当收到数据后弹窗，表示帧类型是否正确。
                         break;
                     case 1:
                         tb_3137address.Text = s[1];
@@ -320,7 +320,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
             }
             // 绑定委托反映接收和发送成功
-            _mmm?.Invoke(s[0] + "\r\n" + s[1], null);
+            _message?.Invoke(s[0] + "\r\n" + s[1], null);
 
         }
         //UEM5Z1TLS保护参数设置
@@ -370,7 +370,7 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 list2 = Class_UEM5Z1_TCP.SettingProtectParameter(cb3137_protect.Text, actionvalue, Convert.ToUInt16(num3_2_alarm.Value), actiontime, comboBox3_1_method_None.Text, Form1.ModAdd, Form1.sslStream, Form1.mystream);
             }
-            _mmm?.Invoke(list2[0] + "\r\n" + list2[1], null);
+            _message?.Invoke(list2[0] + "\r\n" + list2[1], null);
             MessageBox.Show("设置完成！");
         }
 
@@ -599,7 +599,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                 textBox4_2.Text = "完成";
 
-                _mmm?.Invoke(list[0] + "\r\n" + list[1], null);
+                _message?.Invoke(list[0] + "\r\n" + list[1], null);
 
             }
             catch (Exception ex)
@@ -662,7 +662,7 @@ namespace UEM5Z1GALRIVANTestTool
                         btn3137_initial.Enabled = true;
                         textBox4_2.Text = "完成";
 
-                        _mmm?.Invoke(list[0] + "\r\n" + list[1], null);
+                        _message?.Invoke(list[0] + "\r\n" + list[1], null);
                     }
 
                 }
@@ -713,7 +713,7 @@ namespace UEM5Z1GALRIVANTestTool
                 btn3137_zero.Enabled = true;
                 textBox4_4.Text = "完成";
 
-                _mmm?.Invoke(list[0] + "\r\n" + list[1], null);
+                _message?.Invoke(list[0] + "\r\n" + list[1], null);
 
             }
             catch (Exception ex)
@@ -777,7 +777,7 @@ namespace UEM5Z1GALRIVANTestTool
                         btn3137_zero.Enabled = true;
                         textBox4_4.Text = "完成";
 
-                        _mmm?.Invoke(list[0] + "\r\n" + list[1], null);
+                        _message?.Invoke(list[0] + "\r\n" + list[1], null);
                     }
 
                 }
@@ -827,7 +827,7 @@ namespace UEM5Z1GALRIVANTestTool
                     tb_3137phaseCorrect.Text = "校准完成";
 
                     btn_3137phaseCorrect.Enabled = true;
-                    _mmm?.Invoke(list[0] + "\r\n" + list[1], null);
+                    _message?.Invoke(list[0] + "\r\n" + list[1], null);
                 }
                 catch (Exception s)
                 {

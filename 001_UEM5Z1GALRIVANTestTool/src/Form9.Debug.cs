@@ -14,7 +14,7 @@ namespace UEM5Z1GALRIVANTestTool
             var allItems = new List<string> { };            
             var strProtect = string.Empty;
 
-            _nnn?.Invoke("waiting", null);
+            _message?.Invoke("waiting", null);
             btn3137_trigger.Enabled = false;
 
             foreach (Control control in this.groupBox19.Controls)
@@ -75,7 +75,7 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (a)
                         {
                             case 0:
-                                _nnn?.Invoke(allvalue[allvalue.Count - 1] + "\r\n" + allvalue[0], null);
+                                _message?.Invoke(allvalue[allvalue.Count - 1] + "\r\n" + allvalue[0], null);
                                 break;
                             case 1:
                                 textBox10_1.Text = allshow[a];
@@ -385,7 +385,7 @@ namespace UEM5Z1GALRIVANTestTool
 
                     else if (allvalue[0].Contains("fail"))
                     {
-                        _nnn?.Invoke("Read fail,retry!", null);
+                        _message?.Invoke("Read fail,retry!", null);
                         return;
 
                     }
@@ -426,7 +426,7 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (a)
                         {
                             case 0:
-                                _nnn?.Invoke(allvalue[0], null);
+                                _message?.Invoke(allvalue[0], null);
                                 break;
                             case 1:
                                 textBox10_1.Text = allshow[a];

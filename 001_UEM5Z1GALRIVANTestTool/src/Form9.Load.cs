@@ -13,7 +13,7 @@ namespace UEM5Z1GALRIVANTestTool
 {
     public partial class Form9 : Form
     {
-        public event EventHandler _nnn;
+        public event EventHandler _message;
         Class_3PN Class_UEM5Z1 = new Class_3PN();
         Class_UEM5Z1 object_UEM5Z1 = new Class_UEM5Z1();
         Class_UEM5Z1_TCP Class_UEM5Z1_TCP = new Class_UEM5Z1_TCP();

@@ -12,7 +12,7 @@ namespace UEM5Z1GALRIVANTestTool
         private void btn3137_statistics_read_Click(object sender, EventArgs e)
         {
             //启动符
-            this._nnn?.Invoke("waiting", null);
+            this._message?.Invoke("waiting", null);
             //清空之前读取的数值
             foreach (Control control in groupBox10.Controls)
             {
@@ -51,7 +51,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else if(str[0].Contains("fail"))
                     {
-                        this._nnn?.Invoke("Read fail,retry!", null);
+                        this._message?.Invoke("Read fail,retry!", null);
                         return;
                     }
                 }
@@ -63,7 +63,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (i)
                     {
                         case 0:
-                            _nnn?.Invoke(str[0], null);
+                            _message?.Invoke(str[0], null);
                             break;
                         case 1:
                             textBox3_1.Text = str[1].Split('：')[1];
@@ -112,7 +112,7 @@ namespace UEM5Z1GALRIVANTestTool
         private void btn3137_communicationread_Click(object sender, EventArgs e)
         {
             //启动符
-            this._nnn?.Invoke("waiting", null);
+            this._message?.Invoke("waiting", null);
             //清空之前读取的数值
             foreach (Control control in groupBox9.Controls)
             {
@@ -137,7 +137,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else if(str[0].Contains("fail"))
                     {
-                        this._nnn?.Invoke("Read fail,retry!", null);
+                        this._message?.Invoke("Read fail,retry!", null);
                         return;
                     }
                 }
@@ -148,7 +148,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (i)
                     {
                         case 0:
-                            _nnn?.Invoke(str[0], null);
+                            _message?.Invoke(str[0], null);
                             break;
                         case 1:
                             textBox2_2.Text = str[1].Split(':')[1];
@@ -196,7 +196,7 @@ namespace UEM5Z1GALRIVANTestTool
         {
 
             //启动符
-            this._nnn?.Invoke("waiting", null);
+            this._message?.Invoke("waiting", null);
             //清空之前读取的数值
             foreach (Control control in groupBox28.Controls)
             {
@@ -516,7 +516,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else if(str8[0].Contains("fail"))
                 {
-                    this._nnn?.Invoke("Read fail,retry!", null);
+                    this._message?.Invoke("Read fail,retry!", null);
                     return;
                 }
             }
@@ -586,7 +586,7 @@ namespace UEM5Z1GALRIVANTestTool
                     {
 
                         case 0:
-                            _nnn?.Invoke(str8[0], null);
+                            _message?.Invoke(str8[0], null);
                             break;
                         case 1:
                             textBox4_1.Text = str_firstline[i] + str8[1].Split(':', '：')[1];

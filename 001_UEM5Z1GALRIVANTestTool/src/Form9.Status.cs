@@ -15,7 +15,7 @@ namespace UEM5Z1GALRIVANTestTool
         {
             List<string> readvalue = new List<string>();
             List<string> alarmevernum = new List<string>();
-            _nnn?.Invoke("waiting", null);
+            _message?.Invoke("waiting", null);
             foreach (System.Windows.Forms.Control c in this.groupBox22.Controls) 
             { 
                 if(c is TextBox)
@@ -50,14 +50,14 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else if (readvalue[0].Contains("fail"))
                     {
-                        _nnn?.Invoke("Read fail,retry!", null);
+                        _message?.Invoke("Read fail,retry!", null);
                         return;
                     }
                     Dellay(300);
                     alarmevernum = Class_UEM5Z1_TCP.ReadData("读报警次数", Form1.ModAdd, Form1.sslStream, Form1.mystream);
                     if (readvalue[1].Contains("fail"))
                     {                         
-                        _nnn?.Invoke("Read fail,retry!", null);
+                        _message?.Invoke("Read fail,retry!", null);
                         return;
                     }
                 }
@@ -79,7 +79,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (k)
                     {
                         case 0:
-                            _nnn?.Invoke(readvalue[0], null);
+                            _message?.Invoke(readvalue[0], null);
                             break;                       
                         case 1:
                             textBox8_1.Text = ssstring[k];
@@ -194,7 +194,7 @@ namespace UEM5Z1GALRIVANTestTool
         {
             List<string> readvalue = new List<string>();
             List<string> alarmevernum = new List<string>();
-            _nnn?.Invoke("waiting", null);
+            _message?.Invoke("waiting", null);
             foreach (System.Windows.Forms.Control c in this.groupBox18.Controls)
             {
                 if (c is TextBox)
@@ -227,7 +227,7 @@ namespace UEM5Z1GALRIVANTestTool
                     }
                     else if (readvalue[0].Contains("fail"))
                     {
-                        _nnn?.Invoke("Read fail,retry!", null);
+                        _message?.Invoke("Read fail,retry!", null);
                         return;
                     }
                 }
@@ -249,7 +249,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (k)
                     {
                         case 0:
-                            _nnn?.Invoke(readvalue[0], null);
+                            _message?.Invoke(readvalue[0], null);
                             break;
                         case 1:
                             textBox9_1.Text = ssstring[k];

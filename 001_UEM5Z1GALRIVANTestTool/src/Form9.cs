@@ -29,7 +29,7 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                _nnn?.Invoke(for_trigger[for_trigger.Count - 1] + "\r\n" + for_trigger[0], null);
+                                _message?.Invoke(for_trigger[for_trigger.Count - 1] + "\r\n" + for_trigger[0], null);
                                 break;
                             case 1:
                                 textBox10_1.Text = for_trigger[1];
@@ -265,7 +265,7 @@ namespace UEM5Z1GALRIVANTestTool
         //所有读取
         private void btn3137_all_Click(object sender, EventArgs e)
         {
-            _nnn?.Invoke("", null);
+            _message?.Invoke("", null);
             int itemcnt; string[] itemname;
             itemcnt = lv3137_all.Columns.Count;
             for (int i = 0; i < itemcnt; i++)
@@ -325,9 +325,9 @@ namespace UEM5Z1GALRIVANTestTool
                     r5thread.Start();
                     while (dataList.Count == 0)
                     {
-                        _nnn?.Invoke("waiting……", null);
+                        _message?.Invoke("waiting……", null);
                         Dellay(500);
-                        _nnn?.Invoke("waiting", null);
+                        _message?.Invoke("waiting", null);
                         Dellay(500);
                     }
                     
@@ -337,18 +337,18 @@ namespace UEM5Z1GALRIVANTestTool
                                                     "UEM5Z1 Disconnected",
                                                     MessageBoxButtons.OK,
                                                     MessageBoxIcon.Error);
-                        _nnn?.Invoke("Read fail,retry!", null);
+                        _message?.Invoke("Read fail,retry!", null);
                         return;
                     }
                     else if (dataList[0].Contains("fail"))
                     {
-                        _nnn?.Invoke("Read fail,retry!", null);
+                        _message?.Invoke("Read fail,retry!", null);
                         return;
                     }
 
                 }
 
-                _nnn?.Invoke(dataList[0], null);
+                _message?.Invoke(dataList[0], null);
                 if (Form1.UIlanguage != "中文")
                 {
                     switch (dataList[47])
@@ -609,7 +609,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
 
             List<string> getData = object_UEM5Z1.SettingVDSParameter(vdsValue, Form1.comm, Form1.ModAdd);
-            _nnn?.Invoke(getData[0] + "\r\n" + getData[1], null);
+            _message?.Invoke(getData[0] + "\r\n" + getData[1], null);
         }
 
         /// <summary>
@@ -912,7 +912,7 @@ namespace UEM5Z1GALRIVANTestTool
         //参数设置中的通用参数读取按钮
         private void btn3137_currentreference_Click(object sender, EventArgs e)
         {
-            _nnn?.Invoke("waiting", null);
+            _message?.Invoke("waiting", null);
             foreach (Control cl in groupBox17.Controls)
             {
                 if (cl is TextBox)
@@ -924,7 +924,7 @@ namespace UEM5Z1GALRIVANTestTool
             if (Form1.ModBus_Model == "Rtu")
             {
                 data = object_UEM5Z1.ReadData(cb3137_currentreference_cn.Text, Form1.comm, Form1.ModAdd);
-                _nnn?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
+                _message?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
                 data.RemoveAt(data.Count - 1);
             }
             else
@@ -937,10 +937,10 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else if (data[0].Contains("fail"))
                 {
-                    _nnn?.Invoke("Read fail,retry!", null);
+                    _message?.Invoke("Read fail,retry!", null);
                     return;
                 }
-                _nnn?.Invoke(data[0], null);
+                _message?.Invoke(data[0], null);
             }
             TextBox[] tb = { tb3137_1, tb3137_2, tb3137_3, tb3137_4, tb3137_5 };
             for (int i = 1; i < data.Count; i++)

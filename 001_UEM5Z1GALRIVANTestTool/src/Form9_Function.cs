@@ -13,7 +13,7 @@ namespace UEM5Z1GALRIVANTestTool
     {
         private void btn3137_factoryread_Click(object sender, EventArgs e)
         {
-            _nnn?.Invoke("waiting", null);
+            _message?.Invoke("waiting", null);
             List<string> data = new List<string>();
             foreach (Control cl in groupBox8.Controls)
             {
@@ -111,7 +111,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else if (data[0].Contains("fail"))
                 {
-                    _nnn?.Invoke("Read fail,retry!", null);
+                    _message?.Invoke("Read fail,retry!", null);
                     return;
                 }
             }
@@ -141,7 +141,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        _nnn?.Invoke(data[0], null);
+                        _message?.Invoke(data[0], null);
                         break;
                     case 1:
                         if (comboBox2.Text == "读VDS参数")
@@ -243,7 +243,7 @@ namespace UEM5Z1GALRIVANTestTool
             List<string> data = new List<string>();
             listView1.Items.Clear();
             data = Form1.ModBus_Model == "Rtu" ? object_UEM5Z1.ReadData("读校表参数", Form1.comm, Form1.ModAdd) : Class_UEM5Z1_TCP.ReadData("读校表参数", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-            _nnn?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
+            _message?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
             string[] s ={ "A相有功功率增益校正" ,"B相有功功率增益校正" ,"C相有功功率增益校正" ,"A相相位校正" ,"B相相位校正" ,"C相相位校正" ,"A相电压增益校正" ,"B相电压增益校正" ,"C相电压增益校正" ,
                 "A相电流增益校正" ,"B相电流增益校正" ,"C相电流增益校正" ,"T相电流增益校正" ,"高频脉冲常数" ,"小信号功率校正",
                 "计量芯片型号", "A相电压有效值补偿" ,"B相电压有效值补偿" ,"C相电压有效值补偿" ,"A相电流有效值补偿" ,"B相电流有效值补偿" ,"C相电流有效值补偿" ,"T相电流有效值补偿" ,
@@ -286,7 +286,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        _nnn?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
+                        _message?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
                         break;
                     case 1:
                         tb3137_error.Text = data[1];
@@ -298,7 +298,7 @@ namespace UEM5Z1GALRIVANTestTool
         private void btn3137_protectstatus_Click(object sender, EventArgs e)
         {
             List<string> data = new List<string>();
-            _nnn?.Invoke("waiting", null);
+            _message?.Invoke("waiting", null);
             foreach (Control cl in groupBox4.Controls)
             {
                 if (cl is System.Windows.Forms.TextBox)
@@ -321,7 +321,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
                 else if (data[0].Contains("fail"))
                 {
-                    _nnn?.Invoke("Read fail,retry!", null);
+                    _message?.Invoke("Read fail,retry!", null);
                     return;
                 }
             }
@@ -348,7 +348,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (i)
                     {
                         case 0:
-                            _nnn?.Invoke(data[0], null);
+                            _message?.Invoke(data[0], null);
                             break;
                         case 1:
                             textBox7_1.Text = aa[i];
@@ -409,7 +409,7 @@ namespace UEM5Z1GALRIVANTestTool
                         switch (i)
                         {
                             case 0:
-                                _nnn?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
+                                _message?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
                                 break;
                             case 1:
                                 textBox8_1.Text = data[1];
@@ -609,7 +609,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        _nnn?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
+                        _message?.Invoke(data[data.Count - 1] + "\r\n" + data[0], null);
                         break;
                     case 1:
                         textBox9_1.Text = data[1];

@@ -98,7 +98,7 @@ namespace UEM5Z1GALRIVANTestTool
                 switch (i)
                 {
                     case 0:
-                        this._rrr?.Invoke(listM[listM.Count - 1] + "\r\n" + listM[0], null);
+                        this._message?.Invoke(listM[listM.Count - 1] + "\r\n" + listM[0], null);
                         break;
                     case 1:
                         this.tb_M1.Text = listM[1];

@@ -53,7 +53,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (i)
                     {
                         case 0://ModBus通讯错误
-                            _rrr?.Invoke(trip_record[0], null); break;
+                            _message?.Invoke(trip_record[0], null); break;
                         case 1:
                             btn3137_fault_1.Text = trip_record[1];
                             if (trip_record[1].Contains("是") || trip_record[1].Contains("Yes"))
@@ -368,7 +368,7 @@ namespace UEM5Z1GALRIVANTestTool
                     switch (i)
                     {
                         case 0://ModBus通讯错误
-                            _rrr?.Invoke(trip_record[0], null); break;
+                            _message?.Invoke(trip_record[0], null); break;
                         case 1:
                             btn3137_alarm_1.Text = trip_record[1];
                             if (trip_record[1].Contains("是") || trip_record[1].Contains("Yes"))

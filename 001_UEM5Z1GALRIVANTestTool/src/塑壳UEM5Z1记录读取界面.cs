@@ -248,7 +248,7 @@ namespace UEM5Z1GALRIVANTestTool
         private SkinToolTip skinToolTip1;
 
         //事件
-        public event EventHandler _rrr;
+        public event EventHandler _message;
         private readonly Class_UEM5Z1 object_UEM5Z1 = new Class_UEM5Z1();
         private readonly Class_UEM5Z1_TCP Class_UEM5Z1_TCP = new Class_UEM5Z1_TCP();
         public 塑壳UEM5Z1记录读取界面()
