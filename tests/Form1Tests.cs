@@ -8,7 +8,7 @@ using Xunit;
 
 namespace UEM5Z1GALRIVANTestTool.Tests
 {
-    /// <summary>The jobs of the main window (issue 5), from the program's start against the breaker stand-in.</summary>
+    /// <summary>The jobs of the main window, from the program's start against the breaker stand-in.</summary>
     [Collection("breaker")]
     public class Form1Tests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace UEM5Z1GALRIVANTestTool.Tests
 {
-    /// <summary>The 1P/1PN monitor screen (Form2, issue 12) from Form1 with the stand-in's 1PN at 3, over serial and Modbus TCP.</summary>
+    /// <summary>The 1P/1PN monitor screen (Form2) from Form1 with the stand-in's 1PN at 3, over serial and Modbus TCP.</summary>
     [Collection("breaker")]
     public class Form2Tests
     {
