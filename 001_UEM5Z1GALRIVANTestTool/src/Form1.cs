@@ -57,8 +57,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.numericUpDown_address.Enabled = true;
 			this.gbx_selectType.Enabled = false;
             string[] types;
-			bool flag = Form1.UIlanguage == "中文";
-			if (flag)
+			if (Form1.UIlanguage == "中文")
 			{
 				this.ckb_TLSconnect.Enabled = true;
                 types = new string[]
@@ -112,8 +111,7 @@ namespace UEM5Z1GALRIVANTestTool
 		public static void Comparaset(string baud, string pair, string stop)
 		{
             Form1.comm.BaudRate = int.Parse(baud);
-			string text = pair;
-			string text2 = text;
+			string text2 = pair;
 			if (!(text2 == "无校验"))
 			{
 				if (!(text2 == "奇校验"))
@@ -132,15 +130,13 @@ namespace UEM5Z1GALRIVANTestTool
 			{
                 Form1.comm.Parity = Parity.None;
 			}
-			bool flag = stop == "1位";
-			if (flag)
+			if (stop == "1位")
 			{
                 Form1.comm.StopBits = StopBits.One;
 			}
 			else
 			{
-				bool flag2 = stop == "2位";
-				if (flag2)
+				if (stop == "2位")
 				{
                     Form1.comm.StopBits = StopBits.Two;
 				}
@@ -154,8 +150,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.COMOpenClose.Enabled = !this.COMOpenClose.Enabled;
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu";
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu")
 				{
 					bool isOpen = Form1.comm.IsOpen;
 					if (isOpen)
@@ -189,8 +184,7 @@ namespace UEM5Z1GALRIVANTestTool
                             this.gbx_modbusmodel.Enabled = false;
 							this.txGet.Text = "recognize device type,wait……";
 							List<string> type = this.object_3PN.ReadData("读设备类型", Form1.comm, Form1.ModAdd);
-							bool flag2 = type[0].Contains("success") && type[1] != "SelectType!";
-							if (flag2)
+							if (type[0].Contains("success") && type[1] != "SelectType!")
 							{
 								this.cbb_DeviceTypeSelect.Text = type[1];
 							}
@@ -228,14 +222,12 @@ namespace UEM5Z1GALRIVANTestTool
 					{
 						return;
                     }
-                    bool flag3 = this.COMOpenClose.Text == "连接" || this.COMOpenClose.Text == "Connect";
-					if (flag3)
+                    if (this.COMOpenClose.Text == "连接" || this.COMOpenClose.Text == "Connect")
 					{
 						bool @checked = this.ckb_TLSconnect.Checked;
 						if (@checked)
 						{
-							bool flag4 = Form1.UIlanguage == "中文";
-							if (flag4)
+							if (Form1.UIlanguage == "中文")
 							{
 								this.txGet.Text = "TLS连接中，请等待……";
 								this.Dellay(200);
@@ -255,8 +247,7 @@ namespace UEM5Z1GALRIVANTestTool
                                     this.txGet.Text += "连接中……" + time + "\r\n";
 									this.Dellay(1000);
 								}
-								bool flag5 = !dataHsl[0].Contains("success");
-								if (flag5)
+								if (!dataHsl[0].Contains("success"))
 								{
                                     this.txGet.Text = dataHsl[0] + "\r\n连接失败";
                                     this.COMOpenClose.Text = ((Form1.UIlanguage == "中文") ? "连接" : "Connect");
@@ -295,22 +286,19 @@ namespace UEM5Z1GALRIVANTestTool
                                     this.txGet.Text += "Connectting……" + time2 + "\r\n";
 									this.Dellay(1000);
 								}
-								bool flag6 = dataHsl[0].Contains("fail");
-								if (flag6)
+								if (dataHsl[0].Contains("fail"))
 								{
 									string failCode = dataHsl[0].Split(new char[]
 									{
 										':'
 									})[1];
-									bool flag7 = failCode == "1";
-									if (flag7)
+									if (failCode == "1")
 									{
 										MessageBox.Show("Authentication failed,The cert unmatched!\r\ncheck:\r\n 1:the cert install on both device is match\r\n 2:both cert have installed on both side", "Connect fail", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 									}
 									else
 									{
-										bool flag9 = failCode == "2";
-										if (flag9)
+										if (failCode == "2")
 										{
 											MessageBox.Show("Ethernet cable maybe not connect or IP unmatch!");
 										}
@@ -367,8 +355,7 @@ namespace UEM5Z1GALRIVANTestTool
 								Form1.busTcpClient.ConnectServer();
 								this.Dellay(4000);
                                 this.connect = Form1.busTcpClient.ConnectServer();
-								bool flag10 = this.connect.IsSuccess;
-								if (flag10)
+								if (this.connect.IsSuccess)
 								{
                                     this.txGet.Text = "Connect success:Station:" + Form1.busTcpClient.Station.ToString();
 									this.cb_gatewaylongTCPconnect.Enabled = false;
@@ -394,8 +381,7 @@ namespace UEM5Z1GALRIVANTestTool
                                     this.btn_readtype.Enabled = false;
                                     this.btn_open.Enabled = false;
                                     this.btn_selfcheck.Enabled = false;
-                                    bool flag11 = Form1.UIlanguage == "中文";
-									if (flag11)
+                                    if (Form1.UIlanguage == "中文")
 									{
 										this.COMOpenClose.Text = "连接";
 									}
@@ -431,11 +417,9 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-                        bool flag8 = this.ckb_TLSconnect.Checked;
-						if (flag8)
+                        if (this.ckb_TLSconnect.Checked)
 						{
-							bool flag9 = this.TCPconnectFlag;
-							if (flag9)
+							if (this.TCPconnectFlag)
 							{
 								Form1.client.Close();
                             }
@@ -467,8 +451,7 @@ namespace UEM5Z1GALRIVANTestTool
 								else
 								{
 									this.txGet.Text = "disconnect fail,please retry" ;
-                                    bool flag11 = Form1.UIlanguage == "中文";
-									if (flag11)
+                                    if (Form1.UIlanguage == "中文")
 									{
 										this.COMOpenClose.Text = "断开";
 									}
@@ -502,8 +485,7 @@ namespace UEM5Z1GALRIVANTestTool
                         this.cbb_language.Enabled = true;
                         this.cbb_skin.Enabled = true;
                     }
-					bool flag12 = Form1.UIlanguage == "中文";
-					if (flag12)
+					if (Form1.UIlanguage == "中文")
 					{
 						this.COMOpenClose.Text = ((this.COMOpenClose.Text == "连接") ? "断开" : "连接");
 						this.btn_Close.Enabled = (this.COMOpenClose.Text != "连接");
@@ -536,11 +518,9 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_info.BackColor = Color.SeaGreen;
 			this.btn_setting.BackColor = DefaultBackColor;
 			this.btn_record.BackColor = DefaultBackColor;
-			bool flag = this.cbb_RTUorTCP.Text == "Rtu";
-			if (flag)
+			if (this.cbb_RTUorTCP.Text == "Rtu")
 			{
-				bool flag2 = !Form1.comm.IsOpen;
-				if (flag2)
+				if (!Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -557,8 +537,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.btn_Close.Enabled = Form1.comm.IsOpen;
 				}
 			}
-			string text = this.cbb_DeviceTypeSelect.Text;
-			string text2 = text;
+			string text2 = this.cbb_DeviceTypeSelect.Text;
 			switch (text2)
 			{
 				case "1P":
@@ -640,16 +619,14 @@ namespace UEM5Z1GALRIVANTestTool
 					this.panel1.Controls.Add(this.f13);
 					this.f13._message += this._showMessage;
 					this.f13.Show();
-					bool flag4 = Form1.reloadFlag_info;
-					if (flag4)
+					if (Form1.reloadFlag_info)
 					{
 						this.f13.Reload();
 					}
 					Form1.reloadFlag_info = false;
 					break;
 				case "UEM5Z1_001":
-					bool flag13 = (this.lb_uem5z1001childtype.Text == "model" || this.lb_In.Text == "In");
-					if (flag13)
+					if ((this.lb_uem5z1001childtype.Text == "model" || this.lb_In.Text == "In"))
 					{
 						CCWin.MessageBoxEx.Show("请先点击首页<型号/壳架>按钮获取设备型号和壳架电流", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
@@ -677,8 +654,7 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void Serialchange(object sender, EventArgs e)
 		{
-			string text = sender.ToString();
-			string text2 = text;
+			string text2 = sender.ToString();
 			if (!(text2 == "Change Address"))
 			{
 				if (!(text2 == "Change baudrate"))
@@ -732,8 +708,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.Dellay(2500);
 			List<string> datahsl = this.RunClient(this.textBox_IP.Text, int.Parse(this.tb_port.Text));
 			this.Dellay(200);
-			bool flag = !datahsl[0].Contains("success");
-			if (flag)
+			if (!datahsl[0].Contains("success"))
 			{
 				this.txGet.Text = datahsl[0] + "\r\nGALRIVAN connect fail";
 				this.COMOpenClose.PerformClick();
@@ -746,8 +721,7 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void _netparachange(object sender, EventArgs e)
 		{
-			bool flag = sender.ToString().Contains("+");
-			if (flag)
+			if (sender.ToString().Contains("+"))
 			{
 				this.textBox_IP.Text = sender.ToString().Split(new char[]
 				{
@@ -760,8 +734,7 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			else
 			{
-				bool flag2 = sender.ToString().Contains("IP地址");
-				if (flag2)
+				if (sender.ToString().Contains("IP地址"))
 				{
 					this.textBox_IP.Text = sender.ToString().Split(new char[]
 					{
@@ -770,8 +743,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag3 = sender.ToString().Contains("通讯端口号");
-					if (flag3)
+					if (sender.ToString().Contains("通讯端口号"))
 					{
 						this.tb_port.Text = sender.ToString().Split(new char[]
 						{
@@ -788,8 +760,7 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void _TLSdisconnect(object sender, EventArgs e)
 		{
-			bool flag = this.COMOpenClose.Text == "Disconnect";
-			if (flag)
+			if (this.COMOpenClose.Text == "Disconnect")
 			{
 				this.COMOpenClose.PerformClick();
 			}
@@ -813,11 +784,9 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_info.BackColor = DefaultBackColor;
 			this.btn_setting.BackColor = Color.SeaGreen;
 			this.btn_record.BackColor = DefaultBackColor;
-			bool flag = this.cbb_RTUorTCP.Text == "Rtu";
-			if (flag)
+			if (this.cbb_RTUorTCP.Text == "Rtu")
 			{
-				bool flag2 = !Form1.comm.IsOpen;
-				if (flag2)
+				if (!Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -834,8 +803,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.btn_Close.Enabled = Form1.comm.IsOpen;
 				}
 			}
-			string text = this.cbb_DeviceTypeSelect.Text;
-			string text2 = text;
+			string text2 = this.cbb_DeviceTypeSelect.Text;
 			switch (text2)
 			{
 				case "1P":
@@ -893,8 +861,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f11._IPCOMchange += this._netparachange;
 					this.f11._TLSdisconnect += this._TLSdisconnect;
 					this.f11.comchange += this.Serialchange;
-					bool flag3 = Form1.reloadFlag_setting;
-					if (flag3)
+					if (Form1.reloadFlag_setting)
 					{
 						this.f11.Reload();
 					}
@@ -911,8 +878,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.f14._message += this._showMessage;
 					this.f14.QAODebugHelper += this._showMessage;
 					this.f14.comchange += this.Serialchange;
-					bool flag4 = Form1.reloadFlag_setting;
-					if (flag4)
+					if (Form1.reloadFlag_setting)
 					{
 						this.f14.Reload();
 					}
@@ -964,8 +930,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.chart1.Series[0].Points.AddXY((double)x, (double)value);
 			x++;
 			ChartArea chartArea = this.chart1.ChartAreas[0];
-			bool flag = x < 10;
-			if (flag)
+			if (x < 10)
 			{
 				chartArea.AxisX.Minimum = 0.0;
 				chartArea.AxisX.Maximum = 10.0;
@@ -986,11 +951,9 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_info.BackColor = DefaultBackColor;
 			this.btn_setting.BackColor = DefaultBackColor;
 			this.btn_record.BackColor = Color.SeaGreen;
-			bool flag = this.cbb_RTUorTCP.Text == "Rtu";
-			if (flag)
+			if (this.cbb_RTUorTCP.Text == "Rtu")
 			{
-				bool flag2 = !Form1.comm.IsOpen;
-				if (flag2)
+				if (!Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -1007,8 +970,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.btn_Close.Enabled = Form1.comm.IsOpen;
 				}
 			}
-			string text = this.cbb_DeviceTypeSelect.Text;
-			string text2 = text;
+			string text2 = this.cbb_DeviceTypeSelect.Text;
 			switch (text2)
 			{
 				case "1P":
@@ -1047,8 +1009,7 @@ namespace UEM5Z1GALRIVANTestTool
 					this.panel1.Controls.Clear();
 					this.panel1.Controls.Add(this.f15);
 					this.f15._message += this._showMessage;
-					bool flag3 = Form1.reloadFlag_record;
-					if (flag3)
+					if (Form1.reloadFlag_record)
 					{
 						this.f15.Reload();
 					}
@@ -1076,8 +1037,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_Close.Enabled = false;
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen;
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -1093,11 +1053,9 @@ namespace UEM5Z1GALRIVANTestTool
 					this.COMOpenClose.Text = (Form1.comm.IsOpen ? "关闭" : "打开");
 					this.btn_Close.Enabled = Form1.comm.IsOpen;
 				}
-				bool flag2 = this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P");
-				if (flag2)
+				if (this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P"))
 				{
-					bool flag3 = this.cbb_RTUorTCP.Text != "Rtu";
-					if (flag3)
+					if (this.cbb_RTUorTCP.Text != "Rtu")
 					{
 						return;
                     }
@@ -1105,11 +1063,9 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag4 = this.cbb_DeviceTypeSelect.Text.Contains("1P");
-					if (flag4)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("1P"))
 					{
-						bool flag5 = this.cbb_RTUorTCP.Text == "Rtu";
-						if (flag5)
+						if (this.cbb_RTUorTCP.Text == "Rtu")
 						{
                             this.object_1PN.SmartCircuitBreakerControl(this.btn_Close.Text, Form1.comm, Form1.ModAdd);
                         }
@@ -1123,11 +1079,9 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						bool flag6 = this.cbb_DeviceTypeSelect.Text.Contains("3P");
-						if (flag6)
+						if (this.cbb_DeviceTypeSelect.Text.Contains("3P"))
 						{
-							bool flag7 = this.cbb_RTUorTCP.Text == "Rtu";
-							if (flag7)
+							if (this.cbb_RTUorTCP.Text == "Rtu")
 							{
                                 this.object_3PN.SmartCircuitBreakerControl(this.btn_Close.Text, Form1.comm, Form1.ModAdd);
                             }
@@ -1141,14 +1095,12 @@ namespace UEM5Z1GALRIVANTestTool
 						}
 						else
 						{
-							bool flag8 = this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_3P") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_4P");
-							if (flag8)
+							if (this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_3P") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_4P"))
 							{
 								this.btn_Close.Enabled = false;
 								try
 								{
-									bool flag9 = this.cbb_RTUorTCP.Text == "Rtu";
-									if (flag9)
+									if (this.cbb_RTUorTCP.Text == "Rtu")
 									{
                                         this.object_UEM5Z1.SmartCircuitBreakerControl("电操断开合闸", Form1.comm, Form1.ModAdd);
                                     }
@@ -1156,15 +1108,13 @@ namespace UEM5Z1GALRIVANTestTool
 									{
 										this.lb_switchstate.Text = "wait……";
                                         List<string> LocalorRemote = this.Class_UEM5Z1_TCP.ReadData("读本地/远程", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-										bool flag10 = LocalorRemote[0] == "Lost UEM5Z1";
-										if (flag10)
+										if (LocalorRemote[0] == "Lost UEM5Z1")
 										{
 											MessageBox.Show("The UEM5Z1 has disconnect,please check the cable connect");
 										}
 										else
 										{
-											string text = LocalorRemote[1];
-											string text2 = text;
+											string text2 = LocalorRemote[1];
 											if (!(text2 == "本地"))
 											{
 												if (text2 == "远程")
@@ -1178,8 +1128,7 @@ namespace UEM5Z1GALRIVANTestTool
 												this.lb_localremote.Text = "Local";
 												this.lb_localremote.ForeColor = Color.Red;
 											}
-											bool flag11 = LocalorRemote[1] == "远程";
-											if (flag11)
+											if (LocalorRemote[1] == "远程")
 											{
 												List<string> OpenState = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
 												string text3 = OpenState[1];
@@ -1211,11 +1160,9 @@ namespace UEM5Z1GALRIVANTestTool
 													{
 														this.Dellay(2000);
                                                         List<string> reData = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-														bool flag13 = reData[0].Contains("fail");
-														if (flag13)
+														if (reData[0].Contains("fail"))
 														{
-															bool flag14 = reTry == 1;
-															if (flag14)
+															if (reTry == 1)
 															{
 																this.txGet.Text = "Read UEM5Z1 switch state fail";
 															}
@@ -1230,8 +1177,7 @@ namespace UEM5Z1GALRIVANTestTool
 																{
 																	if (text4 == "断开")
 																	{
-																		bool flag15 = reTry == 1;
-																		if (flag15)
+																		if (reTry == 1)
 																		{
                                                                             this.lb_switchstate.Text = "Opened";
                                                                             this.lb_switchstate.ForeColor = Color.Red;
@@ -1241,8 +1187,7 @@ namespace UEM5Z1GALRIVANTestTool
 																}
 																else
 																{
-																	bool flag16 = reTry == 1;
-																	if (flag16)
+																	if (reTry == 1)
 																	{
 																		this.lb_switchstate.Text = "Tripped";
 																		this.lb_switchstate.ForeColor = Color.Red;
@@ -1270,11 +1215,9 @@ namespace UEM5Z1GALRIVANTestTool
 												{
 													this.Dellay(500);
                                                     List<string> reData = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-													bool flag17 = reData[0].Contains("success");
-													if (flag17)
+													if (reData[0].Contains("success"))
 													{
-														string text3 = reData[1];
-														string text4 = text3;
+														string text4 = reData[1];
 														if (!(text4 == "闭合"))
 														{
 															if (!(text4 == "脱扣"))
@@ -1305,8 +1248,7 @@ namespace UEM5Z1GALRIVANTestTool
 													}
 													else
 													{
-														bool flag18 = reTry == 1;
-														if (flag18)
+														if (reTry == 1)
 														{
 															this.txGet.Text = "Read UEM5ZE switch state fail";
 														}
@@ -1328,8 +1270,7 @@ namespace UEM5Z1GALRIVANTestTool
 							}
 							else
 							{
-								bool flag19 = this.cbb_DeviceTypeSelect.Text.Contains("AssembleBreaker");
-								if (flag19)
+								if (this.cbb_DeviceTypeSelect.Text.Contains("AssembleBreaker"))
 								{
                                     this.Object_Assemble.SmartCircuitBreakerControl("线路1合闸", Form1.comm, Form1.ModAdd);
                                 }
@@ -1371,15 +1312,13 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void numericUpDown1_ValueChanged(object sender, EventArgs e)
 		{
-			bool flag = this.numericUpDown_address.Value < 0m;
-			if (flag)
+			if (this.numericUpDown_address.Value < 0m)
 			{
 				MessageBox.Show("Text Error");
 			}
 			else
 			{
-				bool flag2 = this.cbb_RTUorTCP.Text == "Rtu";
-				if (flag2)
+				if (this.cbb_RTUorTCP.Text == "Rtu")
 				{
 					Form1.ModAdd = Convert.ToUInt16(this.numericUpDown_address.Value).ToString("X2");
 				}
@@ -1396,8 +1335,7 @@ namespace UEM5Z1GALRIVANTestTool
 						this.Dellay(1000);
 						try
 						{
-							bool flag3 = this.cb_gatewaylongTCPconnect.Checked;
-							if (flag3)
+							if (this.cb_gatewaylongTCPconnect.Checked)
 							{
 								bool isSuccess = this.connect.IsSuccess;
 								if (isSuccess)
@@ -1427,11 +1365,9 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void button7_Click(object sender, EventArgs e)
 		{
-			bool flag = this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P");
-			if (flag)
+			if (this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P"))
 			{
-				bool flag2 = this.cbb_RTUorTCP.Text == "Rtu";
-				if (flag2)
+				if (this.cbb_RTUorTCP.Text == "Rtu")
 				{
                     this.object_1PN.SmartCircuitBreakerControl("自检", Form1.comm, Form1.ModAdd);
                 }
@@ -1448,8 +1384,7 @@ namespace UEM5Z1GALRIVANTestTool
 				bool flag3 = !this.cbb_DeviceTypeSelect.Text.Contains("3P") && !this.cbb_DeviceTypeSelect.Text.Contains("4P");
 				if (!flag3)
 				{
-					bool flag4 = this.cbb_RTUorTCP.Text == "Rtu";
-					if (flag4)
+					if (this.cbb_RTUorTCP.Text == "Rtu")
 					{
                         this.object_3PN.SmartCircuitBreakerControl("漏电自检", Form1.comm, Form1.ModAdd);
                     }
@@ -1467,11 +1402,9 @@ namespace UEM5Z1GALRIVANTestTool
 		// 通讯方式改变事件
 		private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = this.cbb_RTUorTCP.Text == "TCP";
-			if (flag)
+			if (this.cbb_RTUorTCP.Text == "TCP")
 			{
-				bool flag2 = Form1.UIlanguage != "中文";
-				if (flag2)
+				if (Form1.UIlanguage != "中文")
 				{
 					this.ckb_TLSconnect.Checked = true;
 					this.cbb_DeviceTypeSelect.Items.Clear();
@@ -1527,8 +1460,7 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			else
 			{
-				bool flag3 = Form1.UIlanguage != "中文";
-				if (flag3)
+				if (Form1.UIlanguage != "中文")
 				{
 					this.ckb_TLSconnect.Checked = false;
 					this.cbb_DeviceTypeSelect.Items.Clear();
@@ -1592,46 +1524,39 @@ namespace UEM5Z1GALRIVANTestTool
 			List<string> type = new List<string>();
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "TCP";
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "TCP")
 				{
 					MessageBox.Show("TCP通讯不支持地址读回！", "提示");
 				}
 				else
 				{
-					bool flag2 = this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P");
-					if (flag2)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P"))
 					{
 						type = this.object_1P_RYC.ReadData("读装置地址", Form1.comm, Form1.ModAdd);
 					}
 					else
 					{
-						bool flag3 = this.cbb_DeviceTypeSelect.Text.Contains("3PN-C");
-						if (flag3)
+						if (this.cbb_DeviceTypeSelect.Text.Contains("3PN-C"))
 						{
 							type = this.object_3P_RYC.ReadData("读装置地址", Form1.comm, Form1.ModAdd);
 						}
 						else
 						{
-							bool flag4 = this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P");
-							if (flag4)
+							if (this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P"))
 							{
 								type = this.object_1PN.ReadData("读装置地址", Form1.comm, Form1.ModAdd);
 							}
 							else
 							{
-								bool flag5 = this.cbb_DeviceTypeSelect.Text.Contains("3P") || this.cbb_DeviceTypeSelect.Text.Contains("4P");
-								if (flag5)
+								if (this.cbb_DeviceTypeSelect.Text.Contains("3P") || this.cbb_DeviceTypeSelect.Text.Contains("4P"))
 								{
 									type = this.object_3PN.ReadData("读装置地址", Form1.comm, Form1.ModAdd);
 								}
 								else
 								{
-									bool flag6 = this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_3P") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_4P");
-									if (flag6)
+									if (this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_3P") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_4P"))
 									{
-										bool flag7 = this.cbb_RTUorTCP.Text == "Rtu";
-										if (flag7)
+										if (this.cbb_RTUorTCP.Text == "Rtu")
 										{
                                             type = this.object_UEM5Z1.ReadData("读装置地址", Form1.comm, Form1.ModAdd);
                                         }
@@ -1642,11 +1567,9 @@ namespace UEM5Z1GALRIVANTestTool
 									}
 									else
 									{
-										bool flag8 = this.cbb_DeviceTypeSelect.Text.Contains("Gateway");
-										if (flag8)
+										if (this.cbb_DeviceTypeSelect.Text.Contains("Gateway"))
 										{
-											bool flag9 = this.cbb_RTUorTCP.Text == "Rtu";
-											if (flag9)
+											if (this.cbb_RTUorTCP.Text == "Rtu")
 											{
                                                 type = this.object_Gateway.ReadData("读装置地址", Form1.comm, Form1.ModAdd);
                                             }
@@ -1674,8 +1597,7 @@ namespace UEM5Z1GALRIVANTestTool
 							}
 							else
 							{
-								bool flag10 = type[1].Contains("接收数据出错");
-								if (flag10)
+								if (type[1].Contains("接收数据出错"))
 								{
 									MessageBox.Show("接收数据有误");
 								}
@@ -1704,8 +1626,7 @@ namespace UEM5Z1GALRIVANTestTool
 			try
 			{
 				List<string> type;
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu";
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu")
 				{
 					type = this.object_3PN.ReadData("读设备类型", Form1.comm, Form1.ModAdd);
 				}
@@ -1757,8 +1678,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_record.Visible = true;
             Form1.devicemodel = this.cbb_DeviceTypeSelect.Text;
 			this.panel1.Enabled = false;
-			string text = this.cbb_DeviceTypeSelect.Text;
-			string text2 = text;
+			string text2 = this.cbb_DeviceTypeSelect.Text;
 			if (!(text2 == "Gateway"))
 			{
 				if (!(text2 == "UEM5Z1"))
@@ -1807,8 +1727,7 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						bool flag = Form1.UIlanguage != "中文";
-						if (flag)
+						if (Form1.UIlanguage != "中文")
 						{
 							this.btn_info.Visible = true;
 							this.btn_record.Visible = true;
@@ -1829,8 +1748,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag2 = Form1.UIlanguage != "中文";
-					if (flag2)
+					if (Form1.UIlanguage != "中文")
 					{
 						this.btn_info.Visible = true;
 						this.btn_record.Visible = true;
@@ -1851,8 +1769,7 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			else
 			{
-				bool flag3 = Form1.UIlanguage != "中文";
-				if (flag3)
+				if (Form1.UIlanguage != "中文")
 				{
 					this.btn_info.Visible = false;
 					this.btn_record.Visible = false;
@@ -1892,8 +1809,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_autotest.BackColor = DefaultBackColor;
 			this.btn_setting.BackColor = DefaultBackColor;
 			this.btn_record.BackColor = Color.SeaGreen;
-			bool flag = this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen;
-			if (flag)
+			if (this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen)
 			{
                 Form1.comm.PortName = this.comboPortName.Text;
                 Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -1909,8 +1825,7 @@ namespace UEM5Z1GALRIVANTestTool
 				this.COMOpenClose.Text = (Form1.comm.IsOpen ? "关闭" : "打开");
 				this.btn_Close.Enabled = Form1.comm.IsOpen;
 			}
-			bool flag2 = this.cbb_DeviceTypeSelect.Text == "UEM5Z1" || this.cbb_DeviceTypeSelect.Text.Contains("塑壳");
-			if (flag2)
+			if (this.cbb_DeviceTypeSelect.Text == "UEM5Z1" || this.cbb_DeviceTypeSelect.Text.Contains("塑壳"))
 			{
 				this.f16.TopLevel = false;
 				this.f16.Size = this.panel1.Size;
@@ -1949,8 +1864,7 @@ namespace UEM5Z1GALRIVANTestTool
 		{
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "TCP";
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "TCP")
 				{
 					bool isSuccess = this.connect.IsSuccess;
 					if (isSuccess)
@@ -1979,8 +1893,7 @@ namespace UEM5Z1GALRIVANTestTool
 			bool @checked = this.cb_styleselection.Checked;
 			if (@checked)
 			{
-				bool flag = this.password == "<PASSWORD>";
-				if (flag)
+				if (this.password == "<PASSWORD>")
 				{
 					this.cb_gateway.Visible = true;
 					this.cb_trigger.Visible = true;
@@ -1990,8 +1903,7 @@ namespace UEM5Z1GALRIVANTestTool
 				else
 				{
                     this.password = Interaction.InputBox("请输入密码！", "", "", -1, -1);
-					bool flag2 = this.password == "<PASSWORD>";
-					if (flag2)
+					if (this.password == "<PASSWORD>")
 					{
 						this.cb_gateway.Visible = true;
 						this.cb_trigger.Visible = true;
@@ -2038,22 +1950,19 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void cb_3137parity_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = this.cb_3137parity.Text == "奇校验" || this.cb_3137parity.Text == "Odd";
-			if (flag)
+			if (this.cb_3137parity.Text == "奇校验" || this.cb_3137parity.Text == "Odd")
 			{
 				Form1.comm.Parity = Parity.Odd;
 			}
 			else
 			{
-				bool flag2 = this.cb_3137parity.Text == "偶校验" || this.cb_3137parity.Text == "Even";
-				if (flag2)
+				if (this.cb_3137parity.Text == "偶校验" || this.cb_3137parity.Text == "Even")
 				{
 					Form1.comm.Parity = Parity.Even;
 				}
 				else
 				{
-					bool flag3 = this.cb_3137parity.Text == "无校验" || this.cb_3137parity.Text == "None";
-					if (flag3)
+					if (this.cb_3137parity.Text == "无校验" || this.cb_3137parity.Text == "None")
 					{
 						Form1.comm.Parity = Parity.None;
 					}
@@ -2067,15 +1976,13 @@ namespace UEM5Z1GALRIVANTestTool
 
 		private void cb_3137stopbit_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = this.cb_3137stopbit.Text == "1位";
-			if (flag)
+			if (this.cb_3137stopbit.Text == "1位")
 			{
 				Form1.comm.StopBits = StopBits.One;
 			}
 			else
 			{
-				bool flag2 = this.cb_3137stopbit.Text == "2位";
-				if (flag2)
+				if (this.cb_3137stopbit.Text == "2位")
 				{
 					Form1.comm.StopBits = StopBits.Two;
 				}
@@ -2103,8 +2010,7 @@ namespace UEM5Z1GALRIVANTestTool
 			bool CloseFlag = true;
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen;
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -2120,11 +2026,9 @@ namespace UEM5Z1GALRIVANTestTool
 					this.COMOpenClose.Text = (Form1.comm.IsOpen ? "关闭" : "打开");
 					this.btn_open.Enabled = Form1.comm.IsOpen;
 				}
-				bool flag2 = this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P");
-				if (flag2)
+				if (this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P"))
 				{
-					bool flag3 = this.cbb_RTUorTCP.Text != "Rtu";
-					if (flag3)
+					if (this.cbb_RTUorTCP.Text != "Rtu")
 					{
 						return;
                     }
@@ -2132,11 +2036,9 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag4 = this.cbb_DeviceTypeSelect.Text.Contains("1P");
-					if (flag4)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("1P"))
 					{
-						bool flag5 = this.cbb_RTUorTCP.Text == "Rtu";
-						if (flag5)
+						if (this.cbb_RTUorTCP.Text == "Rtu")
 						{
                             this.object_1PN.SmartCircuitBreakerControl(this.btn_open.Text, Form1.comm, Form1.ModAdd);
                         }
@@ -2148,11 +2050,9 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						bool flag6 = this.cbb_DeviceTypeSelect.Text.Contains("3P");
-						if (flag6)
+						if (this.cbb_DeviceTypeSelect.Text.Contains("3P"))
 						{
-							bool flag7 = this.cbb_RTUorTCP.Text == "Rtu";
-							if (flag7)
+							if (this.cbb_RTUorTCP.Text == "Rtu")
 							{
                                 this.object_3PN.SmartCircuitBreakerControl(this.btn_open.Text, Form1.comm, Form1.ModAdd);
                             }
@@ -2164,11 +2064,9 @@ namespace UEM5Z1GALRIVANTestTool
 						}
 						else
 						{
-							bool flag8 = this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_3P") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_4P");
-							if (flag8)
+							if (this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_3P") || this.cbb_DeviceTypeSelect.Text.Contains("塑壳_4P"))
 							{
-								bool flag9 = this.cbb_RTUorTCP.Text == "Rtu";
-								if (flag9)
+								if (this.cbb_RTUorTCP.Text == "Rtu")
 								{
                                     this.object_UEM5Z1.SmartCircuitBreakerControl("电操分闸", Form1.comm, Form1.ModAdd);
                                 }
@@ -2176,15 +2074,13 @@ namespace UEM5Z1GALRIVANTestTool
 								{
 									this.lb_switchstate.Text = "wait……";
                                     List<string> LocalorRemote = this.Class_UEM5Z1_TCP.ReadData("读本地/远程", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-									bool flag10 = LocalorRemote[0] == "Lost UEM5Z1";
-									if (flag10)
+									if (LocalorRemote[0] == "Lost UEM5Z1")
 									{
 										MessageBox.Show("The UEM5Z1 has disconnect,please check the cable connect");
 									}
 									else
 									{
-										string text = LocalorRemote[1];
-										string text2 = text;
+										string text2 = LocalorRemote[1];
 										if (!(text2 == "本地"))
 										{
 											if (text2 == "远程")
@@ -2198,12 +2094,10 @@ namespace UEM5Z1GALRIVANTestTool
 											this.lb_localremote.Text = "Local";
 											this.lb_localremote.ForeColor = Color.Red;
 										}
-										bool flag11 = LocalorRemote[1] == "远程";
-										if (flag11)
+										if (LocalorRemote[1] == "远程")
 										{
 											List<string> OpenState = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-											bool flag12 = OpenState[1] == "断开";
-											if (flag12)
+											if (OpenState[1] == "断开")
 											{
 												MessageBox.Show("UEM5Z1 Current state is already Opened!");
 												CloseFlag = false;
@@ -2220,27 +2114,23 @@ namespace UEM5Z1GALRIVANTestTool
 												{
 													this.Dellay(2000);
                                                     OpenState = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-													bool flag14 = OpenState[0].Contains("fail");
-													if (flag14)
+													if (OpenState[0].Contains("fail"))
 													{
-														bool flag15 = reTry == 1;
-														if (flag15)
+														if (reTry == 1)
 														{
 															this.txGet.Text = "Read UEM5Z1 switch state fail";
 														}
 													}
 													else
 													{
-														string text3 = OpenState[1];
-														string text4 = text3;
+														string text4 = OpenState[1];
 														if (!(text4 == "断开"))
 														{
 															if (!(text4 == "脱扣"))
 															{
 																if (text4 == "闭合")
 																{
-																	bool flag16 = reTry == 1;
-																	if (flag16)
+																	if (reTry == 1)
 																	{
 																		this.lb_switchstate.Text = "Closed";
 																		this.lb_switchstate.ForeColor = Color.Red;
@@ -2250,8 +2140,7 @@ namespace UEM5Z1GALRIVANTestTool
 															}
 															else
 															{
-																bool flag17 = reTry == 1;
-																if (flag17)
+																if (reTry == 1)
 																{
 																	this.lb_switchstate.Text = "Tripped";
 																	this.lb_switchstate.ForeColor = Color.Red;
@@ -2279,11 +2168,9 @@ namespace UEM5Z1GALRIVANTestTool
 											{
 												this.Dellay(500);
                                                 List<string> openReadData = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-												bool flag18 = openReadData[0].Contains("success");
-												if (flag18)
+												if (openReadData[0].Contains("success"))
 												{
-													string text3 = openReadData[1];
-													string text4 = text3;
+													string text4 = openReadData[1];
 													if (!(text4 == "断开"))
 													{
 														if (!(text4 == "脱扣"))
@@ -2314,8 +2201,7 @@ namespace UEM5Z1GALRIVANTestTool
 												}
 												else
 												{
-													bool flag19 = reTry == 1;
-													if (flag19)
+													if (reTry == 1)
 													{
 														this.txGet.Text = "Read UEM5ZE switch state fail";
 													}
@@ -2328,8 +2214,7 @@ namespace UEM5Z1GALRIVANTestTool
 							}
 							else
 							{
-								bool flag20 = this.cbb_DeviceTypeSelect.Text.Contains("AssembleBreaker");
-								if (flag20)
+								if (this.cbb_DeviceTypeSelect.Text.Contains("AssembleBreaker"))
 								{
                                     this.Object_Assemble.SmartCircuitBreakerControl("线路1分闸", Form1.comm, Form1.ModAdd);
                                 }
@@ -2382,22 +2267,19 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			catch (Exception e)
 			{
-                bool flag3 = e.ToString().Contains("Unable to read data from the transport connection") || e.ToString().Contains("The remote certificate is invalid");
-				if (flag3)
+                if (e.ToString().Contains("Unable to read data from the transport connection") || e.ToString().Contains("The remote certificate is invalid"))
 				{
                     listdata.Add("fail:1");
 				}
 				else
 				{
-					bool flag4 = e.ToString().Contains(machineName);
-					if (flag4)
+					if (e.ToString().Contains(machineName))
 					{
                         listdata.Add("fail:2");
 					}
 					else
 					{
-						bool flag5 = this.TCPconnectFlag;
-						if (flag5)
+						if (this.TCPconnectFlag)
 						{
                             listdata.Add("fail:3");
                             Form1.client.Close();
@@ -2405,8 +2287,7 @@ namespace UEM5Z1GALRIVANTestTool
 						}
 						else
 						{
-							bool flag6 = e.InnerException != null;
-							if (flag6)
+							if (e.InnerException != null)
 							{
                                 listdata.Add("fail:5");
 							}
@@ -2455,8 +2336,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_3137triptoclose.Enabled = false;
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu";
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu")
 				{
                     this.object_UEM5Z1.SmartCircuitBreakerControl("电操脱扣合闸", Form1.comm, Form1.ModAdd);
                 }
@@ -2464,15 +2344,13 @@ namespace UEM5Z1GALRIVANTestTool
 				{
 					this.lb_switchstate.Text = "wait……";
                     List<string> LocalorRemote = this.Class_UEM5Z1_TCP.ReadData("读本地/远程", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-					bool flag2 = LocalorRemote[0] == "Lost UEM5Z1";
-					if (flag2)
+					if (LocalorRemote[0] == "Lost UEM5Z1")
 					{
 						MessageBox.Show("The UEM5Z1 has disconnect,please check the cable connect");
 					}
 					else
 					{
-						string text = LocalorRemote[1];
-						string text2 = text;
+						string text2 = LocalorRemote[1];
 						if (!(text2 == "本地"))
 						{
 							if (text2 == "远程")
@@ -2486,8 +2364,7 @@ namespace UEM5Z1GALRIVANTestTool
 							this.lb_localremote.Text = "Local";
 							this.lb_localremote.ForeColor = Color.Red;
 						}
-						bool flag3 = LocalorRemote[1] == "远程";
-						if (flag3)
+						if (LocalorRemote[1] == "远程")
 						{
 							List<string> OpenState = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
 							string text3 = OpenState[1];
@@ -2519,11 +2396,9 @@ namespace UEM5Z1GALRIVANTestTool
 								{
 									this.Dellay(3000);
                                     List<string> reData = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-									bool flag5 = reData[0].Contains("fail");
-									if (flag5)
+									if (reData[0].Contains("fail"))
 									{
-										bool flag6 = reTry == 1;
-										if (flag6)
+										if (reTry == 1)
 										{
 											this.txGet.Text = "Read UEM5Z1 switch state fail";
 										}
@@ -2546,8 +2421,7 @@ namespace UEM5Z1GALRIVANTestTool
 											}
 											else
 											{
-												bool flag8 = reTry == 1;
-												if (flag8)
+												if (reTry == 1)
 												{
 													this.lb_switchstate.Text = "Tripped";
 													this.lb_switchstate.ForeColor = Color.Red;
@@ -2557,8 +2431,7 @@ namespace UEM5Z1GALRIVANTestTool
 										}
 										else
 										{
-											bool flag9 = reTry == 1;
-											if (flag9)
+											if (reTry == 1)
 											{
 												this.lb_switchstate.Text = "Opened";
 												this.lb_switchstate.ForeColor = Color.Red;
@@ -2578,11 +2451,9 @@ namespace UEM5Z1GALRIVANTestTool
 							{
 								this.Dellay(500);
                                 List<string> reData = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-								bool flag10 = reData[0].Contains("success");
-								if (flag10)
+								if (reData[0].Contains("success"))
 								{
-									string text3 = reData[1];
-									string text4 = text3;
+									string text4 = reData[1];
 									if (!(text4 == "断开"))
 									{
 										if (!(text4 == "脱扣"))
@@ -2613,8 +2484,7 @@ namespace UEM5Z1GALRIVANTestTool
 								}
 								else
 								{
-									bool flag11 = reTry == 1;
-									if (flag11)
+									if (reTry == 1)
 									{
 										this.txGet.Text = "Read UEM5ZE switch state fail";
 									}
@@ -2644,8 +2514,7 @@ namespace UEM5Z1GALRIVANTestTool
 		// 选择当前TLS版本
 		private void cbb_TLSverion_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string text = this.cbb_TLSverion.Text;
-			string text2 = text;
+			string text2 = this.cbb_TLSverion.Text;
 			if (!(text2 == "SSL2.0"))
 			{
 				if (!(text2 == "SSL3.0"))
@@ -2691,8 +2560,7 @@ namespace UEM5Z1GALRIVANTestTool
 		// 切换语言
 		private void cbb_language_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = this.cbb_language.Text == "中文";
-			if (flag)
+			if (this.cbb_language.Text == "中文")
 			{
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
                 Form1.UIlanguage = "中文";
@@ -2728,8 +2596,7 @@ namespace UEM5Z1GALRIVANTestTool
 				bool flag = !this.cbb_DeviceTypeSelect.Text.Contains("UEM5Z1");
 				if (!flag)
 				{
-					bool flag2 = this.cbb_RTUorTCP.Text == "Rtu";
-					if (flag2)
+					if (this.cbb_RTUorTCP.Text == "Rtu")
 					{
                         this.object_UEM5Z1.SmartCircuitBreakerControl("分闸", Form1.comm, Form1.ModAdd);
                     }
@@ -2737,15 +2604,13 @@ namespace UEM5Z1GALRIVANTestTool
 					{
 						this.lb_switchstate.Text = "wait……";
                         List<string> LocalorRemote = this.Class_UEM5Z1_TCP.ReadData("读本地/远程", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-						bool flag3 = LocalorRemote[0] == "Lost UEM5Z1";
-						if (flag3)
+						if (LocalorRemote[0] == "Lost UEM5Z1")
 						{
 							MessageBox.Show("The UEM5Z1 has disconnect,please check the cable connect");
 						}
 						else
 						{
-							string text = LocalorRemote[1];
-							string text2 = text;
+							string text2 = LocalorRemote[1];
 							if (!(text2 == "本地"))
 							{
 								if (text2 == "远程")
@@ -2759,8 +2624,7 @@ namespace UEM5Z1GALRIVANTestTool
 								this.lb_localremote.Text = "Local";
 								this.lb_localremote.ForeColor = Color.Red;
 							}
-							bool flag4 = LocalorRemote[1] == "远程";
-							if (flag4)
+							if (LocalorRemote[1] == "远程")
 							{
 								List<string> OpenState = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
 								string text3 = OpenState[1];
@@ -2792,11 +2656,9 @@ namespace UEM5Z1GALRIVANTestTool
 									{
 										this.Dellay(2000);
                                         List<string> reDate = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-										bool flag6 = reDate[0].Contains("fail");
-										if (flag6)
+										if (reDate[0].Contains("fail"))
 										{
-											bool flag7 = reTry == 1;
-											if (flag7)
+											if (reTry == 1)
 											{
 												this.txGet.Text = "Read UEM5Z1 switch state fail";
 											}
@@ -2811,8 +2673,7 @@ namespace UEM5Z1GALRIVANTestTool
 												{
 													if (text4 == "闭合")
 													{
-														bool flag8 = reTry == 1;
-														if (flag8)
+														if (reTry == 1)
 														{
 															this.lb_switchstate.Text = "Closed";
 															this.lb_switchstate.ForeColor = Color.Red;
@@ -2830,8 +2691,7 @@ namespace UEM5Z1GALRIVANTestTool
 											}
 											else
 											{
-												bool flag9 = reTry == 1;
-												if (flag9)
+												if (reTry == 1)
 												{
 													this.lb_switchstate.Text = "Opened";
 													this.lb_switchstate.ForeColor = Color.Red;
@@ -2851,11 +2711,9 @@ namespace UEM5Z1GALRIVANTestTool
 								{
 									this.Dellay(500);
                                     List<string> reDate = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-									bool flag10 = reDate[0].Contains("success");
-									if (flag10)
+									if (reDate[0].Contains("success"))
 									{
-										string text3 = reDate[1];
-										string text4 = text3;
+										string text4 = reDate[1];
 										if (!(text4 == "断开"))
 										{
 											if (!(text4 == "脱扣"))
@@ -2886,8 +2744,7 @@ namespace UEM5Z1GALRIVANTestTool
 									}
 									else
 									{
-										bool flag11 = reTry == 1;
-										if (flag11)
+										if (reTry == 1)
 										{
 											this.txGet.Text = "Read UEM5ZE switch state fail";
 										}
@@ -2916,11 +2773,9 @@ namespace UEM5Z1GALRIVANTestTool
 		// TCP/RTU更改
 		private void cbb_RTUorTCP_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag3 = this.cbb_RTUorTCP.Text == "TCP";
-			if (flag3)
+			if (this.cbb_RTUorTCP.Text == "TCP")
 			{
-				bool flag4 = Form1.UIlanguage != "中文";
-				if (flag4)
+				if (Form1.UIlanguage != "中文")
 				{
 					this.ckb_TLSconnect.Checked = true;
 					this.cbb_DeviceTypeSelect.Items.Clear();
@@ -2942,8 +2797,7 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			else
 			{
-				bool flag5 = Form1.UIlanguage != "中文";
-				if (flag5)
+				if (Form1.UIlanguage != "中文")
 				{
 					this.ckb_TLSconnect.Checked = false;
 					this.cbb_DeviceTypeSelect.Items.Clear();
@@ -2986,15 +2840,13 @@ namespace UEM5Z1GALRIVANTestTool
 			try
 			{
                 List<string> LocalorRemote = this.Class_UEM5Z1_TCP.ReadData("读本地/远程", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-				bool flag = LocalorRemote[0] == "Lost UEM5Z1";
-				if (flag)
+				if (LocalorRemote[0] == "Lost UEM5Z1")
 				{
 					MessageBox.Show("The UEM5Z1 has disconnect,please check the cable connect");
 				}
 				else
 				{
-					string text = LocalorRemote[1];
-					string text2 = text;
+					string text2 = LocalorRemote[1];
 					if (!(text2 == "本地"))
 					{
 						if (text2 == "远程")
@@ -3009,15 +2861,13 @@ namespace UEM5Z1GALRIVANTestTool
 						this.lb_localremote.ForeColor = Color.Red;
 					}
                     List<string> OpenState = this.Class_UEM5Z1_TCP.ReadData("读开关状态", Form1.ModAdd, Form1.sslStream, Form1.mystream);
-					bool flag2 = OpenState[0] == "Lost UEM5Z1";
-					if (flag2)
+					if (OpenState[0] == "Lost UEM5Z1")
 					{
 						CCWin.MessageBoxEx.Show("The UEM5Z1 has disconnect,please check the cable connection", "UEM5Z1 Disconnect", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 					else
 					{
-						string text3 = OpenState[1];
-						string text4 = text3;
+						string text4 = OpenState[1];
 						if (!(text4 == "断开"))
 						{
 							if (!(text4 == "闭合"))
@@ -3079,8 +2929,7 @@ namespace UEM5Z1GALRIVANTestTool
 			List<string> dataHsl = new List<string>();
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen;
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -3096,11 +2945,9 @@ namespace UEM5Z1GALRIVANTestTool
 					this.COMOpenClose.Text = (Form1.comm.IsOpen ? "关闭" : "打开");
 					this.btn_1pOpen.Enabled = Form1.comm.IsOpen;
 				}
-				bool flag2 = this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P");
-				if (flag2)
+				if (this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P"))
 				{
-					bool flag3 = this.cbb_RTUorTCP.Text != "Rtu";
-					if (flag3)
+					if (this.cbb_RTUorTCP.Text != "Rtu")
 					{
 						return;
                     }
@@ -3108,11 +2955,9 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag4 = this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P");
-					if (flag4)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P"))
 					{
-						bool flag5 = this.cbb_RTUorTCP.Text == "Rtu";
-						if (flag5)
+						if (this.cbb_RTUorTCP.Text == "Rtu")
 						{
                             this.object_1PN.SmartCircuitBreakerControl(this.btn_1pOpen.Text, Form1.comm, Form1.ModAdd);
                         }
@@ -3124,11 +2969,9 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						bool flag6 = this.cbb_DeviceTypeSelect.Text.Contains("3P") || this.cbb_DeviceTypeSelect.Text.Contains("4P");
-						if (flag6)
+						if (this.cbb_DeviceTypeSelect.Text.Contains("3P") || this.cbb_DeviceTypeSelect.Text.Contains("4P"))
 						{
-							bool flag7 = this.cbb_RTUorTCP.Text == "Rtu";
-							if (flag7)
+							if (this.cbb_RTUorTCP.Text == "Rtu")
 							{
                                 this.object_3PN.SmartCircuitBreakerControl(this.btn_1pOpen.Text, Form1.comm, Form1.ModAdd);
                             }
@@ -3164,8 +3007,7 @@ namespace UEM5Z1GALRIVANTestTool
 			List<string> dataHsl = new List<string>();
 			try
 			{
-				bool flag = this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen;
-				if (flag)
+				if (this.cbb_RTUorTCP.Text == "Rtu" && !Form1.comm.IsOpen)
 				{
                     Form1.comm.PortName = this.comboPortName.Text;
                     Form1.comm.BaudRate = int.Parse(this.comboBaudrate.Text);
@@ -3181,11 +3023,9 @@ namespace UEM5Z1GALRIVANTestTool
 					this.COMOpenClose.Text = (Form1.comm.IsOpen ? "关闭" : "打开");
 					this.btn_1pClose.Enabled = Form1.comm.IsOpen;
 				}
-				bool flag2 = this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P");
-				if (flag2)
+				if (this.cbb_DeviceTypeSelect.Text.Contains("RCY-1P"))
 				{
-					bool flag3 = this.cbb_RTUorTCP.Text != "Rtu";
-					if (flag3)
+					if (this.cbb_RTUorTCP.Text != "Rtu")
 					{
 						return;
                     }
@@ -3193,11 +3033,9 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag4 = this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P");
-					if (flag4)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P"))
 					{
-						bool flag5 = this.cbb_RTUorTCP.Text == "Rtu";
-						if (flag5)
+						if (this.cbb_RTUorTCP.Text == "Rtu")
 						{
                             this.object_1PN.SmartCircuitBreakerControl(this.btn_1pClose.Text, Form1.comm, Form1.ModAdd);
                         }
@@ -3211,11 +3049,9 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						bool flag6 = this.cbb_DeviceTypeSelect.Text.Contains("3P") || this.cbb_DeviceTypeSelect.Text.Contains("4P");
-						if (flag6)
+						if (this.cbb_DeviceTypeSelect.Text.Contains("3P") || this.cbb_DeviceTypeSelect.Text.Contains("4P"))
 						{
-							bool flag7 = this.cbb_RTUorTCP.Text == "Rtu";
-							if (flag7)
+							if (this.cbb_RTUorTCP.Text == "Rtu")
 							{
                                 this.object_3PN.SmartCircuitBreakerControl(this.btn_1pClose.Text, Form1.comm, Form1.ModAdd);
                             }
@@ -3253,8 +3089,7 @@ namespace UEM5Z1GALRIVANTestTool
 			List<string> dataHsl = new List<string>();
 			try
 			{
-				bool flag = this.Object_uem5z1001.SmartCircuitBreakerControl("分闸", Form1.comm, Form1.ModAdd)[0].Contains("success");
-				if (flag)
+				if (this.Object_uem5z1001.SmartCircuitBreakerControl("分闸", Form1.comm, Form1.ModAdd)[0].Contains("success"))
 				{
 					this.txGet.Text = "脱扣完成";
 					this.lb_uem5z1001trip.Text = "完成";
@@ -3299,11 +3134,9 @@ namespace UEM5Z1GALRIVANTestTool
             this.btn_forcetrip.Enabled = false;
             try
 			{
-				bool flag = Form1.ModBus_Model == "Rtu";
-				if (flag)
+				if (Form1.ModBus_Model == "Rtu")
 				{
-					bool flag2 = this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P");
-					if (flag2)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P"))
 					{
                         this.object_1PN.SmartCircuitBreakerControl("强制分闸", Form1.comm, Form1.ModAdd);
                     }
@@ -3318,8 +3151,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag4 = this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P");
-					if (flag4)
+					if (this.cbb_DeviceTypeSelect.Text.Contains("1P") || this.cbb_DeviceTypeSelect.Text.Contains("2P"))
 					{
                         this.Class_1PN_TCP.SmartCircuitBreakerControl("强制分闸", Form1.busTcpClient);
                     }
@@ -3355,8 +3187,7 @@ namespace UEM5Z1GALRIVANTestTool
 			this.btn_record.Visible = true;
             Form1.devicemodel = this.cbb_DeviceTypeSelect.Text;
 			this.panel1.Enabled = false;
-			string text = this.cbb_DeviceTypeSelect.Text;
-			string text2 = text;
+			string text2 = this.cbb_DeviceTypeSelect.Text;
 			if (!(text2 == "Gateway"))
 			{
 				if (!(text2 == "UEM5Z1"))
@@ -3405,8 +3236,7 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						bool flag2 = Form1.UIlanguage != "中文";
-						if (flag2)
+						if (Form1.UIlanguage != "中文")
 						{
 							this.btn_info.Visible = true;
 							this.btn_record.Visible = true;
@@ -3427,8 +3257,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag3 = Form1.UIlanguage != "中文";
-					if (flag3)
+					if (Form1.UIlanguage != "中文")
 					{
 						this.btn_info.Visible = true;
 						this.btn_record.Visible = true;
@@ -3449,8 +3278,7 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			else
 			{
-				bool flag4 = Form1.UIlanguage != "中文";
-				if (flag4)
+				if (Form1.UIlanguage != "中文")
 				{
 					this.btn_info.Visible = false;
 					this.btn_record.Visible = false;
@@ -3471,8 +3299,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					bool flag5 = this.cbb_RTUorTCP.Text == "Rtu";
-					if (flag5)
+					if (this.cbb_RTUorTCP.Text == "Rtu")
 					{
 						this.tb_gatawayAddress.Enabled = false;
 						this.numericUpDown_address.Value = 255m;
@@ -3517,17 +3344,14 @@ namespace UEM5Z1GALRIVANTestTool
 					this.Dellay(500);
 					time++;
 				}
-				bool flag = type.Count > 0 && type[0].Contains("success");
-				if (flag)
+				if (type.Count > 0 && type[0].Contains("success"))
 				{
 					this.lb_uem5z1001childtype.Text = type[1];
 					this.lb_uem5z1001childtype.ForeColor = Color.WhiteSmoke;
-					bool flag2 = type[1].Contains("3P");
-					if (flag2)
+					if (type[1].Contains("3P"))
 					{
 						Form1.uem5zChild = "3P";
-						bool flag3 = type[1].Contains("LSIG");
-						if (flag3)
+						if (type[1].Contains("LSIG"))
 						{
 							Form1.uem5zChild = "3PG";
 						}
@@ -3535,8 +3359,7 @@ namespace UEM5Z1GALRIVANTestTool
 					else
 					{
 						Form1.uem5zChild = "4P";
-						bool flag4 = type[1].Contains("LSIG");
-						if (flag4)
+						if (type[1].Contains("LSIG"))
 						{
 							Form1.uem5zChild = "4PG";
 						}
@@ -3559,16 +3382,14 @@ namespace UEM5Z1GALRIVANTestTool
 				int time = 0;
 				while (type.Count == 0)
 				{
-					bool flag5 = time == 10;
-					if (flag5)
+					if (time == 10)
 					{
 						break;
 					}
 					this.Dellay(500);
 					time++;
 				}
-				bool flag6 = type.Count > 0 && type[0].Contains("success");
-				if (flag6)
+				if (type.Count > 0 && type[0].Contains("success"))
 				{
 					this.lb_In.Text = type[1];
 					this.lb_In.ForeColor = Color.WhiteSmoke;

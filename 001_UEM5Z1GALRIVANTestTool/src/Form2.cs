@@ -1179,8 +1179,7 @@ namespace UEM5Z1GALRIVANTestTool
 
         private void cbb_1Pelectronicread_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = this.cbb_1Pelectronicread.Text == "读温度";
-            if (flag)
+            if (this.cbb_1Pelectronicread.Text == "读温度")
             {
                 this.label_IC.Visible = true;
                 this.label_N.Visible = true;
@@ -1206,8 +1205,7 @@ namespace UEM5Z1GALRIVANTestTool
             if (this.btn_continue_read.Text == "连续读取")
             {
                 this.txt_continue_count.Text = "0";
-                bool flag = this.textBox_interval_temcontinue.Text == "";
-                if (flag)
+                if (this.textBox_interval_temcontinue.Text == "")
                 {
                     MessageBox.Show("请输入间隔时间");
                     return;
@@ -1410,8 +1408,7 @@ namespace UEM5Z1GALRIVANTestTool
             }
             else
             {
-                bool flag = Form1.devicemodel == "5G1U";
-                if (flag)
+                if (Form1.devicemodel == "5G1U")
                 {
                     this.cbb_1Pprotectread.Items.Clear();
                     foreach (string item2 in array2)

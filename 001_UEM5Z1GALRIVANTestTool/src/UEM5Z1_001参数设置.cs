@@ -253,26 +253,14 @@ namespace UEM5Z1GALRIVANTestTool
 			{
 				if (this.Object_UEM5Z1001.SettingComParameter("写设备地址", this.num_addset.Value.ToString(), Form1.comm, Form1.ModAdd)[1].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Device modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify success!", null);
 					Form1.ModAdd = this.num_addset.Value.ToString();
 					this.Dellay(200);
-					EventHandler eventHandler2 = this.comchange;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Change Address", null);
-					}
+					this.comchange?.Invoke("Change Address", null);
 				}
 				else
 				{
-					EventHandler eventHandler3 = this.uem5z1set;
-					if (eventHandler3 != null)
-					{
-						eventHandler3("Device modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -287,26 +275,14 @@ namespace UEM5Z1GALRIVANTestTool
 			{
 				if (this.Object_UEM5Z1001.SettingComParameter("写设备类型", this.cbb_typeset.Text, Form1.comm, Form1.ModAdd)[1].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Device modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify success!", null);
 					Form1.uem5zChild = this.cbb_typeset.Text;
 					this.Dellay(200);
-					EventHandler eventHandler2 = this.comchange;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Change Model", null);
-					}
+					this.comchange?.Invoke("Change Model", null);
 				}
 				else
 				{
-					EventHandler eventHandler3 = this.uem5z1set;
-					if (eventHandler3 != null)
-					{
-						eventHandler3("Device modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -323,25 +299,13 @@ namespace UEM5Z1GALRIVANTestTool
 				{
 					Form1.comm.BaudRate = int.Parse(this.cbb_baudrateset.Text);
 					this.Dellay(200);
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Device modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify success!", null);
 					this.Dellay(200);
-					EventHandler eventHandler2 = this.comchange;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Change baudrate", null);
-					}
+					this.comchange?.Invoke("Change baudrate", null);
 				}
 				else
 				{
-					EventHandler eventHandler3 = this.uem5z1set;
-					if (eventHandler3 != null)
-					{
-						eventHandler3("Device modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -356,11 +320,7 @@ namespace UEM5Z1GALRIVANTestTool
 			{
 				if (this.Object_UEM5Z1001.SettingComParameter("写停止位", this.cbb_stopbit.Text + "+" + this.cbb_parityset.Text, Form1.comm, Form1.ModAdd)[1].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Device modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify success!", null);
 					if (!(this.cbb_parityset.Text == "无校验"))
 					{
 						if (!(this.cbb_parityset.Text == "奇校验"))
@@ -380,19 +340,11 @@ namespace UEM5Z1GALRIVANTestTool
 						Form1.comm.Parity = Parity.None;
 					}
 					this.Dellay(200);
-					EventHandler eventHandler2 = this.comchange;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Change parity", null);
-					}
+					this.comchange?.Invoke("Change parity", null);
 				}
 				else
 				{
-					EventHandler eventHandler3 = this.uem5z1set;
-					if (eventHandler3 != null)
-					{
-						eventHandler3("Device modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -407,19 +359,11 @@ namespace UEM5Z1GALRIVANTestTool
 			{
 				if (this.Object_UEM5Z1001.SettingComParameter("写本地/远程", this.cbb_remoteset.Text, Form1.comm, Form1.ModAdd)[1].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Device modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Device modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -437,26 +381,14 @@ namespace UEM5Z1GALRIVANTestTool
 					'A'
 				})[0], Form1.comm, Form1.ModAdd)[1].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Device modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify success!", null);
 					Form1.uem5z1In = this.cbb_Inset.Text;
 					this.Dellay(200);
-					EventHandler eventHandler2 = this.comchange;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Change In", null);
-					}
+					this.comchange?.Invoke("Change In", null);
 				}
 				else
 				{
-					EventHandler eventHandler3 = this.uem5z1set;
-					if (eventHandler3 != null)
-					{
-						eventHandler3("Device modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Device modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -484,19 +416,11 @@ namespace UEM5Z1GALRIVANTestTool
 				List<string> list = this.Object_UEM5Z1001.SetTime("写出厂时间", Convert.ToUInt16(year), Convert.ToUInt16(month), Convert.ToUInt16(day), Convert.ToUInt16(hour), Convert.ToUInt16(minute), Convert.ToUInt16(int.Parse(second).ToString()), Form1.comm, Form1.ModAdd);
 				if (list[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Decice ProduceTime modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Decice ProduceTime modify success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Decice ProduceTime modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Decice ProduceTime modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -524,19 +448,11 @@ namespace UEM5Z1GALRIVANTestTool
 				List<string> list = this.Object_UEM5Z1001.SetTime("写装置时间", Convert.ToUInt16(year), Convert.ToUInt16(month), Convert.ToUInt16(day), Convert.ToUInt16(hour), Convert.ToUInt16(minute), Convert.ToUInt16(int.Parse(second).ToString()), Form1.comm, Form1.ModAdd);
 				if (list[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Decice ProduceTime modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Decice ProduceTime modify success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Decice ProduceTime modify fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Decice ProduceTime modify fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -566,19 +482,11 @@ namespace UEM5Z1GALRIVANTestTool
 				List<string> list = this.Object_UEM5Z1001.SetTime("写出厂时间", Convert.ToUInt16(year), Convert.ToUInt16(month), Convert.ToUInt16(day), Convert.ToUInt16(hour), Convert.ToUInt16(minute), Convert.ToUInt16(int.Parse(second).ToString()), Form1.comm, Form1.ModAdd);
 				if (list[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Decice ProduceTime synchronous success!", null);
-					}
+					this.uem5z1set?.Invoke("Decice ProduceTime synchronous success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Decice ProduceTime synchronous fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Decice ProduceTime synchronous fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -608,19 +516,11 @@ namespace UEM5Z1GALRIVANTestTool
 				List<string> list = this.Object_UEM5Z1001.SetTime("写装置时间", Convert.ToUInt16(year), Convert.ToUInt16(month), Convert.ToUInt16(day), Convert.ToUInt16(hour), Convert.ToUInt16(minute), Convert.ToUInt16(second.ToString()), Form1.comm, Form1.ModAdd);
 				if (list[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("DeviceTime synchronous success!", null);
-					}
+					this.uem5z1set?.Invoke("DeviceTime synchronous success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("DeciceTime synchronous fail,retry!", null);
-					}
+					this.uem5z1set?.Invoke("DeciceTime synchronous fail,retry!", null);
 				}
 			}
 			catch (Exception)
@@ -876,8 +776,7 @@ namespace UEM5Z1GALRIVANTestTool
 			List<string> list = new List<string>();
 			try
 			{
-				string text4 = this.cbb_protect.Text;
-				string protectName = text4;
+				string protectName = this.cbb_protect.Text;
 				if (!(protectName == "过载保护参数"))
 				{
 					if (!(protectName == "短路短延时保护参数"))
@@ -905,19 +804,11 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				if (list[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Protect parameter modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Protect parameter modify success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Protect parameter modify fail!", null);
-					}
+					this.uem5z1set?.Invoke("Protect parameter modify fail!", null);
 				}
 			}
 			catch (Exception)
@@ -932,8 +823,7 @@ namespace UEM5Z1GALRIVANTestTool
 			int value = 0;
 			try
 			{
-				string text = this.cbb_protect.Text;
-				string protectName = text;
+				string protectName = this.cbb_protect.Text;
 				if (!(protectName == "过载保护参数"))
 				{
 					if (!(protectName == "短路短延时保护参数"))
@@ -942,8 +832,7 @@ namespace UEM5Z1GALRIVANTestTool
 						{
 							if (protectName == "接地保护")
 							{
-								string itemText = this.cbb_protectitem.Text;
-								string item = itemText;
+								string item = this.cbb_protectitem.Text;
 								if (!(item == "动作值"))
 								{
 									if (!(item == "动作时间"))
@@ -966,8 +855,7 @@ namespace UEM5Z1GALRIVANTestTool
 						}
 						else
 						{
-							string itemText = this.cbb_protectitem.Text;
-							string item = itemText;
+							string item = this.cbb_protectitem.Text;
 							if (!(item == "动作值"))
 							{
 								if (item == "处理方式")
@@ -983,8 +871,7 @@ namespace UEM5Z1GALRIVANTestTool
 					}
 					else
 					{
-						string itemText = this.cbb_protectitem.Text;
-						string item = itemText;
+						string item = this.cbb_protectitem.Text;
 						if (!(item == "动作值"))
 						{
 							if (!(item == "动作时间"))
@@ -1007,8 +894,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					string itemText = this.cbb_protectitem.Text;
-					string item = itemText;
+					string item = this.cbb_protectitem.Text;
 					if (!(item == "动作值"))
 					{
 						if (!(item == "报警值"))
@@ -1038,19 +924,11 @@ namespace UEM5Z1GALRIVANTestTool
 				list = this.Object_UEM5Z1001.SettingSingleProtectParameter(this.cbb_protect.Text, this.cbb_protectitem.Text, value, Form1.comm, Form1.ModAdd);
 				if (list[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler("Protect parameter modify success!", null);
-					}
+					this.uem5z1set?.Invoke("Protect parameter modify success!", null);
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Protect parameter modify fail!", null);
-					}
+					this.uem5z1set?.Invoke("Protect parameter modify fail!", null);
 				}
 			}
 			catch (Exception)
@@ -1073,11 +951,7 @@ namespace UEM5Z1GALRIVANTestTool
 				List<string> list2 = this.Object_UEM5Z1001.ReadData("读电流", Form1.comm, Form1.ModAdd);
 				if (list2[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler(list2[0] + "\r\n", null);
-					}
+					this.uem5z1set?.Invoke(list2[0] + "\r\n", null);
 					for (int i = 1; i < list2.Count; i++)
 					{
 						switch (i)
@@ -1102,11 +976,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Error,retry!", null);
-					}
+					this.uem5z1set?.Invoke("Error,retry!", null);
 				}
 				if (Form1.uem5zChild.Contains("G"))
 				{
@@ -1176,8 +1046,7 @@ namespace UEM5Z1GALRIVANTestTool
 				this.gbx_Lprotect.Location = new Point(443, 50);
 				this.gbx_Lprotect.Size = new Size(281, 162);
 				this.cbb_Lact.Items.Clear();
-				string text2 = Form1.uem5z1In;
-				string text3 = text2;
+				string text3 = Form1.uem5z1In;
 				string[] ratings;
 				if (!(text3 == "100A"))
 				{
@@ -1345,11 +1214,7 @@ namespace UEM5Z1GALRIVANTestTool
 				List<string> list2 = this.Object_UEM5Z1001.ReadData("读" + this.cbb_protect.Text, Form1.comm, Form1.ModAdd);
 				if (list2[0].Contains("success"))
 				{
-					EventHandler eventHandler = this.uem5z1set;
-					if (eventHandler != null)
-					{
-						eventHandler(list2[0] + "\r\n", null);
-					}
+					this.uem5z1set?.Invoke(list2[0] + "\r\n", null);
 					for (int i = 0; i < list2.Count; i++)
 					{
 						switch (i)
@@ -1357,8 +1222,7 @@ namespace UEM5Z1GALRIVANTestTool
 						case 1:
 							if (this.cbb_protect.Text == "过载保护参数")
 							{
-								string text = list2[1];
-								string text2 = text;
+								string text2 = list2[1];
 								if (!(text2 == "1"))
 								{
 									if (!(text2 == "2"))
@@ -1429,8 +1293,7 @@ namespace UEM5Z1GALRIVANTestTool
 															}
 															else
 															{
-																string uem5z1In2 = Form1.uem5z1In;
-																string text3 = uem5z1In2;
+																string text3 = Form1.uem5z1In;
 																if (!(text3 == "100A"))
 																{
 																	if (!(text3 == "160A"))
@@ -1481,8 +1344,7 @@ namespace UEM5Z1GALRIVANTestTool
 														}
 														else
 														{
-															string uem5z1In3 = Form1.uem5z1In;
-															string text3 = uem5z1In3;
+															string text3 = Form1.uem5z1In;
 															if (!(text3 == "100A"))
 															{
 																if (!(text3 == "160A"))
@@ -1533,8 +1395,7 @@ namespace UEM5Z1GALRIVANTestTool
 													}
 													else
 													{
-														string uem5z1In4 = Form1.uem5z1In;
-														string text3 = uem5z1In4;
+														string text3 = Form1.uem5z1In;
 														if (!(text3 == "100A"))
 														{
 															if (!(text3 == "160A"))
@@ -1585,8 +1446,7 @@ namespace UEM5Z1GALRIVANTestTool
 												}
 												else
 												{
-													string uem5z1In5 = Form1.uem5z1In;
-													string text3 = uem5z1In5;
+													string text3 = Form1.uem5z1In;
 													if (!(text3 == "100A"))
 													{
 														if (!(text3 == "160A"))
@@ -1637,8 +1497,7 @@ namespace UEM5Z1GALRIVANTestTool
 											}
 											else
 											{
-												string uem5z1In6 = Form1.uem5z1In;
-												string text3 = uem5z1In6;
+												string text3 = Form1.uem5z1In;
 												if (!(text3 == "100A"))
 												{
 													if (!(text3 == "160A"))
@@ -1689,8 +1548,7 @@ namespace UEM5Z1GALRIVANTestTool
 										}
 										else
 										{
-											string uem5z1In7 = Form1.uem5z1In;
-											string text3 = uem5z1In7;
+											string text3 = Form1.uem5z1In;
 											if (!(text3 == "100A"))
 											{
 												if (!(text3 == "160A"))
@@ -1741,8 +1599,7 @@ namespace UEM5Z1GALRIVANTestTool
 									}
 									else
 									{
-										string uem5z1In8 = Form1.uem5z1In;
-										string text3 = uem5z1In8;
+										string text3 = Form1.uem5z1In;
 										if (!(text3 == "100A"))
 										{
 											if (!(text3 == "160A"))
@@ -1793,8 +1650,7 @@ namespace UEM5Z1GALRIVANTestTool
 								}
 								else
 								{
-									string uem5z1In9 = Form1.uem5z1In;
-									string text3 = uem5z1In9;
+									string text3 = Form1.uem5z1In;
 									if (!(text3 == "100A"))
 									{
 										if (!(text3 == "160A"))
@@ -1940,11 +1796,7 @@ namespace UEM5Z1GALRIVANTestTool
 				}
 				else
 				{
-					EventHandler eventHandler2 = this.uem5z1set;
-					if (eventHandler2 != null)
-					{
-						eventHandler2("Error,retry!\r\n", null);
-					}
+					this.uem5z1set?.Invoke("Error,retry!\r\n", null);
 				}
 			}
 			catch (Exception)
