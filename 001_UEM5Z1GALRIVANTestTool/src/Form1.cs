@@ -696,7 +696,7 @@ namespace UEM5Z1GALRIVANTestTool
 			}
 			else
 			{
-				this.numericUpDown_address.Value = (decimal)int.Parse(Form1.ModAdd);
+				this.numericUpDown_address.Value = int.Parse(Form1.ModAdd);
 			}
 		}
 
@@ -1603,7 +1603,7 @@ namespace UEM5Z1GALRIVANTestTool
 								}
 								else
 								{
-									this.numericUpDown_address.Value = (decimal)Convert.ToInt32(type[1]);
+									this.numericUpDown_address.Value = Convert.ToInt32(type[1]);
 								}
 							}
 						}

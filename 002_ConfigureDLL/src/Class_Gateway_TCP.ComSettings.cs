@@ -162,7 +162,7 @@ namespace CommunicateDLL
                     int Parity_check = 0x00;
                     if (operation_stringarray[0] == "1")
                     {
-                        Parity_check = (int)0x00;
+                        Parity_check = 0x00;
                     }
 
                     if (operation_stringarray[1] == "无校验")
@@ -668,7 +668,7 @@ namespace CommunicateDLL
             for (int i = 0; i < array1.Length; i++)
             {
                 string text2 = null;
-                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array1[(int)i]));
+                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array1[i]));
                 foreach (byte item in hexBytes)
                 {
                     text2 += item.ToString("X2");
@@ -690,7 +690,7 @@ namespace CommunicateDLL
             for (int i = 0; i < array2.Length; i++)
             {
                 string text2 = null;
-                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array2[(int)i]));
+                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array2[i]));
                 foreach (byte item in hexBytes)
                 {
                     text2 += item.ToString("X2");
@@ -712,7 +712,7 @@ namespace CommunicateDLL
             for (int i = 0; i < array3.Length; i++)
             {
                 string text2 = null;
-                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array3[(int)i]));
+                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array3[i]));
                 foreach (byte item in hexBytes)
                 {
                     text2 += item.ToString("X2");
@@ -734,7 +734,7 @@ namespace CommunicateDLL
             for (int i = 0; i < array4.Length; i++)
             {
                 string text2 = null;
-                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array4[(int)i]));
+                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array4[i]));
                 foreach (byte item in hexBytes)
                 {
                     text2 += item.ToString("X2");
@@ -756,7 +756,7 @@ namespace CommunicateDLL
             for (int i = 0; i < array5.Length; i++)
             {
                 string text2 = null;
-                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array5[(int)i]));
+                byte[] hexBytes = StrToHexByte(System.Convert.ToString((int)array5[i]));
                 foreach (byte item in hexBytes)
                 {
                     text2 += item.ToString("X2");

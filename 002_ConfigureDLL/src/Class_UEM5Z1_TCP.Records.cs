@@ -168,7 +168,7 @@ namespace CommunicateDLL
                 byte[] rec_Match = RecCommand.Skip(5).Take(RecCommand.Length).ToArray();
 
                 //马保接收出错处理:返回0B丢失马保
-                if ((byte)rec_Match[0] == 0x03 && (byte)rec_Match[3] == 0x0B)
+                if (rec_Match[0] == 0x03 && rec_Match[3] == 0x0B)
                 {
                     resultlist.Add("Lost UEM5Z1");
                     return resultlist;
@@ -554,7 +554,7 @@ namespace CommunicateDLL
                
                
                 //马保接收出错处理:返回0B丢失马保
-                if ((byte)rec_Match[0] == 0x03 && (byte)rec_Match[3] == 0x0B)
+                if (rec_Match[0] == 0x03 && rec_Match[3] == 0x0B)
                 {
                     resultlist.Add("Lost UEM5Z1");
                     return resultlist;
