@@ -10,7 +10,7 @@ namespace BreakerStandIn
         public static readonly object Sync = new object();
 
         /// <summary>Reply PDU (function code and data) for a request PDU.</summary>
-        public static byte[] Handle(Device d, byte[] pdu, bool rtu)
+        public static byte[] Handle(Device d, byte[] pdu)
         {
             byte fc = pdu[0];
             if (!(fc >= 3 && fc <= 6 || fc == 0x10 || fc == 0x70 && d.IsUem || fc == 0x76 && d.Kind == "gateway")) return Exception(fc, 1);

@@ -178,7 +178,7 @@ namespace BreakerStandIn
             byte address = frame[0] == 0 ? (byte)d.Address : frame[0];   // taken before a write moves the device
             byte[] pdu = new byte[n - 3];
             Array.Copy(frame, 1, pdu, 0, pdu.Length);
-            byte[] answer = Modbus.Handle(d, pdu, true);
+            byte[] answer = Modbus.Handle(d, pdu);
             byte[] reply = new byte[answer.Length + 3];
             reply[0] = address;
             Array.Copy(answer, 0, reply, 1, answer.Length);
@@ -261,7 +261,7 @@ namespace BreakerStandIn
             byte[] pdu = new byte[n - 7];
             Array.Copy(adu, 7, pdu, 0, pdu.Length);
             // No device at that unit id: "gateway target device failed to respond", which the tool reads as "Lost UEM5Z1".
-            byte[] answer = d == null ? new byte[] { (byte)(pdu[0] | 0x80), 0x0B } : Modbus.Handle(d, pdu, false);
+            byte[] answer = d == null ? new byte[] { (byte)(pdu[0] | 0x80), 0x0B } : Modbus.Handle(d, pdu);
             byte[] reply = new byte[7 + answer.Length];
             reply[0] = adu[0];
             reply[1] = adu[1];
