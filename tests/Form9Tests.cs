@@ -77,6 +77,10 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Equal(47, list.Items.Count);
                     Assert.Equal(new[] { "13", "A相电压有效值", "230.5", "V" }, Row(list, 12));
                     Assert.Equal(new[] { "47", "开关状态", "脱扣", "" }, Row(list, 46));
+                    Ui.Get<TextBox>(f, "tb_allrepeateInterval_cn").Text = "";
+                    Ui.Click(f, "btn_allrepeate_cn");
+                    Assert.Equal(new[] { "请输入间隔时间", "重复" }, new[] { Ui.Messages.Last(), Ui.Text(f, "btn_allrepeate_cn") });
+                    Assert.True(Ui.Get<TextBox>(f, "tb_allrepeateInterval_cn").Enabled);
                     Ui.Get<TextBox>(f, "tb_allrepeateInterval_cn").Text = "1";
                     return f;
                 });
@@ -96,8 +100,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
 
         /// <summary>
         /// The report goes to report\ under the working folder, which the program expects to exist (Excel's SaveCopyAs
-        /// does not make folders), so the test makes it as a user would. It holds the rows of lv3137_all but the last
-        /// (the code writes Items.Count-1 rows, A1:D47). The export's last line, Marshal.ReleaseComObject, throws once the
+        /// does not make folders), so the test makes it as a user would. It holds every row of lv3137_all, 开关状态 the last
+        /// (A1:D48). The export's last line, Marshal.ReleaseComObject, throws once the
         /// report is saved: the Excel stand-in is no COM object (stubs/Excel/Excel.cs).
         /// </summary>
         [Fact]
@@ -126,9 +130,10 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                 {
                     Assert.Equal(Directory.GetCurrentDirectory() + "\\report\\", Ui.Text(form9, "tb_downloadreport"));
                     ListView list = Ui.Get<ListView>(form9, "lv3137_all");
-                    Assert.Equal(new[] { "序号\t电参量\t参量值\t单位" }.Concat(Enumerable.Range(0, list.Items.Count - 1).Select(i => string.Join("\t", Row(list, i)))), lines);
+                    Assert.Equal(new[] { "序号\t电参量\t参量值\t单位" }.Concat(Enumerable.Range(0, list.Items.Count).Select(i => string.Join("\t", Row(list, i)))), lines);
                 });
                 Assert.Equal("13\tA相电压有效值\t230.5\tV", lines[13]);
+                Assert.StartsWith("47\t开关状态\t", lines[47]);
                 File.Delete(report);
             }
             finally
@@ -383,6 +388,9 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                     Assert.Contains("3:调试2 \r\nTx:01 03 02 89 00 01 \r\nRx:01 03 02 00 2D ", output);
                     Press(f, "ckb_debugcycle1");
                     Press(f, "ckb_debugcycle2");
+                    Ui.Get<TextBox>(f, "tb_debugrecycleInterval").Text = "";
+                    Ui.Click(f, "btn_debugrecycle");
+                    Assert.Equal(new[] { "请输入间隔时间", "轮发" }, new[] { Ui.Messages.Last(), Ui.Text(f, "btn_debugrecycle") });
                     Ui.Get<TextBox>(f, "tb_debugrecycleInterval").Text = "0";
                     return f;
                 });

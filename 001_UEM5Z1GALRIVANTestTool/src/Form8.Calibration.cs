@@ -582,6 +582,10 @@ namespace UEM5Z1GALRIVANTestTool
             {
                 List_result = object_UEM5Z1.SettingSingleProtectParameter(cb3137_protect.Text, protectitem_key, protectitem_value, Form1.comm, Form1.ModAdd);
             }
+            else
+            {
+                List_result = Class_UEM5Z1_TCP.SettingSingleProtectParameter(cb3137_protect.Text, protectitem_key, protectitem_value, Form1.ModAdd, Form1.sslStream);
+            }
             if (List_result[0].Contains("错误") != true)
             {
                 MessageBox.Show("保护参数修改完成！");

@@ -24,7 +24,13 @@ namespace UEM5Z1GALRIVANTestTool
             pic2.Visible = false;
             pic3.Visible = false;
             int targetcycle = 0;
-            int tgID = int.Parse(tb_debugrecycleInterval.Text);
+            int tgID;
+            if (!int.TryParse(tb_debugrecycleInterval.Text, out tgID))
+            {
+                MessageBox.Show("请输入间隔时间");
+                btn_debugrecycle.Text = "轮发";
+                return;
+            }
             if (btn_debugrecycle.Text == "停止")
             {
                 ckb_debugcycle1.Enabled = false;
@@ -304,7 +310,7 @@ namespace UEM5Z1GALRIVANTestTool
             m_xlSheet.Cells[1, 2] = "电参量";			
             m_xlSheet.Cells[1, 3] = "参量值";
             m_xlSheet.Cells[1, 4] = "单位";
-            for (int i = 0; i < lv3137_all.Items.Count-1; i++)
+            for (int i = 0; i < lv3137_all.Items.Count; i++)
             {
                 for (int j = 0; j < 4; j++)
                 {
@@ -312,7 +318,7 @@ namespace UEM5Z1GALRIVANTestTool
                 }
             }
             
-            Microsoft.Office.Interop.Excel.Range range = m_xlSheet.Range["A1", "D47"];
+            Microsoft.Office.Interop.Excel.Range range = m_xlSheet.Range["A1", "D48"];
             range.EntireColumn.AutoFit();
             range.Columns.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter; //设置两个单元格水平位置居中方式
             range.Borders.LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;//设置表格线为实线  

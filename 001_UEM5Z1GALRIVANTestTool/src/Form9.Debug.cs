@@ -882,8 +882,15 @@ namespace UEM5Z1GALRIVANTestTool
             btn_allrepeate_cn.Text = btn_allrepeate_cn.Text == "重复" ? "停止" : "重复";
             if (btn_allrepeate_cn.Text == "停止")
             {
+                int interval;
+                if (!int.TryParse(tb_allrepeateInterval_cn.Text, out interval))
+                {
+                    MessageBox.Show("请输入间隔时间");
+                    btn_allrepeate_cn.Text = "重复";
+                    return;
+                }
                 tb_allrepeateInterval_cn.Enabled = false;
-                int times = int.Parse(tb_allrepeateInterval_cn.Text) * 1000;
+                int times = interval * 1000;
                 int a = 0;
                 try
                 {

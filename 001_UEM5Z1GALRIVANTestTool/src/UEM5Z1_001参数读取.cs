@@ -2095,7 +2095,7 @@ namespace UEM5Z1GALRIVANTestTool
                                 }
                                 tb_Iprotecttime.Text = compa6[i].Split(new char[] { ':', '：' })[1];
                                 break;
-                            case 5:
+                            case 7:
                                 if (tb_gndprotecttime.Text != compa6[i].Split(new char[] { ':', '：' })[1])
                                 {
                                     tb_gndprotecttime.ForeColor = Color.Red;
@@ -2106,7 +2106,7 @@ namespace UEM5Z1GALRIVANTestTool
                                 }
                                 tb_gndprotecttime.Text = compa6[i].Split(new char[] { ':', '：' })[1];
                                 break;
-                            case 6:
+                            case 5:
                                 if (tb_alarmtime.Text != compa6[i].Split(new char[] { ':', '：' })[1])
                                 {
                                     tb_alarmtime.ForeColor = Color.Red;
@@ -2117,7 +2117,7 @@ namespace UEM5Z1GALRIVANTestTool
                                 }
                                 tb_alarmtime.Text = compa6[i].Split(new char[] { ':', '：' })[1];
                                 break;
-                            case 7:
+                            case 6:
                                 if (tb_triptime.Text != compa6[i].Split(new char[] { ':', '：' })[1])
                                 {
                                     tb_triptime.ForeColor = Color.Red;
