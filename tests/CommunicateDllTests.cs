@@ -42,6 +42,27 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             }
         }
 
+        /// <summary>The TLS class's setters and its communication-parameter read: each frame whole, each reply read; a unit nobody holds gives null (its drain read times out, and the stream with it).</summary>
+        [Fact]
+        public void Uem5z1OverTlsSetsProtectionAndReadsAndWritesComParameters()
+        {
+            breaker.Control("set 1 h 0x221 2");
+            using (var ssl = Breaker.OpenTls(out var stream))
+            {
+                Class_UEM5Z1_TCP uem5z1 = new Class_UEM5Z1_TCP();
+                List<string> set = uem5z1.SettingSingleProtectParameter("过载保护", "动作值", "4", "01", ssl);
+                Assert.EndsWith(":00 00 00 00 00 09 01 10 02 21 00 01 02 00 04", set[0]);
+                Assert.StartsWith("success:Rx:", set[1]);
+                Assert.Equal("13", uem5z1.ReadComParameter("01", ssl)[1]);
+                Assert.StartsWith("success", uem5z1.ReadData("读开关状态", "01", ssl, stream)[0]);
+                Assert.StartsWith("success:Rx:", uem5z1.SettingComParameter("写所有通讯参数", "00 01 00 05 00 00 ", "01", ssl, stream)[1]);
+                Assert.Null(uem5z1.SettingSingleProtectParameter("过载保护", "动作值", "4", "1F", ssl));
+            }
+            Assert.Equal("4", breaker.Control("get 1 h 0x221 1"));
+            Assert.Equal("1 5 0", breaker.Control("get 1 h 0x203 3"));
+            breaker.Control("set 1 h 0x203 1 3 4");
+        }
+
         [Fact]
         public void ThreePnOverModbusTcpReadsType()
         {
