@@ -223,7 +223,7 @@ namespace UEM5Z1GALRIVANTestTool.Tests
         {
             breaker.Control("set 1 h 0x220 20 2 90 3 2 5 80 2 1 8 2 85 75 10 1 1 2 180 170 4 3 250 260 5 2 30 40 6 1");
             breaker.Control("set 1 h 0x289 30");
-            breaker.Control("set 1 h 0x2C0 63 10 1 1 5 6 7 35 8 3 2");
+            breaker.Control("set 1 h 0x2C0 63 10 1 1 5 6 15 35 8 3 2");
             var kinds = new[]
             {
                 new[] { "rbt_3137overLoadread", "读过载保护参数", "冷却时间:10s" },
@@ -258,6 +258,8 @@ namespace UEM5Z1GALRIVANTestTool.Tests
                         Assert.Equal(k[1], kind.Text);
                         Assert.Equal(k[2], Ui.Text(form9, "textBox4_1"));
                     }
+                    Press(form9, "rbt_3137OverCurrentprotectread");
+                    Assert.Equal("动作值:1.5s", Ui.Text(form9, "textBox4_2"));
                     Press(form9, "ckb_protect_cn");
                     Assert.Equal(9, kind.Items.Count);
                     Assert.False(Ui.Get<RadioButton>(form9, "rb_grounding").Visible);

@@ -2032,7 +2032,7 @@ namespace CommunicateDLL
                             }
                             else
                             {
-                                listRecvData.Add("脱扣时间:" + (BitConverter.ToUInt16(lockrotort, 0) / 10).ToString() + "s");
+                                listRecvData.Add("脱扣时间:" + (BitConverter.ToUInt16(lockrotort, 0) / 10.0).ToString() + "s");
                             }
                             break;
 
@@ -2724,10 +2724,6 @@ namespace CommunicateDLL
                         case "读B相电流":
                         case "读C相电流":
                         case "读合相电流":
-                        case "读A相有功功率":
-                        case "读B相有功功率":
-                        case "读C相有功功率":
-                        case "读合相有功功率":
                         case "读A相视在功率":
                         case "读B相视在功率":
                         case "读C相视在功率":
@@ -2759,6 +2755,10 @@ namespace CommunicateDLL
 
                         //读单相无功功率
                         //01 04 04 0000 0000  256D
+                        case "读A相有功功率":
+                        case "读B相有功功率":
+                        case "读C相有功功率":
+                        case "读合相有功功率":
                         case "读A相无功功率":
                         case "读B相无功功率":
                         case "读C相无功功率":

@@ -913,22 +913,22 @@ namespace CommunicateDLL
                         //读A相有功功率
                         case "读A相有功功率":
                             data_1 = new byte[] { buf[6], buf[5], buf[4], buf[3] };
-                            list.Add((BitConverter.ToUInt32(data_1, 0) / 1000.00).ToString("F3"));
+                            list.Add((BitConverter.ToInt32(data_1, 0) / 1000.00).ToString("F3"));
                             break;
                         //读B相有功功率
                         case "读B相有功功率":
                             data_1 = new byte[] { buf[6], buf[5], buf[4], buf[3] };
-                            list.Add((BitConverter.ToUInt32(data_1, 0) / 1000.00).ToString("F3"));
+                            list.Add((BitConverter.ToInt32(data_1, 0) / 1000.00).ToString("F3"));
                             break;
                         //读C相有功功率
                         case "读C相有功功率":
                             data_1 = new byte[] { buf[6], buf[5], buf[4], buf[3] };
-                            list.Add((BitConverter.ToUInt32(data_1, 0) / 1000.00).ToString("F3"));
+                            list.Add((BitConverter.ToInt32(data_1, 0) / 1000.00).ToString("F3"));
                             break;
                         //读合相有功功率
                         case "读合相有功功率":
                             data_1 = new byte[] { buf[6], buf[5], buf[4], buf[3] };
-                            list.Add((BitConverter.ToUInt32(data_1, 0) / 1000.00).ToString("F3"));
+                            list.Add((BitConverter.ToInt32(data_1, 0) / 1000.00).ToString("F3"));
                             break;
                         //读A相无功功率
                         case "读A相无功功率":

@@ -906,10 +906,6 @@ namespace CommunicateDLL
                         case "读B相电流":
                         case "读C相电流":
                         case "读合相电流":
-                        case "读A相有功功率":
-                        case "读B相有功功率":
-                        case "读C相有功功率":
-                        case "读合相有功功率":
                         case "读A相视在功率":
                         case "读B相视在功率":
                         case "读C相视在功率":
@@ -931,6 +927,10 @@ namespace CommunicateDLL
                                 list.Add((BitConverter.ToUInt32(arr, 0) / 1000.0).ToString("F3"));
                             }
                             break;
+                        case "读A相有功功率":
+                        case "读B相有功功率":
+                        case "读C相有功功率":
+                        case "读合相有功功率":
                         case "读A相无功功率":
                         case "读B相无功功率":
                         case "读C相无功功率":
@@ -1828,7 +1828,7 @@ namespace CommunicateDLL
                                 }
                                 else
                                 {
-                                    list.Add("脱扣时间:" + (BitConverter.ToUInt16(arr, 0) / 10).ToString() + "s");
+                                    list.Add("脱扣时间:" + (BitConverter.ToUInt16(arr, 0) / 10.0).ToString() + "s");
                                     break;
                                 }
                             }
@@ -3187,38 +3187,38 @@ namespace CommunicateDLL
                             break;
                         case "读相掉电电量(有功)":
                             {
-                                byte[] arr = { rX[4], rX[3] };
-                                list.Add("A相掉电电量（有功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[6], rX[5] };
-                                list.Add("B相掉电电量（有功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[8], rX[7] };
-                                list.Add("C相掉电电量（有功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[10], rX[9] };
-                                list.Add("T相掉电电量（有功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
+                                byte[] arr = { rX[6], rX[5], rX[4], rX[3] };
+                                list.Add("A相掉电电量（有功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[10], rX[9], rX[8], rX[7] };
+                                list.Add("B相掉电电量（有功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[14], rX[13], rX[12], rX[11] };
+                                list.Add("C相掉电电量（有功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[18], rX[17], rX[16], rX[15] };
+                                list.Add("T相掉电电量（有功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
                             }
                             break;
                         case "读相掉电电量(无功)":
                             {
-                                byte[] arr = { rX[4], rX[3] };
-                                list.Add("A相掉电电量（无功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[6], rX[5] };
-                                list.Add("B相掉电电量（无功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[8], rX[7] };
-                                list.Add("C相掉电电量（无功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[10], rX[9] };
-                                list.Add("T相掉电电量（无功)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
+                                byte[] arr = { rX[6], rX[5], rX[4], rX[3] };
+                                list.Add("A相掉电电量（无功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[10], rX[9], rX[8], rX[7] };
+                                list.Add("B相掉电电量（无功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[14], rX[13], rX[12], rX[11] };
+                                list.Add("C相掉电电量（无功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[18], rX[17], rX[16], rX[15] };
+                                list.Add("T相掉电电量（无功)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
                             }
                             break;
                         case "读相掉电电量(视在)":
                             {
-                                byte[] arr = { rX[4], rX[3] };
-                                list.Add("A相掉电电量（视在)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[6], rX[5] };
-                                list.Add("B相掉电电量（视在)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[8], rX[7] };
-                                list.Add("C相掉电电量（视在)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
-                                arr = new byte[] { rX[10], rX[9] };
-                                list.Add("T相掉电电量（视在)：" + (BitConverter.ToUInt16(arr, 0) / 1000.0).ToString());
+                                byte[] arr = { rX[6], rX[5], rX[4], rX[3] };
+                                list.Add("A相掉电电量（视在)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[10], rX[9], rX[8], rX[7] };
+                                list.Add("B相掉电电量（视在)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[14], rX[13], rX[12], rX[11] };
+                                list.Add("C相掉电电量（视在)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
+                                arr = new byte[] { rX[18], rX[17], rX[16], rX[15] };
+                                list.Add("T相掉电电量（视在)：" + (BitConverter.ToUInt32(arr, 0) / 1000.0).ToString());
                             }
                             break;
                         //读温度校准设定值

@@ -1209,10 +1209,6 @@ namespace CommunicateDLL
                     case "读B相电流":
                     case "读C相电流":
                     case "读合相电流":
-                    case "读A相有功功率":
-                    case "读B相有功功率":
-                    case "读C相有功功率":
-                    case "读合相有功功率":
                     case "读A相视在功率":
                     case "读B相视在功率":
                     case "读C相视在功率":
@@ -1238,6 +1234,10 @@ namespace CommunicateDLL
                         }, 0) / 1000.0;
                         list.Add(num9.ToString("F3"));
                         return list;
+                    case "读A相有功功率":
+                    case "读B相有功功率":
+                    case "读C相有功功率":
+                    case "读合相有功功率":
                     case "读A相无功功率":
                     case "读B相无功功率":
                     case "读C相无功功率":
@@ -2432,7 +2432,7 @@ namespace CommunicateDLL
                             {
                 array1[6],
                 array1[5]
-                            }, 0) / 10).ToString() + "s");
+                            }, 0) / 10.0).ToString() + "s");
                         else
                             list.Add("脱扣时间:0." + BitConverter.ToUInt16(new byte[2]
                             {

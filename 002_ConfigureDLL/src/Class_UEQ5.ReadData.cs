@@ -1003,10 +1003,6 @@ namespace CommunicateDLL
                         case "读B相电流":
                         case "读C相电流":
                         case "读合相电流":
-                        case "读A相有功功率":
-                        case "读B相有功功率":
-                        case "读C相有功功率":
-                        case "读合相有功功率":
                         case "读A相视在功率":
                         case "读B相视在功率":
                         case "读C相视在功率":
@@ -1110,6 +1106,10 @@ namespace CommunicateDLL
                                 msg.Add((BitConverter.ToInt32(b4, 0) / 1000.000).ToString("F3"));
                                 break;
                             }
+                        case "读A相有功功率":
+                        case "读B相有功功率":
+                        case "读C相有功功率":
+                        case "读合相有功功率":
                         case "读A相无功功率":
                         case "读B相无功功率":
                         case "读C相无功功率":
@@ -2156,7 +2156,7 @@ namespace CommunicateDLL
                                 }
                                 else
                                 {
-                                    msg.Add("脱扣时间:" + (BitConverter.ToUInt16(b2, 0) / 10).ToString() + "s");
+                                    msg.Add("脱扣时间:" + (BitConverter.ToUInt16(b2, 0) / 10.0).ToString() + "s");
                                 }
                                 break;
                             }
@@ -3625,38 +3625,38 @@ namespace CommunicateDLL
                             }
                         case "读相掉电电量(有功)":
                             {
-                                byte[] b1 = { rbyte[4], rbyte[3] };
-                                msg.Add("A相掉电电量（有功)：" + (BitConverter.ToUInt16(b1, 0) / 1000.000).ToString());
-                                byte[] b2 = { rbyte[6], rbyte[5] };
-                                msg.Add("B相掉电电量（有功)：" + (BitConverter.ToUInt16(b2, 0) / 1000.000).ToString());
-                                byte[] b3 = { rbyte[8], rbyte[7] };
-                                msg.Add("C相掉电电量（有功)：" + (BitConverter.ToUInt16(b3, 0) / 1000.000).ToString());
-                                byte[] b4 = { rbyte[10], rbyte[9] };
-                                msg.Add("T相掉电电量（有功)：" + (BitConverter.ToUInt16(b4, 0) / 1000.000).ToString());
+                                byte[] b1 = { rbyte[6], rbyte[5], rbyte[4], rbyte[3] };
+                                msg.Add("A相掉电电量（有功)：" + (BitConverter.ToUInt32(b1, 0) / 1000.000).ToString());
+                                byte[] b2 = { rbyte[10], rbyte[9], rbyte[8], rbyte[7] };
+                                msg.Add("B相掉电电量（有功)：" + (BitConverter.ToUInt32(b2, 0) / 1000.000).ToString());
+                                byte[] b3 = { rbyte[14], rbyte[13], rbyte[12], rbyte[11] };
+                                msg.Add("C相掉电电量（有功)：" + (BitConverter.ToUInt32(b3, 0) / 1000.000).ToString());
+                                byte[] b4 = { rbyte[18], rbyte[17], rbyte[16], rbyte[15] };
+                                msg.Add("T相掉电电量（有功)：" + (BitConverter.ToUInt32(b4, 0) / 1000.000).ToString());
                                 break;
                             }
                         case "读相掉电电量(无功)":
                             {
-                                byte[] b1 = { rbyte[4], rbyte[3] };
-                                msg.Add("A相掉电电量（无功)：" + (BitConverter.ToUInt16(b1, 0) / 1000.000).ToString());
-                                byte[] b2 = { rbyte[6], rbyte[5] };
-                                msg.Add("B相掉电电量（无功)：" + (BitConverter.ToUInt16(b2, 0) / 1000.000).ToString());
-                                byte[] b3 = { rbyte[8], rbyte[7] };
-                                msg.Add("C相掉电电量（无功)：" + (BitConverter.ToUInt16(b3, 0) / 1000.000).ToString());
-                                byte[] b4 = { rbyte[10], rbyte[9] };
-                                msg.Add("T相掉电电量（无功)：" + (BitConverter.ToUInt16(b4, 0) / 1000.000).ToString());
+                                byte[] b1 = { rbyte[6], rbyte[5], rbyte[4], rbyte[3] };
+                                msg.Add("A相掉电电量（无功)：" + (BitConverter.ToUInt32(b1, 0) / 1000.000).ToString());
+                                byte[] b2 = { rbyte[10], rbyte[9], rbyte[8], rbyte[7] };
+                                msg.Add("B相掉电电量（无功)：" + (BitConverter.ToUInt32(b2, 0) / 1000.000).ToString());
+                                byte[] b3 = { rbyte[14], rbyte[13], rbyte[12], rbyte[11] };
+                                msg.Add("C相掉电电量（无功)：" + (BitConverter.ToUInt32(b3, 0) / 1000.000).ToString());
+                                byte[] b4 = { rbyte[18], rbyte[17], rbyte[16], rbyte[15] };
+                                msg.Add("T相掉电电量（无功)：" + (BitConverter.ToUInt32(b4, 0) / 1000.000).ToString());
                                 break;
                             }
                         case "读相掉电电量(视在)":
                             {
-                                byte[] b1 = { rbyte[4], rbyte[3] };
-                                msg.Add("A相掉电电量（视在)：" + (BitConverter.ToUInt16(b1, 0) / 1000.000).ToString());
-                                byte[] b2 = { rbyte[6], rbyte[5] };
-                                msg.Add("B相掉电电量（视在)：" + (BitConverter.ToUInt16(b2, 0) / 1000.000).ToString());
-                                byte[] b3 = { rbyte[8], rbyte[7] };
-                                msg.Add("C相掉电电量（视在)：" + (BitConverter.ToUInt16(b3, 0) / 1000.000).ToString());
-                                byte[] b4 = { rbyte[10], rbyte[9] };
-                                msg.Add("T相掉电电量（视在)：" + (BitConverter.ToUInt16(b4, 0) / 1000.000).ToString());
+                                byte[] b1 = { rbyte[6], rbyte[5], rbyte[4], rbyte[3] };
+                                msg.Add("A相掉电电量（视在)：" + (BitConverter.ToUInt32(b1, 0) / 1000.000).ToString());
+                                byte[] b2 = { rbyte[10], rbyte[9], rbyte[8], rbyte[7] };
+                                msg.Add("B相掉电电量（视在)：" + (BitConverter.ToUInt32(b2, 0) / 1000.000).ToString());
+                                byte[] b3 = { rbyte[14], rbyte[13], rbyte[12], rbyte[11] };
+                                msg.Add("C相掉电电量（视在)：" + (BitConverter.ToUInt32(b3, 0) / 1000.000).ToString());
+                                byte[] b4 = { rbyte[18], rbyte[17], rbyte[16], rbyte[15] };
+                                msg.Add("T相掉电电量（视在)：" + (BitConverter.ToUInt32(b4, 0) / 1000.000).ToString());
                                 break;
                             }
 
