@@ -469,8 +469,14 @@ namespace CommunicateDLL
             }
             catch (Exception)
             {
-                byte[] ReultSecond = new byte[200];
-                sslStream.Read(ReultSecond, 0, ReultSecond.Length);
+                try
+                {
+                    byte[] ReultSecond = new byte[200];
+                    sslStream.Read(ReultSecond, 0, ReultSecond.Length);
+                }
+                catch (Exception)
+                {
+                }
             }
 
             return list;

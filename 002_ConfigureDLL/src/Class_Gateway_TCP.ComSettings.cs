@@ -623,16 +623,25 @@ namespace CommunicateDLL
                 {
                     running_info.Add("fail:Rx:" + rX);
                     sslStream.Flush();
-                    byte[] readbuf33 = new byte[200];
-                    sslStream.Read(readbuf33, 0, readbuf33.Length);
+                    if (6 + readbuf22[5] > readbuf22.Length)
+                    {
+                        byte[] readbuf33 = new byte[200];
+                        sslStream.Read(readbuf33, 0, readbuf33.Length);
+                    }
                 }
             }
             catch (Exception)
             {
                 running_info.Add("fail:");
-                sslStream.Flush();
-                byte[] readbuf33 = new byte[200];
-                sslStream.Read(readbuf33, 0, readbuf33.Length);
+                try
+                {
+                    sslStream.Flush();
+                    byte[] readbuf33 = new byte[200];
+                    sslStream.Read(readbuf33, 0, readbuf33.Length);
+                }
+                catch (Exception)
+                {
+                }
             }
             return running_info;
         }

@@ -1675,17 +1675,26 @@ namespace CommunicateDLL
                 {
                     function_list.Add("fail:Rx:" + datast);
                     sslStream.Flush();
-                    byte[] retdate = new byte[200];
-                    sslStream.Read(retdate, 0, retdate.Length);
+                    if (6 + data[5] > data.Length)
+                    {
+                        byte[] retdate = new byte[200];
+                        sslStream.Read(retdate, 0, retdate.Length);
+                    }
                     return function_list;
                 }
             }
             catch (Exception ex)
             {
                 function_list.Add("receive data incorrect，retry！");
-                sslStream.Flush();
-                byte[] retdate = new byte[200];
-                sslStream.Read(retdate, 0, retdate.Length);
+                try
+                {
+                    sslStream.Flush();
+                    byte[] retdate = new byte[200];
+                    sslStream.Read(retdate, 0, retdate.Length);
+                }
+                catch (Exception)
+                {
+                }
                 function_list.Add(ex.Message);
             }
 

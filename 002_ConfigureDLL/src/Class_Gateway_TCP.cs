@@ -384,52 +384,23 @@ namespace CommunicateDLL
             //分割原来的XXX.XXX.XXX.XXX转成数字
             string[] value0 = IPaddress.Split('.');
             // 将IP地址的每个部分由数字转成byte类型
-            byte[] value1 = StrToHexByte(value0[0]);
-            byte[] value2 = StrToHexByte(value0[1]);
-            byte[] value3 = StrToHexByte(value0[2]);
-            byte[] value4 = StrToHexByte(value0[3]);
-            // 转换成int类型
-            ushort out_IPaddress = Convert.ToUInt16(value1[0].ToString("X2") + value1[1].ToString("X2")
-                                                     + value2[0].ToString("X2") + value2[1].ToString("X2")
-                                                     + value3[0].ToString("X2") + value3[1].ToString("X2")
-                                                     + value4[0].ToString("X2") + value4[1].ToString("X2"));
+            byte[] out_IPaddress = new byte[] { byte.Parse(value0[0]), byte.Parse(value0[1]), byte.Parse(value0[2]), byte.Parse(value0[3]) };
             // 写入寄存器
             msg.Add("IPaddress:" + busTcpClient.Write("564", out_IPaddress).Message + "\r\n");
 
             ////8  Markaddress子网掩码地址
             string[] value0_1 = Markaddress.Split('.');
-            byte[] value1_1 = StrToHexByte(value0_1[0]);
-            byte[] value2_1 = StrToHexByte(value0_1[1]);
-            byte[] value3_1= StrToHexByte(value0_1[2]);
-            byte[] value4_1 = StrToHexByte(value0_1[3]);
-            ushort out_Markaddress = Convert.ToUInt16(value1_1[0].ToString("X2") + value1_1[1].ToString("X2")
-                                                     + value2_1[0].ToString("X2") + value2_1[1].ToString("X2")
-                                                     + value3_1[0].ToString("X2") + value3_1[1].ToString("X2")
-                                                     + value4_1[0].ToString("X2") + value4_1[1].ToString("X2"));
+            byte[] out_Markaddress = new byte[] { byte.Parse(value0_1[0]), byte.Parse(value0_1[1]), byte.Parse(value0_1[2]), byte.Parse(value0_1[3]) };
             msg.Add(" Markaddress:" + busTcpClient.Write("567", out_Markaddress).Message + "\r\n");
 
             ////9  gateaddress  网关地址
             string[] value0_2 = gateaddress.Split('.');
-            byte[] value1_2 = StrToHexByte(value0_2[0]);
-            byte[] value2_2 = StrToHexByte(value0_2[1]);
-            byte[] value3_2 = StrToHexByte(value0_2[2]);
-            byte[] value4_2 = StrToHexByte(value0_2[3]);
-            ushort out_gateaddress = Convert.ToUInt16(value1_2[0].ToString("X2") + value1_2[1].ToString("X2")
-                                                     + value2_2[0].ToString("X2") + value2_2[1].ToString("X2")
-                                                     + value3_2[0].ToString("X2") + value3_2[1].ToString("X2")
-                                                     + value4_2[0].ToString("X2") + value4_2[1].ToString("X2"));
+            byte[] out_gateaddress = new byte[] { byte.Parse(value0_2[0]), byte.Parse(value0_2[1]), byte.Parse(value0_2[2]), byte.Parse(value0_2[3]) };
             msg.Add("gateaddress:" + busTcpClient.Write("569", out_gateaddress).Message + "\r\n");
 
             ////10DNSaddress  DNS地址
             string[] value0_3 = DNSaddress.Split('.');
-            byte[] value1_3 = StrToHexByte(value0_3[0]);
-            byte[] value2_3 = StrToHexByte(value0_3[1]);
-            byte[] value3_3 = StrToHexByte(value0_3[2]);
-            byte[] value4_3 = StrToHexByte(value0_3[3]);
-            ushort out_DNSaddress = Convert.ToUInt16(value1_3[0].ToString("X2") + value1_3[1].ToString("X2")
-                                                     + value2_3[0].ToString("X2") + value2_3[1].ToString("X2")
-                                                     + value3_3[0].ToString("X2") + value3_3[1].ToString("X2")
-                                                     + value4_3[0].ToString("X2") + value4_3[1].ToString("X2"));
+            byte[] out_DNSaddress = new byte[] { byte.Parse(value0_3[0]), byte.Parse(value0_3[1]), byte.Parse(value0_3[2]), byte.Parse(value0_3[3]) };
             msg.Add(" DNSaddress:" + busTcpClient.Write("571", out_DNSaddress).Message + "\r\n");
 
             ////11gatestyle添加网关类型
@@ -449,16 +420,11 @@ namespace CommunicateDLL
                     out_gatestyle = "0015";
                     break;
             }
-            UInt16 out_gatestyle2 = Convert.ToUInt16(out_gatestyle);
-            msg.Add("gatestyle:" + busTcpClient.Write("0", out_gatestyle2).Message + "\r\n");
+            UInt16 out_gatestyle2 = Convert.ToUInt16(out_gatestyle, 16);
+            msg.Add("gatestyle:" + busTcpClient.Write("347", out_gatestyle2).Message + "\r\n");
 
             ////12comport 添加网关端口号
-            string temp16 = "";
-            foreach (byte item in StrToHexByte(comport))
-            {
-                temp16 += item.ToString("X2");
-            }
-            UInt16 comportValue = Convert.ToUInt16(temp16);
+            UInt16 comportValue = Convert.ToUInt16(comport);
             
             msg.Add("comport:" + busTcpClient.Write("566", comportValue).Message + "\r\n");
 
