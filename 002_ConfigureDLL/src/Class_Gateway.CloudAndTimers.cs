@@ -488,7 +488,7 @@ namespace CommunicateDLL
                 case "19200": com_b = " 00 03"; break;
                 default: com_b = " 00 01"; break;
             }
-            ComTx(moduleAddress + " 10 01 58 00 01 01" + com_b, com);
+            ComTx(moduleAddress + " 10 01 58 00 01 02" + com_b, com);
             int count_data = 0;
             for (int i = 0; i < 20; i++)
             {
@@ -525,7 +525,7 @@ namespace CommunicateDLL
                 default: com_p = com_s; break;
             }
             string data1 = " 00 0" + com_p.ToString();
-            ComTx(moduleAddress + " 10 01 59 00 01 01" + data1, com);
+            ComTx(moduleAddress + " 10 01 59 00 01 02" + data1, com);
             Dellay(200);
             int count_data2 = com.BytesToRead;
             byte[] buf2 = new byte[count_data2];
@@ -545,7 +545,7 @@ namespace CommunicateDLL
                 case "自动": com_z = " 00 01"; break;
                 default: com_z = " 00 01"; break;
             }
-            ComTx(moduleAddress + " 10 02 30 00 01 01" + com_z, com);
+            ComTx(moduleAddress + " 10 02 30 00 01 02" + com_z, com);
             int count_data3 = 0;
             for (int i = 0; i < 20; i++)
             {
@@ -573,7 +573,7 @@ namespace CommunicateDLL
                 case "配置模式": com_485 = " 00 01"; break;
                 default: com_485 = " 00 01"; break;
             }
-            ComTx(moduleAddress + " 10 02 3F 00 01 01" + com_485, com);
+            ComTx(moduleAddress + " 10 02 3F 00 01 02" + com_485, com);
             Dellay(200);
             int count_data4 = com.BytesToRead;
             byte[] buf4 = new byte[count_data4];
@@ -707,10 +707,10 @@ namespace CommunicateDLL
             {
                 case "WiFi版本网关": com_g = " 00 15"; break;
                 case "RJ45网关": com_g = " 00 16"; break;
-                case "4G网关": com_g = " 00 16"; break;
+                case "4G网关": com_g = " 00 17"; break;
                 default: com_g = " 00 15"; break;
             }
-            ComTx(moduleAddress + " 10 01 5B 00 01 01" + com_g, com);
+            ComTx(moduleAddress + " 10 01 5B 00 01 02" + com_g, com);
             int count_data9 = 0;
             for (int i = 0; i < 20; i++)
             {
