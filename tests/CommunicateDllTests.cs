@@ -70,6 +70,10 @@ namespace UEM5Z1GALRIVANTestTool.Tests
             List<string> type = new Class_3PN_TCP().ReadData("读设备类型", client);
             Assert.StartsWith("success", type[0]);
             Assert.Equal("3PN", type[1]);
+            breaker.Control("set 2 h 0x50 0");
+            breaker.Control("set 2 h 0x26E 0");
+            new Class_3PN_TCP().SetTemperatureparmeter("写3P/3PN配置", "1-3PN", client);
+            Assert.Equal("1 0", breaker.Control("get 2 h 0x50 1") + " " + breaker.Control("get 2 h 0x26E 1"));
         }
     }
 }

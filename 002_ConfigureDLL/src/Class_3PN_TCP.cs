@@ -2690,7 +2690,7 @@ namespace CommunicateDLL
                     {
                         tempm = (ushort)0x0001;  //1-3PN
                     }
-                    message.Add("新旧标志位写入:" + busTcpClient.Write("622", tempm).Message);
+                    message.Add("3P/3PN配置写入:" + busTcpClient.Write("80", tempm).Message);
                     break;
                 case "写新旧标志位":
                     ushort oldnew;

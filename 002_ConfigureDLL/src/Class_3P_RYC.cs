@@ -231,7 +231,7 @@ namespace CommunicateDLL
                                 result.Add("类型读取错误");
                             else if (BitConverter.ToUInt16(p6, 0) % 16 == (0xA))
                                 result.Add("3PN-CP");
-                            else if (BitConverter.ToUInt16(p6, 0) % 16 == (0xA))
+                            else if (BitConverter.ToUInt16(p6, 0) % 16 == (0xB))
                                 result.Add("3PN-C");
                             break;
                         case "读重合功能使能":

@@ -2345,10 +2345,10 @@ namespace CommunicateDLL
                     flag = ComTx(moduleAddress + " 06 01 56 " + NewmoduleAddress, com);
                     break;
                 case "写波特率":
-                    flag = ComTx(moduleAddress + " 06 01 56 " + NewmoduleAddress, com);
+                    flag = ComTx(moduleAddress + " 06 A0 29 " + NewmoduleAddress, com);
                     break;
                 case "写校验":
-                    flag = ComTx(moduleAddress + " 06 01 56 " + NewmoduleAddress, com);
+                    flag = ComTx(moduleAddress + " 06 A0 2A " + NewmoduleAddress, com);
                     break;
                 default: break;
             }

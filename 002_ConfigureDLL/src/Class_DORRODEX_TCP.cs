@@ -1251,7 +1251,8 @@ namespace CommunicateDLL
                     read_message = busTcpClient.Write("377", data).Message;
                     break;
                 case "漏电保护":
-                    read_message = busTcpClient.Write("381", data).Message;
+                    busTcpClient.Write("381", new ushort[] { action_Value, alarm_Value });
+                    read_message = busTcpClient.Write("384", data[3]).Message;
                     break;
                 case "温度保护":
                     read_message = busTcpClient.Write("385", data).Message;

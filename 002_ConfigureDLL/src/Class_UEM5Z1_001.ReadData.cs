@@ -2410,8 +2410,13 @@ namespace CommunicateDLL
                             break;
                         //读软件版本号
                         case "读软件版本号":
-                            byte[] fg_io149 = { buf[4], 0x00 };
+                            byte[] fg_io149 = { buf[3], 0x00 };
                             list.Add((BitConverter.ToUInt16(fg_io149, 0) / 10.00).ToString("F1"));
+                            break;
+                        //读硬件版本号
+                        case "读硬件版本号":
+                            byte[] hardver = { buf[4], 0x00 };
+                            list.Add((BitConverter.ToUInt16(hardver, 0) / 10.00).ToString("F1"));
                             break;
                         //读设备ID
                         case "读设备ID":
