@@ -2342,7 +2342,7 @@ namespace CommunicateDLL
                     flag = ComTx(moduleAddress + " 06 01 56 " + NewmoduleAddress, com);
                     break;
                 case "写地址":
-                    flag = ComTx(moduleAddress + " 06 01 56 " + NewmoduleAddress, com);
+                    flag = ComTx(moduleAddress + " 06 A0 28 " + NewmoduleAddress, com);
                     break;
                 case "写波特率":
                     flag = ComTx(moduleAddress + " 06 A0 29 " + NewmoduleAddress, com);
